@@ -1,0 +1,48 @@
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Syncfusion.EJ2.RazorComponents.Charts.Internal;
+using Syncfusion.EJ2.RazorComponents.Internal;
+using System.ComponentModel.DataAnnotations;
+namespace Syncfusion.EJ2.RazorComponents.Charts
+{
+    ///<summary>
+    ///Defines the properties of lower line.
+    ///</summary>
+    public class ChartIndicatorLowerLine: ChartCommonConnector
+    {
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        {
+            __builder.OpenComponent<CascadingValue<ChartIndicatorLowerLine>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "Name", "CompParent");
+            __builder.AddAttribute(3, "ChildContent", (RenderFragment)((__builder2) => {
+                __builder2.AddMarkupContent(4, "\r\n    ");
+                __builder2.AddContent(5, ChildContent);
+                __builder2.AddMarkupContent(6, "\r\n");
+            }
+            ));
+            __builder.CloseComponent();
+        }
+        /// <summary>
+        /// Typed object so this can attach to any parent with a public LowerLine property, such as
+        /// ChartIndicator.
+        /// </summary>
+        [CascadingParameter(Name = "CompParent")]
+        protected object Parent { get; set; }
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+        #pragma warning disable 1591
+
+        protected override void OnInit()
+        {
+            // The LowerLine property is found by name through reflection. If the parent has no
+            // such public property, GetProperty returns null and this throws
+            // NullReferenceException. An incompatible property type makes SetValue throw
+            // ArgumentException.
+            Parent.GetType().GetProperty("LowerLine").SetValue(Parent, this);
+        }
+        #pragma warning restore 1591
+
+    }
+}

@@ -1,0 +1,47 @@
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Syncfusion.EJ2.RazorComponents.Charts.Internal;
+using Syncfusion.EJ2.RazorComponents.Internal;
+using System.ComponentModel.DataAnnotations;
+namespace Syncfusion.EJ2.RazorComponents.Charts
+{
+    ///<summary>
+    ///Defines the properties of longest period line.
+    ///</summary>
+    public class ChartIndicatorPeriodLine: ChartCommonConnector
+    {
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        {
+            __builder.OpenComponent<CascadingValue<ChartIndicatorPeriodLine>>(0);
+            __builder.AddAttribute(1, "Value", this);
+            __builder.AddAttribute(2, "Name", "CompParent");
+            __builder.AddAttribute(3, "ChildContent", (RenderFragment)((__builder2) => {
+                __builder2.AddMarkupContent(4, "\r\n    ");
+                __builder2.AddContent(5, ChildContent);
+                __builder2.AddMarkupContent(6, "\r\n");
+            }
+            ));
+            __builder.CloseComponent();
+        }
+        /// <summary>
+        /// Typed object so this can attach to any parent with a public PeriodLine property, such as
+        /// ChartIndicator.
+        /// </summary>
+        [CascadingParameter(Name = "CompParent")]
+        protected object Parent { get; set; }
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+        #pragma warning disable 1591
+
+        protected override void OnInit()
+        {
+            // Reflection finds PeriodLine by name. If the parent has no public PeriodLine
+            // property, GetProperty returns null and this throws NullReferenceException. If the
+            // property's type cannot hold this instance, SetValue throws ArgumentException.
+            Parent.GetType().GetProperty("PeriodLine").SetValue(Parent, this);
+        }
+        #pragma warning restore 1591
+
+    }
+}

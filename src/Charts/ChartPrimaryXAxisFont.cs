@@ -1,0 +1,36 @@
+using System;
+using Microsoft.JSInterop;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.RenderTree;
+
+
+namespace Syncfusion.EJ2.RazorComponents.Charts
+{
+    /// <summary>
+    /// Sets the parent's LabelStyle, not a property named Font; the class name does not limit which
+    /// parent can host it.
+    /// </summary>
+    public class ChartPrimaryXAxisFont : ChartCommonFont
+    {
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            __Blazor.Syncfusion.EJ2.RazorComponents.Charts.ChartPrimaryXAxisFont.TypeInference.CreateCascadingValue_0(builder, 0, 1, this, 2, "CompParent", 3, (RenderFragment)((builder2) => {
+                builder2.AddMarkupContent(4, "\r\n    ");
+                builder2.AddContent(5, ChildContent);
+                builder2.AddMarkupContent(6, "\r\n");
+            }
+            ));
+        }
+        [CascadingParameter(Name = "CompParent")]
+        protected Object Parent { get; set; }
+
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+
+        protected override void OnInit()
+        {
+            // Throws when Parent is null or has no public LabelStyle property accepting this type.
+            Parent.GetType().GetProperty("LabelStyle").SetValue(Parent, this);
+        }
+    }
+}

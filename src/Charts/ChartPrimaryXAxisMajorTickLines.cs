@@ -1,0 +1,37 @@
+using System;
+using Microsoft.JSInterop;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.RenderTree;
+
+
+namespace Syncfusion.EJ2.RazorComponents.Charts
+{
+    /// <summary>
+    /// Registers as MajorTickLines on the nearest CompParent; nesting under anything but the axis
+    /// redirects the assignment.
+    /// </summary>
+    public class ChartPrimaryXAxisMajorTickLines : ChartMajorTickLines
+    {
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            __Blazor.Syncfusion.EJ2.RazorComponents.Charts.ChartPrimaryXAxisMajorTickLines.TypeInference.CreateCascadingValue_0(builder, 0, 1, this, 2, "CompParent", 3, (RenderFragment)((builder2) => {
+                builder2.AddMarkupContent(4, "\r\n    ");
+                builder2.AddContent(5, ChildContent);
+                builder2.AddMarkupContent(6, "\r\n");
+            }
+            ));
+        }
+        [CascadingParameter(Name = "CompParent")]
+        protected Object Parent { get; set; }
+
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+
+        protected override void OnInit()
+        {
+            // Throws when Parent is null or has no public MajorTickLines property of a compatible
+            // type.
+            Parent.GetType().GetProperty("MajorTickLines").SetValue(Parent, this);
+        }
+    }
+}

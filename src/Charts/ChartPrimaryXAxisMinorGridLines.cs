@@ -1,0 +1,37 @@
+using System;
+using Microsoft.JSInterop;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.RenderTree;
+
+
+namespace Syncfusion.EJ2.RazorComponents.Charts
+{
+    /// <summary>
+    /// Registers as MinorGridLines on the nearest CompParent, which must expose that property by
+    /// that exact name.
+    /// </summary>
+    public class ChartPrimaryXAxisMinorGridLines : ChartMinorGridLines
+    {
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            __Blazor.Syncfusion.EJ2.RazorComponents.Charts.ChartPrimaryXAxisMinorGridLines.TypeInference.CreateCascadingValue_0(builder, 0, 1, this, 2, "CompParent", 3, (RenderFragment)((builder2) => {
+                builder2.AddMarkupContent(4, "\r\n    ");
+                builder2.AddContent(5, ChildContent);
+                builder2.AddMarkupContent(6, "\r\n");
+            }
+            ));
+        }
+        [CascadingParameter(Name = "CompParent")]
+        protected Object Parent { get; set; }
+
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+
+        protected override void OnInit()
+        {
+            // Throws when Parent is null or has no public MinorGridLines property of a compatible
+            // type.
+            Parent.GetType().GetProperty("MinorGridLines").SetValue(Parent, this);
+        }
+    }
+}

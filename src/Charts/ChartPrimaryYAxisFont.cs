@@ -1,0 +1,35 @@
+using System;
+using Microsoft.JSInterop;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.RenderTree;
+
+
+namespace Syncfusion.EJ2.RazorComponents.Charts
+{
+    /// <summary>
+    /// Fills the parent's LabelStyle property; the Font name does not constrain the parent type.
+    /// </summary>
+    public class ChartPrimaryYAxisFont : ChartCommonFont
+    {
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            __Blazor.Syncfusion.EJ2.RazorComponents.Charts.ChartPrimaryYAxisFont.TypeInference.CreateCascadingValue_0(builder, 0, 1, this, 2, "CompParent", 3, (RenderFragment)((builder2) => {
+                builder2.AddMarkupContent(4, "\r\n    ");
+                builder2.AddContent(5, ChildContent);
+                builder2.AddMarkupContent(6, "\r\n");
+            }
+            ));
+        }
+        [CascadingParameter(Name = "CompParent")]
+        protected Object Parent { get; set; }
+
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+
+        protected override void OnInit()
+        {
+            // Throws when Parent is null or has no public LabelStyle property accepting this type.
+            Parent.GetType().GetProperty("LabelStyle").SetValue(Parent, this);
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json;
+using System.ComponentModel;
+
+
+namespace Syncfusion.EJ2.RazorComponents.Charts
+{
+    /// <summary>
+    /// Border settings for a multi-level label on the primary X axis, serialized to JSON under the
+    /// "type", "color" and "width" names.
+    /// </summary>
+    public class MultiLevelLabelsPrimaryXAxisLabelBorder : ComponentBase 
+    {
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<CascadingValue<MultiLevelLabelsPrimaryXAxisLabelBorder>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "Name", "CompParent");
+            builder.AddAttribute(3, "ChildContent", (RenderFragment)((__builder2) => {
+                __builder2.AddMarkupContent(4, "\r\n    ");
+                __builder2.AddContent(5, ChildContent);
+                __builder2.AddMarkupContent(6, "\r\n");
+            }
+            ));
+            builder.CloseComponent();
+        }
+        
+        /// <summary>
+        /// Resolved by name, so the nearest ancestor cascading "CompParent" must be a
+        /// ChartMultiLevelLabel or Parent stays null.
+        /// </summary>
+        [CascadingParameter(Name = "CompParent")]
+        protected ChartMultiLevelLabel Parent { get; set; }
+        [Parameter] protected RenderFragment ChildContent { get; set; }
+        /// <summary>
+        /// Used to set the border type for axis label.
+        /// </summary>
+        [Parameter]
+        [DefaultValue(BorderType.Rectangle)]
+        [JsonProperty("type")]
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+        public BorderType Type { get; set; }
+        /// <summary>
+        /// Registers the whole component as the label's border; a second border under the same
+        /// label replaces the first.
+        /// </summary>
+        protected override void OnInit()
+        {
+            // Throws when no ChartMultiLevelLabel encloses this component.
+            Parent.Border = this;
+        }
+        
+        /// <summary>
+        /// Used to set the border color for axis label.
+        /// </summary>
+        [Parameter]
+        [DefaultValue("")]
+        [JsonProperty("color")]
+        public string Color { get; set; } = "";
+        /// <summary>
+        /// Used to set the border width for axis label.
+        /// </summary>
+        [Parameter]
+        [DefaultValue(1)]
+        [JsonProperty("width")]
+        public double Width { get; set; } = 1;
+    }
+}

@@ -1,0 +1,105 @@
+using System;
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json;
+using System.ComponentModel;
+
+
+namespace Syncfusion.EJ2.RazorComponents.Charts
+{
+    /// <summary>
+    /// Text style for a multi-level label on the primary Y axis, serialized under the chart's
+    /// option names.
+    /// </summary>
+    public class MultiLevelLabelsPrimaryYAxisTextStyle : ComponentBase 
+    {
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+            // Cascading this instance as "CompParent" hides the label from descendants.
+            builder.OpenComponent<CascadingValue<MultiLevelLabelsPrimaryYAxisTextStyle>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "Name", "CompParent");
+            builder.AddAttribute(3, "ChildContent", (RenderFragment)((__builder2) => {
+                __builder2.AddMarkupContent(4, "\r\n    ");
+                __builder2.AddContent(5, ChildContent);
+                __builder2.AddMarkupContent(6, "\r\n");
+            }
+            ));
+            builder.CloseComponent();
+        }
+        
+        /// <summary>
+        /// Null when no ChartMultiLevelLabel is the nearest "CompParent" ancestor.
+        /// </summary>
+        [CascadingParameter(Name = "CompParent")]
+        protected ChartMultiLevelLabel Parent { get; set; }
+        [Parameter] protected RenderFragment ChildContent { get; set; }
+        /// <summary>
+        /// Options for Text font family
+        /// </summary>
+        [Parameter]
+        [DefaultValue(null)]
+        [JsonProperty("fontFamily")]
+        public string FontFamily { get; set; }
+        /// <summary>
+        /// Hands this instance to the label as its text style; if several are present, the last one
+        /// initialized wins.
+        /// </summary>
+        protected override void OnInit()
+        {
+            // Throws when Parent was not resolved.
+            Parent.TextStyle = this;
+        }
+        
+        /// <summary>
+        /// Options for Text color
+        /// </summary>
+        [Parameter]
+        [DefaultValue("")]
+        [JsonProperty("color")]
+        public string Color { get; set; } = "";
+        /// <summary>
+        /// Options for font style
+        /// </summary>
+        [Parameter]
+        [DefaultValue("Normal")]
+        [JsonProperty("fontStyle")]
+        public string FontStyle { get; set; } = "Normal";
+        /// <summary>
+        /// Options for font weight
+        /// </summary>
+        [Parameter]
+        [DefaultValue("Normal")]
+        [JsonProperty("fontWeight")]
+        public string FontWeight { get; set; } = "Normal";
+        /// <summary>
+        /// Options for Text opacity
+        /// </summary>
+        [Parameter]
+        [DefaultValue(1)]
+        [JsonProperty("opacity")]
+        public double Opacity { get; set; } = 1;
+        /// <summary>
+        /// Options for size
+        /// </summary>
+        [Parameter]
+        [DefaultValue("16px")]
+        [JsonProperty("size")]
+        public string Size { get; set; } = "16px";
+        /// <summary>
+        /// Property to set the alignment of the multi level labels text.
+        /// </summary>
+        [Parameter]
+        [DefaultValue(Syncfusion.EJ2.RazorComponents.Charts.Alignment.Center)]
+        [JsonProperty("textAlignment")]
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+        public Alignment TextAlignment { get; set; } = Alignment.Center;
+        /// <summary>
+        /// Options for Text overflow
+        /// </summary>
+        [Parameter]
+        [DefaultValue(Syncfusion.EJ2.RazorComponents.Charts.TextOverflow.Trim)]
+        [JsonProperty("textOverflow")]
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+        public TextOverflow TextOverflow { get; set; } = TextOverflow.Trim;
+    }
+}

@@ -1,0 +1,65 @@
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json;
+using System.ComponentModel;
+
+
+namespace Syncfusion.EJ2.RazorComponents.Charts
+{
+    /// <summary>
+    /// Major tick line settings for the range navigator; defaults are a height of 5 and a width of
+    /// 1.
+    /// </summary>
+    public class RangeNavigatorMajorTickLines : ComponentBase 
+    {
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<CascadingValue<RangeNavigatorMajorTickLines>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "Name", "CompParent");
+            builder.AddAttribute(3, "ChildContent", (RenderFragment)((__builder2) => {
+                __builder2.AddMarkupContent(4, "\r\n    ");
+                __builder2.AddContent(5, ChildContent);
+                __builder2.AddMarkupContent(6, "\r\n");
+            }
+            ));
+            builder.CloseComponent();
+        }
+        
+        /// <summary>
+        /// Null unless the nearest "CompParent" ancestor is an EjsRangeNavigator.
+        /// </summary>
+        [CascadingParameter(Name = "CompParent")]
+        protected EjsRangeNavigator Parent { get; set; }
+        [Parameter] protected RenderFragment ChildContent { get; set; }
+        /// <summary>
+        /// Seting the color of the major tick lines.
+        /// </summary>
+        [Parameter]
+        [DefaultValue(null)]
+        [JsonProperty("color")]
+        public string Color { get; set; }
+        /// <summary>
+        /// Makes this instance the navigator's MajorTickLines; later ones overwrite it.
+        /// </summary>
+        protected override void OnInit()
+        {
+            // Throws when there is no enclosing navigator.
+            Parent.MajorTickLines = this;
+        }
+        
+        /// <summary>
+        /// Height of the Major Ticks.
+        /// </summary>
+        [Parameter]
+        [DefaultValue(5)]
+        [JsonProperty("height")]
+        public double Height { get; set; } = 5;
+        /// <summary>
+        /// Width of the Major Ticks.
+        /// </summary>
+        [Parameter]
+        [DefaultValue(1)]
+        [JsonProperty("width")]
+        public double Width { get; set; } = 1;
+    }
+}

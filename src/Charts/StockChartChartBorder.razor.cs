@@ -1,0 +1,72 @@
+using System.ComponentModel;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.RenderTree;
+using Microsoft.JSInterop;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace Syncfusion.EJ2.RazorComponents.Charts
+{
+    /// <summary>
+    /// Configures the chart border.
+    /// </summary>
+    public class StockChartChartBorder : ComponentBase
+    {
+        /// <summary>
+        /// Width of the border.
+        /// @default 1
+        /// </summary>
+        [Parameter]
+        [JsonProperty("width")]
+        [DefaultValue(1)]
+        public double Width { get; set; } = 1;
+
+        /// <summary>
+        /// Color of the border.
+        /// @default ''
+        /// </summary>
+        [Parameter]
+        [JsonProperty("color")]
+        [DefaultValue("")]
+        public string Color { get; set; } = "";
+
+        /// <summary>
+        /// The parent is the chart itself, so this border frames the whole chart rather than the
+        /// plot area. Outside an EjsStockChart, Parent is null and OnInit throws.
+        /// </summary>
+        [CascadingParameter(Name = "CompParent")]
+        protected EjsStockChart Parent { get; set; }
+
+        /// <summary>
+        /// Holds any nested markup, which then sees this border under "CompParent".
+        /// </summary>
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+
+        /// <summary>
+        /// Passes this border down as "CompParent" to whatever its ChildContent holds.
+        /// </summary>
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<CascadingValue<StockChartChartBorder>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "Name", "CompParent");
+            builder.AddAttribute(3, "ChildContent", (RenderFragment)(inner =>
+            {
+                inner.AddMarkupContent(4, "\r\n    ");
+                inner.AddContent(5, ChildContent);
+                inner.AddMarkupContent(6, "\r\n");
+            }));
+            builder.CloseComponent();
+        }
+
+        /// <summary>
+        /// Replaces the chart's Border. If several chart borders are declared, the last one to
+        /// initialize wins.
+        /// </summary>
+        protected override void OnInit()
+        {
+            Parent.Border = this;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace Syncfusion.EJ2.RazorComponents.Charts
+{
+	using Microsoft.AspNetCore.Components;
+	using Syncfusion.EJ2.RazorComponents;
+	using Microsoft.JSInterop;
+	#line hidden
+	#nullable disable
+    ///<summary>
+    ///Configures the primary x-axis of the StockChart.    
+    ///</summary>
+	public class StockChartPrimaryXAxis : StockChartCommonAxis
+	{
+		#pragma warning disable 1998
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		{
+			__Blazor.Syncfusion.EJ2.RazorComponents.Charts.StockChartPrimaryXAxis.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, "CompParent", 3, (__builder2) => {
+				__builder2.AddMarkupContent(4, "\r\n    ");
+				__builder2.AddContent(5, ChildContent);
+				__builder2.AddMarkupContent(6, "\r\n");
+			}
+			);
+		}
+		#pragma warning restore 1998
+		/// <summary>
+		/// Typed as object so that any parent exposing a PrimaryXAxis property can host this axis.
+		/// </summary>
+		[CascadingParameterAttribute(Name="CompParent")]
+        protected object Parent { get; set; }
+		[Parameter] protected RenderFragment ChildContent { get; set; }
+		protected override void OnInit()
+        {
+                    // Sets the parent's "PrimaryXAxis" property by reflection. If the parent has
+                    // no such property, GetProperty returns null and the call throws.
+                    Parent.GetType().GetProperty("PrimaryXAxis").SetValue(Parent, this);
+        }
+    }
+}

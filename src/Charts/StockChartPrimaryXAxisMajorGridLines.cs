@@ -1,0 +1,53 @@
+namespace Syncfusion.EJ2.RazorComponents.Charts
+{
+	using Microsoft.AspNetCore.Components;
+	using Syncfusion.EJ2.RazorComponents;
+	using Microsoft.JSInterop;
+	using Newtonsoft.Json;
+	using System.ComponentModel;
+	#line hidden
+	#nullable disable
+    ///<summary>
+    ///Confiures the options of the major grid lines that appear across the chart.    
+    ///</summary>
+	public class StockChartPrimaryXAxisMajorGridLines : ComponentBase
+	{
+		#pragma warning disable 1998
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		{
+			// Cascades this instance as "CompParent" so nested content can reach it.
+			__Blazor.Syncfusion.EJ2.RazorComponents.Charts.StockChartPrimaryXAxisMajorGridLines.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, "CompParent", 3, (__builder2) => {
+				__builder2.AddMarkupContent(4, "\r\n    ");
+				__builder2.AddContent(5, ChildContent);
+				__builder2.AddMarkupContent(6, "\r\n");
+			}
+			);
+		}
+		#pragma warning restore 1998
+		[CascadingParameterAttribute(Name="CompParent")]
+        protected StockChartPrimaryXAxis Parent { get; set; }
+		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter]
+        [DefaultValue(null)]
+        [JsonProperty("color")]
+        public string Color { get; set; }
+		protected override void OnInit()
+        {
+            // Stored as the x-axis MajorGridLines at first initialization. Parent must be an
+            // enclosing StockChartPrimaryXAxis, or it is null and this throws.
+            Parent.MajorGridLines = this;
+        }
+		    [Parameter]
+            [DefaultValue("")]
+            [JsonProperty("dashArray")]
+            public string DashArray { get; set; } = "";
+    
+            /// <summary>
+            /// Major grid lines default to a width of 1, against 0.7 for the minor ones.
+            /// </summary>
+            [Parameter]
+            [DefaultValue(1)]
+            [JsonProperty("width")]
+            public double Width { get; set; } = 1;
+    }
+}

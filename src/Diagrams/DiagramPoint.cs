@@ -1,0 +1,54 @@
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json;
+using System.ComponentModel;
+using Syncfusion.EJ2.RazorComponents.Common;
+
+namespace Syncfusion.EJ2.RazorComponents.Diagrams
+{
+    /// <summary>
+    /// Despite the general name, this assigns itself as the cascading DiagramSelector's Pivot
+    /// rather than adding to a point list.
+    /// </summary>
+    public class DiagramPoint : ComponentBase
+    {
+        [CascadingParameter(Name = "CompParent")]
+        protected DiagramSelector Parent { get; set; }
+
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<DiagramPoint>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "Name", "CompParent");
+            builder.AddAttribute(3, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
+                builder2.AddMarkupContent(4, "\r\n    ");
+                builder2.AddContent(5, ChildContent);
+                builder2.AddMarkupContent(6, "\r\n");
+            }
+            ));
+            builder.CloseComponent();
+        }
+
+		/// <summary>
+		/// Without an initializer both coordinates start at 0, which matches the declared default.
+		/// </summary>
+		[Parameter]
+		[DefaultValue(0)]
+		[JsonProperty("x")]
+		public System.Double X { get; set; }
+		[Parameter]
+		[DefaultValue(0)]
+		[JsonProperty("y")]
+		public System.Double Y { get; set; }
+        /// <summary>
+        /// The parent has to be a DiagramSelector; inside DiagramPolygonPoints the cascaded parent
+        /// type differs, Parent stays null and this throws.
+        /// </summary>
+        protected override void OnInit()
+        {
+            Parent.Pivot = this;
+        }
+    }
+}

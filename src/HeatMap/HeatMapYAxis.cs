@@ -1,0 +1,48 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.RenderTree;
+using Microsoft.JSInterop;
+using Syncfusion.EJ2.RazorComponents.HeatMap;
+using System.Reflection;
+using System.Net.Http;
+using Newtonsoft.Json;
+
+namespace Syncfusion.EJ2.RazorComponents.HeatMap
+{
+    /// <summary>
+    /// Y axis settings. It attaches itself by reflection to any parent that has a YAxis property.
+    /// </summary>
+    public class HeatMapYAxis : HeatMapCommonAxis
+    {
+
+        protected override void BuildRenderTree (RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<HeatMapYAxis>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "Name", @"CompParent");
+            builder.AddAttribute(3, "ChildContent", (RenderFragment)((builder2) => {
+  builder2.AddMarkupContent(4, "\r\n    ");
+  builder2.AddContent(5, ChildContent);
+  builder2.AddMarkupContent(6, "\r\n");
+}
+));
+            builder.CloseComponent();
+        }
+        /// <summary>
+        /// Typed as object so any cascading CompParent with a YAxis property can host this axis.
+        /// </summary>
+        [CascadingParameter(Name = "CompParent")] protected object Parent { get; set; }
+        [Parameter] protected RenderFragment ChildContent { get; set; }
+
+        /// <summary>
+        /// GetProperty returns null when the parent has no YAxis property, and SetValue then
+        /// throws. The parent must also accept this type.
+        /// </summary>
+        protected override void OnInit()
+        {
+            PropertyInfo Prop;
+            Prop = Parent.GetType().GetProperty("YAxis");
+            var JSONString = JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented, new JsonSerializerSettings { DefaultValueHandling = DefaultValueHandling.Ignore,  NullValueHandling=NullValueHandling.Ignore});
+            Prop.SetValue(Parent, this);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using Newtonsoft.Json;
+using Microsoft.AspNetCore.Components;
+namespace Syncfusion.EJ2.RazorComponents.Maps
+{
+    /// <summary>
+    /// Interface for a class IAnimationCompleteEventArgs
+    /// </summary>
+    public class IAnimationCompleteEventArgs 
+    {
+        /// <summary>
+        /// Defines the cancel
+        /// </summary>
+        [JsonProperty("cancel")]
+        public bool Cancel { get; set; }
+
+        /// <summary>
+        /// Defines the element
+        /// </summary>
+        [JsonProperty("element")]
+        public string Element { get; set; }
+
+        /// <summary>
+        /// Defines the maps
+        /// </summary>
+        [JsonProperty("maps")]
+        public object Maps { get; set; }
+
+        /// <summary>
+        /// Defines the name
+        /// </summary>
+        [JsonProperty("name")]
+        public string Name { get; set; }
+
+    }
+}

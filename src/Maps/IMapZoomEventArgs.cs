@@ -1,0 +1,60 @@
+using System;
+using Newtonsoft.Json;
+using Microsoft.AspNetCore.Components;
+namespace Syncfusion.EJ2.RazorComponents.Maps
+{
+    /// <summary>
+    /// Interface for a class IMapZoomEventArgs
+    /// </summary>
+    public class IMapZoomEventArgs 
+    {
+        /// <summary>
+        /// Defines the cancel
+        /// </summary>
+        [JsonProperty("cancel")]
+        public bool Cancel { get; set; }
+
+        /// <summary>
+        /// Defines the maps
+        /// </summary>
+        [JsonProperty("maps")]
+        public object Maps { get; set; }
+
+        /// <summary>
+        /// Defines the name
+        /// </summary>
+        [JsonProperty("name")]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Defines the scale
+        /// </summary>
+        [JsonProperty("scale")]
+        public object Scale { get; set; }
+
+        /// <summary>
+        /// Defines the tileTranslatePoint
+        /// </summary>
+        [JsonProperty("tileTranslatePoint")]
+        public object TileTranslatePoint { get; set; }
+
+        /// <summary>
+        /// Defines the tileZoomLevel
+        /// </summary>
+        [JsonProperty("tileZoomLevel")]
+        public object TileZoomLevel { get; set; }
+
+        /// <summary>
+        /// Defines the translatePoint
+        /// </summary>
+        [JsonProperty("translatePoint")]
+        public object TranslatePoint { get; set; }
+
+        /// <summary>
+        /// Defines the type
+        /// </summary>
+        [JsonProperty("type")]
+        public string Type { get; set; }
+
+    }
+}

@@ -1,0 +1,41 @@
+using Newtonsoft.Json;
+using Microsoft.AspNetCore.Components;
+namespace Syncfusion.EJ2.RazorComponents.Maps
+{
+    /// <summary>
+    /// Interface for a class IMouseEventArgs
+    /// </summary>
+    public class IMouseEventArgs 
+    {
+        /// <summary>
+        /// Defines the cancel
+        /// </summary>
+        [JsonProperty("cancel")]
+        public bool Cancel { get; set; }
+
+        /// <summary>
+        /// Defines the name
+        /// </summary>
+        [JsonProperty("name")]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Defines the target
+        /// </summary>
+        [JsonProperty("target")]
+        public string Target { get; set; }
+
+        /// <summary>
+        /// Defines the x
+        /// </summary>
+        [JsonProperty("x")]
+        public double X { get; set; }
+
+        /// <summary>
+        /// Defines the y
+        /// </summary>
+        [JsonProperty("y")]
+        public double Y { get; set; }
+
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using Newtonsoft.Json;
+using Microsoft.AspNetCore.Components;
+namespace Syncfusion.EJ2.RazorComponents.Maps
+{
+    /// <summary>
+    /// Interface for a class IShapeRenderingEventArgs
+    /// </summary>
+    public class IShapeRenderingEventArgs 
+    {
+        /// <summary>
+        /// Defines the border
+        /// </summary>
+        [JsonProperty("border")]
+        public object Border { get; set; }
+
+        /// <summary>
+        /// Defines the cancel
+        /// </summary>
+        [JsonProperty("cancel")]
+        public bool Cancel { get; set; }
+
+        /// <summary>
+        /// Defines the data
+        /// </summary>
+        [JsonProperty("data")]
+        public object Data { get; set; }
+
+        /// <summary>
+        /// Defines the fill
+        /// </summary>
+        [JsonProperty("fill")]
+        public string Fill { get; set; }
+
+        /// <summary>
+        /// Defines the index
+        /// </summary>
+        [JsonProperty("index")]
+        public double Index { get; set; }
+
+        /// <summary>
+        /// Defines the maps
+        /// </summary>
+        [JsonProperty("maps")]
+        public object Maps { get; set; }
+
+        /// <summary>
+        /// Defines the name
+        /// </summary>
+        [JsonProperty("name")]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Defines the shape
+        /// </summary>
+        [JsonProperty("shape")]
+        public object Shape { get; set; }
+
+    }
+}

@@ -1,0 +1,35 @@
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json;
+using Microsoft.AspNetCore.Components.Rendering;
+using Microsoft.AspNetCore.Components.RenderTree;
+namespace Syncfusion.EJ2.RazorComponents.Maps
+{
+	/// <summary>
+	/// Highlight block for bubbles. It cascades itself so that a nested border block can attach to
+	/// it as Border.
+	/// </summary>
+	public class MapsBubbleHighlightSettings : MapsHighlightSettings
+	{
+		protected override void BuildRenderTree(RenderTreeBuilder builder)
+		{
+			builder.OpenComponent<CascadingValue<MapsBubbleHighlightSettings>>(0);
+			builder.AddAttribute(1, "Value", this);
+			builder.AddAttribute(2, "Name", "CompParent");
+			builder.AddAttribute(3, "ChildContent", new RenderFragment(childBuilder =>
+			{
+				childBuilder.AddMarkupContent(4, "\r\n    ");
+				childBuilder.AddContent(5, ChildContent);
+				childBuilder.AddMarkupContent(6, "\r\n");
+			}));
+			builder.CloseComponent();
+		}
+		[CascadingParameter(Name = "CompParent")] protected object Parent { get; set; }
+		[Parameter] protected RenderFragment ChildContent { get; set; }
+		protected override void OnInit()
+		{
+			// Reflection by property name ties this block to any parent with a HighlightSettings
+			// property. A parent without one, or no parent at all, throws here.
+			Parent.GetType().GetProperty("HighlightSettings").SetValue(Parent, this);
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.RenderTree;
+using Syncfusion.EJ2.RazorComponents;
+namespace Syncfusion.EJ2.RazorComponents.Maps
+{
+    // Class for MarkerBorder
+    public class MapsMarkerBorder : MapsBorderSettings
+    {
+        /// <summary>
+        /// Typed as object, so any parent with a public Border property can host this border.
+        /// </summary>
+        [CascadingParameter(Name = "CompParent")]
+        protected object Parent {get;set;}
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }
+
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            // Cascades this border so nested content sees it as its parent.
+            builder.OpenComponent<CascadingValue<MapsMarkerBorder>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "Name", "CompParent");
+            builder.AddAttribute(3, "ChildContent", (RenderFragment)(content => content.AddContent(4, ChildContent)));
+            builder.CloseComponent();
+        }
+ 
+     /// <summary>
+     /// Reflection writes to the parent's Border; a parent without that property makes the call
+     /// throw.
+     /// </summary>
+     protected override void OnInit()
+        {
+            Parent.GetType().GetProperty("Border").SetValue(Parent, this);
+        }
+    }
+}

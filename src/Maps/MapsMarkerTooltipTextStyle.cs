@@ -1,0 +1,54 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json;
+
+namespace Syncfusion.EJ2.RazorComponents.Maps
+{
+   /// <summary>
+    ///Represents the marker tooltip textstyle properties
+    /// </summary>
+    public class MapsMarkerTooltipTextStyle : MapsFontSettings
+    {
+   /// <summary>
+   /// Cascades this text style as "CompParent". The nearest enclosing cascade of that name is the
+   /// one a child sees.
+   /// </summary>
+   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+    {
+    __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Maps.MapsMarkerTooltipTextStyle>>(0);
+    __builder.AddAttribute(1, "Value", this);
+    __builder.AddAttribute(2, "Name", "CompParent");
+    __builder.AddAttribute(3, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+        __builder2.AddMarkupContent(4, "\r\n    ");
+        __builder2.AddContent(5, ChildContent);
+        __builder2.AddMarkupContent(6, "\r\n");
+    }
+    ));
+    __builder.CloseComponent();
+    }
+        /// <summary>
+        /// cascade parent tag
+        /// </summary>
+        ///  <value>It holds object value.</value>
+        /// <returns>Object</returns>
+        [CascadingParameter(Name = "CompParent")]
+        protected object Parent { get; set; }
+        /// <summary>
+        /// child contents
+        /// </summary>
+        ///  <value>It holds RenderFragment value.</value>
+        /// <returns>RenderFragment</returns>
+        [Microsoft.AspNetCore.Components.Parameter]
+        protected RenderFragment ChildContent { get; set; }
+        /// <summary>
+        /// The enclosing tag must expose a public property named "TextStyle" that accepts this
+        /// object. If the property is absent, the lookup finds nothing and initialization fails.
+        /// </summary>
+        protected override void OnInit()
+        {
+           // The last text style tag to initialize inside a parent is the one that stays assigned.
+           Parent.GetType().GetProperty("TextStyle").SetValue(Parent, this);
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using Microsoft.AspNetCore.Components;
+using Newtonsoft.Json;
+
+namespace Syncfusion.EJ2.RazorComponents.Maps
+{
+   /// <summary>
+    ///Represents the textStyle of the subtitle
+    /// </summary>
+    public class MapsSubTitleTextStyle : MapsFontSettings
+    {
+   /// <summary>
+   /// Cascades as "CompParent". This tag has no settings of its own; its members come from
+   /// MapsFontSettings.
+   /// </summary>
+   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+    {
+    __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Maps.MapsSubTitleTextStyle>>(0);
+    __builder.AddAttribute(1, "Value", this);
+    __builder.AddAttribute(2, "Name", "CompParent");
+    __builder.AddAttribute(3, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+        __builder2.AddMarkupContent(4, "\r\n    ");
+        __builder2.AddContent(5, ChildContent);
+        __builder2.AddMarkupContent(6, "\r\n");
+    }
+    ));
+    __builder.CloseComponent();
+    }
+        /// <summary>
+        /// cascade parent tag
+        /// </summary>
+        ///  <value>It holds object value.</value>
+        /// <returns>Object</returns>
+        [CascadingParameter(Name = "CompParent")]
+        protected object Parent { get; set; }
+        /// <summary>
+        /// child contents
+        /// </summary>
+        ///  <value>It holds RenderFragment value.</value>
+        /// <returns>RenderFragment</returns>
+        [Microsoft.AspNetCore.Components.Parameter]
+        protected RenderFragment ChildContent { get; set; }
+        /// <summary>
+        /// Requires the enclosing tag to have a public property named "TextStyle". Both
+        /// MapsSubTitleSettings and MapsTitleSettings expose one.
+        /// </summary>
+        protected override void OnInit()
+        {
+           // The property is resolved by name at run time, so renaming TextStyle on the parent
+           // breaks this lookup without a compile error.
+           Parent.GetType().GetProperty("TextStyle").SetValue(Parent, this);
+        }
+    }
+}

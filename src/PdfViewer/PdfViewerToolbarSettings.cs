@@ -1,0 +1,104 @@
+#pragma warning disable 108, 414, 168, 219, 1591
+
+namespace Syncfusion.EJ2.RazorComponents.PdfViewer
+{
+    using System;
+    using System.ComponentModel;
+    using System.Linq;
+    using Microsoft.JSInterop;
+    using Microsoft.AspNetCore.Components;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
+    using Syncfusion.EJ2.RazorComponents;
+    
+    /// <summary>
+    /// <para>ASP.NET Core Tag Helper for rendering PdfViewer PdfViewerComponent component.</para>
+    /// <para>
+    /// <para>The PDF Viewer control can load the PDF documents from server and user local file system. Also it can be used to load the password protected PDF document.</para>
+    /// <para>You can add any component like PDF viewer using the collection editor feature.</para>
+    /// <para>You can specify the settings like  enableAnnotation, showBookmarkPanel, and serviceUrl in the component attribute.</para>
+    /// <para>If you don't specify settings, it will use those default values.</para>
+    /// <para>Example</para>
+    /// <code>
+    /// &lt; EjsPdfViewer id="pdfViewer" height="600px" documentPath="PDF_Succinctly.pdf"&gt;</code>
+    /// </para>
+    /// <para>
+    /// <c>PdfViewerToolbarSettings</c> binding to an <b>Blazor PdfViewer PdfViewerComponent's</b> <i>ToolbarSettings</i> Property
+    /// </para>
+    /// </summary>
+    public class PdfViewerToolbarSettings : ComponentBase
+    {
+        /// <summary>
+        /// This wraps the child content in a "CompParent" cascade that carries this toolbar
+        /// settings instance.
+        /// </summary>
+        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        {
+        // Sequence numbers must remain the same on every render so that the diff can match frames.
+        __Blazor.Syncfusion.EJ2.RazorComponents.PdfViewer.PdfViewerToolbarSettings.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
+this
+, 2, "CompParent", 3, (__builder2) => {
+__builder2.AddMarkupContent(4, "\r\n    ");
+__builder2.AddContent(5, 
+ChildContent
+);
+__builder2.AddMarkupContent(6, "\r\n");
+}
+);
+        }
+        #pragma warning restore 1998
+        
+                  /// <summary>
+        /// Passes the EjsPdfViewer instance to the child component.
+        /// <br />
+        ///<br /> 
+        /// </summary>
+        [CascadingParameter(Name = "CompParent")]
+        protected EjsPdfViewer Parent { get; set; }
+         
+        /// <summary>
+        /// Contains the content of the child component.
+        /// <br />
+        ///<br /> 
+        /// </summary>
+        [Parameter]
+        protected RenderFragment ChildContent { get; set; }                
+            
+		/// <summary>
+        /// Hides or shows toolbar items based on the Boolean value ‘showTooltip’ 
+        /// <br />
+        ///<br /> 
+    ///Default value is null.
+    ///<br /> 
+        /// </summary>
+        [Parameter]
+        [DefaultValue(null)]
+        [JsonProperty("showTooltip")]
+        public bool ShowTooltip {get; set;}
+		/// <summary>
+        /// Gets or sets the toolbar for the PDF Viewer.
+        /// <br />
+        ///<br /> 
+    ///Default value is null.
+    ///<br /> 
+        /// </summary>
+        [Parameter]
+        [DefaultValue(null)]
+        [JsonProperty("toolbarItem")]
+        public object ToolbarItem {get; set;}
+        
+        
+        
+        
+        /// <summary>
+        /// Registers this instance as the parent viewer's toolbar settings, and it throws when no
+        /// EjsPdfViewer cascades "CompParent".
+        /// </summary>
+        protected override void OnInit()
+        {
+            // ShowTooltip is a plain bool, so leaving it unset passes false to the parent. A later
+            // toolbar tag overwrites this one.
+            Parent.ToolbarSettings = this;
+        }
+    }
+}

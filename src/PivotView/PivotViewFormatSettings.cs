@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.RenderTree;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using Syncfusion.EJ2.RazorComponents.PivotView;
+
+namespace Syncfusion.EJ2.RazorComponents.PivotView
+{
+    /// <summary>
+    /// Owns the list of format-setting children and shares it by reference with the data source's
+    /// FormatSettings.
+    /// </summary>
+    public class PivotViewFormatSettings : ComponentBase
+    {
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<CascadingValue<PivotViewFormatSettings>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "Name", "CompParent");
+            builder.AddAttribute(3, "ChildContent", (RenderFragment)((builder2) => {
+                builder2.AddMarkupContent(4, "\r\n    ");
+                builder2.AddContent(5, ChildContent);
+                builder2.AddMarkupContent(6, "\r\n");
+            }
+            ));
+            builder.CloseComponent();
+        }
+        [CascadingParameter(Name = "CompParent")]        
+        protected PivotViewDataSource Parent { get; set; }
+        
+        [Parameter]         protected RenderFragment ChildContent { get; set; }
+        
+
+        /// <summary>
+        /// Runs before the children initialise, so their additions go into the list the data source
+        /// already holds.
+        /// </summary>
+        protected override void OnInit()
+        {
+            Parent.FormatSettings = FormatSettings;
+           
+        }
+
+        public List<PivotViewFormatSetting> FormatSettings { get; set; } = new List<PivotViewFormatSetting>();
+    }
+}

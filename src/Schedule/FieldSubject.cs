@@ -1,0 +1,46 @@
+using Microsoft.AspNetCore.Components;
+
+namespace Syncfusion.EJ2.RazorComponents.Schedule
+{
+    /// <summary>
+    /// Describes the event subject field custom properties.
+    /// </summary>
+    public class FieldSubject : EventSettingsField
+    {
+        /// <summary>
+        /// Cascades this instance under the name CompParent, so nested components can reach the
+        /// subject field settings.
+        /// </summary>
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        {
+            builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Schedule.FieldSubject>>(0);
+            builder.AddAttribute(1, "Value", this);
+            builder.AddAttribute(2, "Name", "CompParent");
+            builder.AddAttribute(3, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
+                builder2.AddMarkupContent(4, "\r\n    ");
+                builder2.AddContent(5, ChildContent);
+                builder2.AddMarkupContent(6, "\r\n");
+            }
+            ));
+            builder.CloseComponent();
+        }
+        #pragma warning disable 1998
+        /// <summary>
+        /// Typed as object so any cascading parent works here. Registration depends only on that
+        /// parent exposing a writable Subject property.
+        /// </summary>
+        [CascadingParameter(Name = "CompParent")]
+        protected object Parent { get; set; }
+        
+        [Parameter]
+        protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+
+        protected override void OnInit()
+        {
+            // Registers through reflection. If Subject is missing, GetProperty returns null and
+            // this throws. It also throws when no parent is cascaded or when the property type
+            // cannot hold this instance.
+            Parent.GetType().GetProperty("Subject").SetValue(Parent, this);
+        }
+    }
+}

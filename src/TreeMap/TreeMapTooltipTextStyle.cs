@@ -1,0 +1,50 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.RenderTree;
+using Microsoft.JSInterop;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Dynamic;
+
+
+namespace Syncfusion.EJ2.RazorComponents.TreeMap
+{
+	/// <summary>
+	/// Tooltip font settings, assigned by reflection to the parent's "TextStyle".
+	/// </summary>
+	public class TreeMapTooltipTextStyle : TreeMapFontSettings
+{
+
+	/// <summary>
+	/// Re-cascades under "CompParent", shadowing the tooltip settings for nested tags.
+	/// </summary>
+	protected override void BuildRenderTree(RenderTreeBuilder builder)
+			{
+		builder.OpenComponent<CascadingValue<TreeMapTooltipTextStyle>>(0);
+		builder.AddAttribute(1, "Value", this);
+		builder.AddAttribute(2, "Name", "CompParent");
+		builder.AddAttribute(3, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((builder2) => {
+			builder2.AddMarkupContent(4, "\r\n    ");
+			builder2.AddContent(5, ChildContent);
+			builder2.AddMarkupContent(6, "\r\n");
+		}
+		));
+		builder.CloseComponent();
+			}
+
+	[CascadingParameter(Name = "CompParent")] protected object Parent { get; set; }
+
+
+    /// <summary>
+    /// To render the childs of TreeMapTooltipTextStyle
+    /// </summary>
+    [Parameter]
+    protected RenderFragment ChildContent { get; set; }
+
+		/// <summary>
+		/// This throws if the parent lacks "TextStyle" or if Parent is null.
+		/// </summary>
+		protected override void OnInit()
+		{
+			Parent.GetType().GetProperty("TextStyle").SetValue(Parent, this);}
+	}
+}
