@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Microsoft.AspNetCore.Razor.TagHelpers;
 using System.Linq;
 using Microsoft.AspNetCore.Components;
 using System.ComponentModel;

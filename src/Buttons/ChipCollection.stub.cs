@@ -10,10 +10,8 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
     using System.Text.Encodings.Web;
     using System.Runtime.CompilerServices;
     using Microsoft.AspNetCore.Components;
-    using Microsoft.AspNetCore.Components.Builder;
     using Microsoft.AspNetCore.Components.Rendering;
     using Microsoft.AspNetCore.Components.Routing;
-    using Microsoft.AspNetCore.Components.Layouts;
     using Microsoft.JSInterop;
 
     #line hidden
@@ -24,7 +22,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
     public class ChipCollection : Microsoft.AspNetCore.Components.ComponentBase
     {
         #pragma warning disable 1998
-        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this collection under the name "CompParent" so the nested ChipListChip
             // components can reach it.
@@ -44,13 +42,13 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         [CascadingParameter(Name = "CompParent")]
         protected EjsChipList Parent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         // THe list of chips instantiated when this parent component is used within a Razor Component Markup
         public List<Buttons.ChipListChip> Chips { get; set; } = new List<Buttons.ChipListChip>();
 
         // Assign the child instantiated chips to the property defined in the parent component
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Hands the list instance itself to the parent, so chips added to it later show up in
             // Parent.Chips without a second assignment.
@@ -62,7 +60,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
     public class ChipListChip : global::Microsoft.AspNetCore.Components.ComponentBase
     {
         #pragma warning disable 1998
-        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades the chip itself as "CompParent", so any descendant asking for that name
             // gets this chip instead of the collection.
@@ -91,7 +89,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         [JsonProperty("avatarText")]
         public string AvatarText { get; set; } = "";
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [DefaultValue("")]
@@ -123,7 +121,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         public string TrailingIconCss { get; set; } = "";
 
         // Method to Add the child component's instance to the List of chips defined in the Parent Component
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Runs once per chip instance in markup order, so the list order follows the order of
             // first initialisation. A chip that initialises again is added a second time.

@@ -249,10 +249,10 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
         /// 
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// <code>
@@ -305,7 +305,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
             }
         }
 
-        [Parameter] protected EventCallback<bool> CheckedChanged { get; set; }
+        [Parameter] public EventCallback<bool> CheckedChanged { get; set; }
 
         /// <summary>
         /// <code>
@@ -428,7 +428,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         }
 
         [Parameter]
-        protected EventCallback<bool> IndeterminateChanged { get; set; }
+        public EventCallback<bool> IndeterminateChanged { get; set; }
 
         /// <summary>
         /// <code>
@@ -636,7 +636,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
+        public EventCallback<UIChangeEventArgs> Onchange { get; set; }
 
         /// <summary>
         /// <code>
@@ -654,7 +654,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
+        public EventCallback<UIChangeEventArgs> Oninput { get; set; }
 
         /// <summary>
         /// <code>
@@ -672,7 +672,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
+        public EventCallback<UIFocusEventArgs> Onblur { get; set; }
 
         /// <summary>
         /// <code>
@@ -690,7 +690,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
 
         /// <summary>
         /// <code>
@@ -708,7 +708,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
 
         /// <summary>
         /// <code>
@@ -726,7 +726,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
 
         /// <summary>
         /// <code>
@@ -744,7 +744,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
+        public EventCallback<UIMouseEventArgs> Onclick { get; set; }
 
         /// <summary>
         /// <code>
@@ -762,7 +762,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
 
         /// <summary>
         /// <code>
@@ -780,7 +780,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
 
         /// <summary>
         /// <code>
@@ -798,7 +798,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
 
         /// <summary>
         /// <code>
@@ -816,7 +816,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
 
         /// <summary>
         /// <code>
@@ -834,7 +834,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
 
         /// <summary>
         /// <code>
@@ -852,7 +852,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+        public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
 
         /// <summary>
         /// <code>
@@ -870,7 +870,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
 
         /// <summary>
         /// <code>
@@ -888,7 +888,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
 
         /// <summary>
         /// <code>
@@ -906,7 +906,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
 
         /// <summary>
         /// <code>
@@ -924,7 +924,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselect { get; set; }
+        public EventCallback<UIEventArgs> Onselect { get; set; }
 
         /// <summary>
         /// <code>
@@ -942,7 +942,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Onsubmit { get; set; }
+        public EventCallback<UIEventArgs> Onsubmit { get; set; }
 
         /// <summary>
         /// <code>
@@ -960,7 +960,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Oninvalid { get; set; }
+        public EventCallback<UIEventArgs> Oninvalid { get; set; }
 
         /// <summary>
         /// <code>
@@ -978,7 +978,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Onreset { get; set; }
+        public EventCallback<UIEventArgs> Onreset { get; set; }
 
         /// <summary>
         /// <code>
@@ -996,7 +996,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectstart { get; set; }
+        public EventCallback<UIEventArgs> Onselectstart { get; set; }
 
         /// <summary>
         /// <code>
@@ -1014,7 +1014,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectionchange { get; set; }
+        public EventCallback<UIEventArgs> Onselectionchange { get; set; }
 
         /// <summary>
         /// <code>
@@ -1032,7 +1032,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
+        public EventCallback<UIDragEventArgs> Ondrag { get; set; }
 
         /// <summary>
         /// <code>
@@ -1050,7 +1050,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragend { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragend { get; set; }
 
         /// <summary>
         /// <code>
@@ -1068,7 +1068,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
 
         /// <summary>
         /// <code>
@@ -1086,7 +1086,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
 
         /// <summary>
         /// <code>
@@ -1104,7 +1104,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragover { get; set; }
 
         /// <summary>
         /// <code>
@@ -1122,7 +1122,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
 
         /// <summary>
         /// <code>
@@ -1140,7 +1140,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
+        public EventCallback<UIDragEventArgs> Ondrop { get; set; }
 
         /// <summary>
         /// <code>
@@ -1158,7 +1158,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
 
         /// <summary>
         /// <code>
@@ -1176,7 +1176,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
 
         /// <summary>
         /// <code>
@@ -1194,7 +1194,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
 
         /// <summary>
         /// <code>
@@ -1212,7 +1212,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
 
         /// <summary>
         /// <code>
@@ -1230,7 +1230,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
 
         /// <summary>
         /// <code>
@@ -1248,7 +1248,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
 
         /// <summary>
         /// <code>
@@ -1266,7 +1266,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+        public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
 
         /// <summary>
         /// <code>
@@ -1284,7 +1284,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+        public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
 
         /// <summary>
         /// <code>
@@ -1302,7 +1302,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// 
 
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+        public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
 
         /// <summary>
         /// The second segment of this value ("buttons") is also the prefix of generated IDs in
@@ -1314,7 +1314,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// Gives the rendered input an id before the first render, because BuildRenderTree writes
         /// ID straight into the "id" attribute.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Only a null ID is replaced. An empty string supplied by the host is kept as it is.
             if (ID == null)
@@ -1342,44 +1342,44 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
             builder.AddAttribute(1, "id", ID);
             // Passing "this" as the receiver makes Blazor treat the component as the event target.
             // Unset parameters are default EventCallback values, so the attribute is still added.
-            builder.AddAttribute(2, "onchange", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this, Onchange));
-            builder.AddAttribute(3, "oninput", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this, Oninput));
-            builder.AddAttribute(4, "onblur", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onblur));
-            builder.AddAttribute(5, "onfocus", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocus));
-            builder.AddAttribute(6, "onfocusout", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocusout));
-            builder.AddAttribute(7, "onfocusin", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocusin));
-            builder.AddAttribute(8, "onclick", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onclick));
-            builder.AddAttribute(9, "onmousemove", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmousemove));
-            builder.AddAttribute(10, "onmouseover", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseover));
-            builder.AddAttribute(11, "onmouseout", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseout));
-            builder.AddAttribute(12, "onmousedown", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmousedown));
-            builder.AddAttribute(13, "onmouseup", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseup));
-            builder.AddAttribute(14, "ondblclick", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Ondblclick));
-            builder.AddAttribute(15, "onkeydown", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeydown));
-            builder.AddAttribute(16, "onkeyup", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeyup));
-            builder.AddAttribute(17, "onkeypress", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeypress));
-            builder.AddAttribute(18, "onselect", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselect));
-            builder.AddAttribute(19, "onsubmit", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onsubmit));
-            builder.AddAttribute(20, "oninvalid", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Oninvalid));
-            builder.AddAttribute(21, "onreset", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onreset));
-            builder.AddAttribute(22, "onselectstart", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselectstart));
-            builder.AddAttribute(23, "onselectionchange", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselectionchange));
-            builder.AddAttribute(24, "ondrag", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondrag));
-            builder.AddAttribute(25, "ondragend", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragend));
-            builder.AddAttribute(26, "ondragenter", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragenter));
-            builder.AddAttribute(27, "ondragleave", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragleave));
-            builder.AddAttribute(28, "ondragover", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragover));
-            builder.AddAttribute(29, "ondragstart", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragstart));
-            builder.AddAttribute(30, "ondrop", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondrop));
-            builder.AddAttribute(31, "ontouchcancel", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchcancel));
-            builder.AddAttribute(32, "ontouchend", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchend));
-            builder.AddAttribute(33, "ontouchmove", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchmove));
-            builder.AddAttribute(34, "ontouchstart", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchstart));
-            builder.AddAttribute(35, "ontouchenter", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchenter));
-            builder.AddAttribute(36, "ontouchleave", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchleave));
-            builder.AddAttribute(37, "oncopy", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Oncopy));
-            builder.AddAttribute(38, "oncut", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Oncut));
-            builder.AddAttribute(39, "onpaste", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Onpaste));
+            builder.AddAttribute(2, "onchange", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, Onchange));
+            builder.AddAttribute(3, "oninput", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, Oninput));
+            builder.AddAttribute(4, "onblur", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onblur));
+            builder.AddAttribute(5, "onfocus", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocus));
+            builder.AddAttribute(6, "onfocusout", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocusout));
+            builder.AddAttribute(7, "onfocusin", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocusin));
+            builder.AddAttribute(8, "onclick", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onclick));
+            builder.AddAttribute(9, "onmousemove", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmousemove));
+            builder.AddAttribute(10, "onmouseover", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseover));
+            builder.AddAttribute(11, "onmouseout", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseout));
+            builder.AddAttribute(12, "onmousedown", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmousedown));
+            builder.AddAttribute(13, "onmouseup", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseup));
+            builder.AddAttribute(14, "ondblclick", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Ondblclick));
+            builder.AddAttribute(15, "onkeydown", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeydown));
+            builder.AddAttribute(16, "onkeyup", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeyup));
+            builder.AddAttribute(17, "onkeypress", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeypress));
+            builder.AddAttribute(18, "onselect", EventCallback.Factory.Create<System.EventArgs>(this, Onselect));
+            builder.AddAttribute(19, "onsubmit", EventCallback.Factory.Create<System.EventArgs>(this, Onsubmit));
+            builder.AddAttribute(20, "oninvalid", EventCallback.Factory.Create<System.EventArgs>(this, Oninvalid));
+            builder.AddAttribute(21, "onreset", EventCallback.Factory.Create<System.EventArgs>(this, Onreset));
+            builder.AddAttribute(22, "onselectstart", EventCallback.Factory.Create<System.EventArgs>(this, Onselectstart));
+            builder.AddAttribute(23, "onselectionchange", EventCallback.Factory.Create<System.EventArgs>(this, Onselectionchange));
+            builder.AddAttribute(24, "ondrag", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondrag));
+            builder.AddAttribute(25, "ondragend", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragend));
+            builder.AddAttribute(26, "ondragenter", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragenter));
+            builder.AddAttribute(27, "ondragleave", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragleave));
+            builder.AddAttribute(28, "ondragover", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragover));
+            builder.AddAttribute(29, "ondragstart", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragstart));
+            builder.AddAttribute(30, "ondrop", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondrop));
+            builder.AddAttribute(31, "ontouchcancel", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchcancel));
+            builder.AddAttribute(32, "ontouchend", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchend));
+            builder.AddAttribute(33, "ontouchmove", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchmove));
+            builder.AddAttribute(34, "ontouchstart", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchstart));
+            builder.AddAttribute(35, "ontouchenter", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchenter));
+            builder.AddAttribute(36, "ontouchleave", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchleave));
+            builder.AddAttribute(37, "oncopy", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Oncopy));
+            builder.AddAttribute(38, "oncut", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Oncut));
+            builder.AddAttribute(39, "onpaste", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Onpaste));
             // "type" is added last, after all the handlers. Its sequence number 40 must stay above
             // all the event attribute numbers.
             builder.AddAttribute(40, "type", "checkbox");

@@ -93,13 +93,13 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
     public class EjsSwitch : BaseComponent
     {
         [Parameter]
-        protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// When left null, OnInit fills this in with a generated value.
         /// </summary>
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
         /// <summary> 
         ///  Defines a checked state of the CheckBox.
         /// </summary> 
@@ -140,7 +140,7 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
         /// Pairing this with Checked lets a parent use two-way binding on the checked state.
         /// </summary>
         [Parameter]
-        protected EventCallback<bool> CheckedChanged { get; set; }
+        public EventCallback<bool> CheckedChanged { get; set; }
 
         /// <summary> 
         ///  Defines whether to CheckBox component is readonly or editable.
@@ -211,126 +211,126 @@ namespace Syncfusion.EJ2.RazorComponents.Buttons
 
         /// <summary>The onchange event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
+        public EventCallback<UIChangeEventArgs> Onchange { get; set; }
         /// <summary>
         /// This is the oninput event as blazor's parameter.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
+        public EventCallback<UIChangeEventArgs> Oninput { get; set; }
         /// <summary>The onblur event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
+        public EventCallback<UIFocusEventArgs> Onblur { get; set; }
         /// <summary>The onfocus event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
         /// <summary>
         /// This is the onfocusout event as blazor's parameter.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
         /// <summary>
         /// This is the onfocusin event as blazor's parameter.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
         /// <summary>The onclick event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
+        public EventCallback<UIMouseEventArgs> Onclick { get; set; }
         /// <summary>The onmousemove event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
         /// <summary>The onmouseover event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
         /// <summary>The onmouseout event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
         /// <summary>The onmousedown event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
         /// <summary>The onmouseup event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
         /// <summary>The ondblclick event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+        public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
         /// <summary>The onkeydown event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
         /// <summary>The onkeyup event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
         /// <summary>The onkeypress event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
         /// <summary>The onselect event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselect { get; set; }
+        public EventCallback<UIEventArgs> Onselect { get; set; }
         /// <summary>The onsubmit event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIEventArgs> Onsubmit { get; set; }
+        public EventCallback<UIEventArgs> Onsubmit { get; set; }
         /// <summary>The oninvalid event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIEventArgs> Oninvalid { get; set; }
+        public EventCallback<UIEventArgs> Oninvalid { get; set; }
         /// <summary>The onreset event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIEventArgs> Onreset { get; set; }
+        public EventCallback<UIEventArgs> Onreset { get; set; }
         /// <summary>The onselectstart event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectstart { get; set; }
+        public EventCallback<UIEventArgs> Onselectstart { get; set; }
         /// <summary>The onselectionchange event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectionchange { get; set; }
+        public EventCallback<UIEventArgs> Onselectionchange { get; set; }
         /// <summary>The ondrag event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
+        public EventCallback<UIDragEventArgs> Ondrag { get; set; }
         /// <summary>The ondragend event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragend { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragend { get; set; }
         /// <summary>The ondragenter event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
         /// <summary>The ondragleave event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
         /// <summary>The ondragover event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragover { get; set; }
         /// <summary>The ondragstart event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
         /// <summary>The ondrop event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
+        public EventCallback<UIDragEventArgs> Ondrop { get; set; }
         /// <summary>The ontouchcancel event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
         /// <summary>The ontouchend event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
         /// <summary>The ontouchmove event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
         /// <summary>The ontouchstart event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
         /// <summary>The ontouchenter event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
         /// <summary>The ontouchleave event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
         /// <summary>The oncopy event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+        public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
         /// <summary>The oncut event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+        public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
         /// <summary>The onpaste event as blazor's parameter.</summary>        
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+        public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This happens once, in OnInit, so a generated ID stays the same across later renders.
             // The browser widget and Toggle depend on that same ID to find the element.

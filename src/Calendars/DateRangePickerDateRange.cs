@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Calendars
     /// </summary>
     public class DateRangePickerDateRange : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.EJ2.RazorComponents.Calendars.DateRangePickerDateRange.TypeInference.CreateCascadingValue_0<EJ2.RazorComponents.Calendars.DateRangePickerDateRange>(builder, 0, 1, 
 this, 2, "CompParent", 3, 
@@ -32,12 +32,12 @@ this, 2, "CompParent", 3,
         protected EjsDateRangePicker Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Sets the picker's Value to this component, so the last such tag inside the picker wins.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Value = this;
         }

@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Calendars
     /// </summary>
     public class DateRangePickerPreset : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.EJ2.RazorComponents.Calendars.DateRangePickerPreset.TypeInference.CreateCascadingValue_0<EJ2.RazorComponents.Calendars.DateRangePickerPreset>(builder, 0, 1, 
 this, 2, "CompParent", 3, 
@@ -29,7 +29,7 @@ this, 2, "CompParent", 3,
         protected DateRangePickerPresets Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// DefaultValue(null) cannot apply to a non-nullable DateTime, so an unset End or Start
@@ -54,7 +54,7 @@ this, 2, "CompParent", 3,
         /// Runs once per instance; each preset tag adds one entry, so the list order follows the
         /// order in which the tags initialise.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Presets.Add(this);
         }

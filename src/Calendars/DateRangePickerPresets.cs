@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Calendars
     /// </summary>
     public class DateRangePickerPresets : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.EJ2.RazorComponents.Calendars.DateRangePickerPresets.TypeInference.CreateCascadingValue_0<EJ2.RazorComponents.Calendars.DateRangePickerPresets>(builder, 0, 1, 
 this, 2, "CompParent", 3, 
@@ -29,7 +29,7 @@ this, 2, "CompParent", 3,
         protected EjsDateRangePicker Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// The list is created once per instance; presets added later appear in the picker because
@@ -40,7 +40,7 @@ this, 2, "CompParent", 3,
         /// Must run before the child presets initialise, so the picker already holds the list they
         /// add to.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Presets = Presets;
         }

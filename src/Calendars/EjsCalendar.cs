@@ -89,7 +89,7 @@ namespace Syncfusion.EJ2.RazorComponents.Calendars
     builder.AddAttribute(39, "onpaste", Microsoft.AspNetCore.Components.EventCallback.Factory.Create(this, Onpaste));
     builder.CloseElement();
     }
-    protected override void OnInit()
+    protected override void OnInitialized()
     {
            if (ID == null)
                 {
@@ -108,9 +108,9 @@ namespace Syncfusion.EJ2.RazorComponents.Calendars
 /// widget call.
 /// </summary>
 [Parameter]
-  protected override string ID { get; set; }
+  public override string ID { get; set; }
 [Parameter]
-  protected RenderFragment ChildContent { get; set; }
+  public RenderFragment ChildContent { get; set; }
  /// <summary>
 /// Defines the depth level up to which the navigation UI is shown. The available depth level are year, month and decade.
 /// </summary>
@@ -202,7 +202,7 @@ namespace Syncfusion.EJ2.RazorComponents.Calendars
 /// Raised from the Value setter to support two-way binding of Value.
 /// </summary>
 [Parameter]
-  protected EventCallback<Nullable<DateTime>> ValueChanged { get; set; }
+  public EventCallback<Nullable<DateTime>> ValueChanged { get; set; }
   /// <summary>
   /// Values is typed object, so the != test in its setter compares references. Assigning a new
   /// collection with the same dates counts as a change and raises ValuesChanged. Changing the
@@ -218,7 +218,7 @@ namespace Syncfusion.EJ2.RazorComponents.Calendars
 /// Raised from the Values setter to support two-way binding of Values.
 /// </summary>
 [Parameter]
-  protected EventCallback<object> ValuesChanged { get; set; }
+  public EventCallback<object> ValuesChanged { get; set; }
 /// <summary>
 /// If set true, the week number will be visible to the Calendar.
 /// </summary>
@@ -392,81 +392,81 @@ protected void _InvokeRenderDayCell(object arg) { (GetEvent("renderDayCell") as 
     }
 
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIChangeEventArgs> Onchange { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> Onchange { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIChangeEventArgs> Oninput { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> Oninput { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onblur { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onblur { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onfocus { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onfocus { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onfocusout { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onfocusout { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onfocusin { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onfocusin { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onclick { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onclick { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmousemove { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmousemove { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmouseover { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmouseover { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmouseout { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmouseout { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmousedown { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmousedown { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmouseup { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmouseup { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Ondblclick { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Ondblclick { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIKeyboardEventArgs> Onkeydown { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> Onkeydown { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIKeyboardEventArgs> Onkeyup { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> Onkeyup { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIKeyboardEventArgs> Onkeypress { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> Onkeypress { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onselect { get; set; }
+ public EventCallback<System.EventArgs> Onselect { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onsubmit { get; set; }
+ public EventCallback<System.EventArgs> Onsubmit { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Oninvalid { get; set; }
+ public EventCallback<System.EventArgs> Oninvalid { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onreset { get; set; }
+ public EventCallback<System.EventArgs> Onreset { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onselectstart { get; set; }
+ public EventCallback<System.EventArgs> Onselectstart { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onselectionchange { get; set; }
+ public EventCallback<System.EventArgs> Onselectionchange { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondrag { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondrag { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragend { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragend { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragenter { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragenter { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragleave { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragleave { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragover { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragover { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragstart { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragstart { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondrop { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondrop { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchcancel { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchcancel { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchend { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchend { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchmove { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchmove { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchstart { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchstart { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchenter { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchenter { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchleave { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchleave { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIClipboardEventArgs> Oncopy { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs> Oncopy { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIClipboardEventArgs> Oncut { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs> Oncut { get; set; }
 [Parameter]
- protected EventCallback<Microsoft.AspNetCore.Components.UIClipboardEventArgs> Onpaste { get; set; }
+ public EventCallback<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs> Onpaste { get; set; }
     }
 }
 #pragma warning restore 1591

@@ -19,7 +19,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts {
 		/// Wraps the child content in a cascading value named CompParent, so nested settings
 		/// components receive this font object as their parent.
 		/// </summary>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
 			__builder.OpenComponent(0, typeof(CascadingValue<AccumualationTooltipFont>));
 			__builder.AddAttribute(1, "Value", (System.Object)(this));
@@ -36,13 +36,13 @@ __builder2.AddMarkupContent(6, "\r\n");
 
 		[CascadingParameter(Name = "CompParent")] protected System.Object Parent {get;set;}
 				[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Attaches itself by reflection to whatever parent cascaded under CompParent. The parent
 		/// must expose a public writable property named TextStyle that accepts this type, or
 		/// GetProperty returns null and the call throws.
 		/// </summary>
-		protected override void OnInit() {
+		protected override void OnInitialized() {
 			Parent.GetType().GetProperty("TextStyle").SetValue(Parent, this);
 		}
 

@@ -19,7 +19,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts {
 		/// Cascades this settings object under CompParent, so annotation children placed inside it
 		/// can find the shared list and add themselves.
 		/// </summary>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
 			__builder.OpenComponent(0, typeof(CascadingValue<AccumulationAnnotationSettings>));
 			__builder.AddAttribute(1, "Value", (System.Object)(this));
@@ -36,13 +36,13 @@ __builder2.AddMarkupContent(6, "\r\n");
 
 		[CascadingParameter(Name = "CompParent")] protected EjsAccumulationChart Parent {get;set;}
 				[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Hands the parent chart a reference to this same list rather than a copy. Annotations
 		/// that children add later in their own init still reach the chart. Reassigning Annotations
 		/// after this point would detach the chart from the list.
 		/// </summary>
-		protected override void OnInit() {
+		protected override void OnInitialized() {
 Parent.Annotations = Annotations;
 
 		}

@@ -19,7 +19,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts {
 		/// Cascades this annotation under CompParent for any nested content, matching the pattern
 		/// of the other chart settings components.
 		/// </summary>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
 			__builder.OpenComponent(0, typeof(CascadingValue<AccumulationChartAccumulationAnnotation>));
 			__builder.AddAttribute(1, "Value", (System.Object)(this));
@@ -40,7 +40,7 @@ __builder2.AddMarkupContent(6, "\r\n");
 		/// </summary>
 		[CascadingParameter(Name = "CompParent")] protected AccumulationAnnotationSettings Parent {get;set;}
 				[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Annotation content. This property accepts either the name of the element, or the string
 		/// to be displayed as annotation.
@@ -107,7 +107,7 @@ __builder2.AddMarkupContent(6, "\r\n");
 		/// Registers itself once per initialisation into the parent's shared annotation list. Each
 		/// instance adds itself in turn, so the list keeps markup order.
 		/// </summary>
-		protected override void OnInit() {
+		protected override void OnInitialized() {
 Parent.Annotations.Add(this);
 
 		}

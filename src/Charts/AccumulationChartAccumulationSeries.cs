@@ -21,7 +21,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts {
 		/// Cascades this series under CompParent, so nested settings such as borders or data labels
 		/// can attach themselves to it.
 		/// </summary>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
 			__builder.OpenComponent(0, typeof(CascadingValue<AccumulationChartAccumulationSeries>));
 			__builder.AddAttribute(1, "Value", (System.Object)(this));
@@ -42,7 +42,7 @@ __builder2.AddMarkupContent(6, "\r\n");
 		/// </summary>
 		[CascadingParameter(Name = "CompParent")] protected AccumulationSeries Parent {get;set;}
 				[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Options for customizing animation for series.
 		/// </summary>
@@ -164,7 +164,7 @@ __builder2.AddMarkupContent(6, "\r\n");
 		/// series order, and nothing prevents the same instance being added again if init runs
 		/// twice.
 		/// </summary>
-		protected override void OnInit() {
+		protected override void OnInitialized() {
 			Parent.Series.Add(this);
 		}
 		/// <summary>

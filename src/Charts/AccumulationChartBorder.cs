@@ -19,7 +19,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts {
 		/// Cascades this border under CompParent in the same way as the other settings components,
 		/// so its children can find it.
 		/// </summary>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
 			__builder.OpenComponent(0, typeof(CascadingValue<AccumulationChartBorder>));
 			__builder.AddAttribute(1, "Value", (System.Object)(this));
@@ -36,13 +36,13 @@ __builder2.AddMarkupContent(6, "\r\n");
 
 		[CascadingParameter(Name = "CompParent")] protected System.Object Parent {get;set;}
 				[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Uses reflection so one border type can serve any parent that has a public property named
 		/// Border. A parent without a writable Border property of a compatible type makes this line
 		/// throw.
 		/// </summary>
-		protected override void OnInit() {
+		protected override void OnInitialized() {
 			Parent.GetType().GetProperty("Border").SetValue(Parent, this);
 		}
 

@@ -11,12 +11,12 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class AccumulationChartCenter : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<AccumulationChartCenter>>(0);
             builder.AddAttribute(1, "Value", this);
             builder.AddAttribute(2, "Name", "CompParent");
-            builder.AddAttribute(3, "ChildContent", new RenderFragment((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) =>
+            builder.AddAttribute(3, "ChildContent", new RenderFragment((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) =>
             {
                 builder2.AddMarkupContent(4, "\r\n    ");
                 builder2.AddContent(5, ChildContent);
@@ -29,7 +29,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected AccumulationChartLegendSettings Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter]
         [JsonProperty("x")]
         [DefaultValue("")]
@@ -43,7 +43,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Runs once per instance. Without a CompParent ancestor of the declared type, Parent is
         /// null and this throws. A second instance under the same parent replaces the first.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Center= this;
         }

@@ -22,7 +22,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// <summary>
 		/// Cascades this connector under CompParent, so any nested content sees it as its parent.
 		/// </summary>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
 			__builder.OpenComponent(0, typeof(CascadingValue<AccumulationChartConnector>));
 			__builder.AddAttribute(1, "Value", (System.Object)(this));
@@ -39,7 +39,7 @@ __builder2.AddMarkupContent(6, "\r\n");
 
 		[CascadingParameter(Name = "CompParent")] protected AccumulationDataLabelSettings Parent {get;set;}
 				[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Defines the color of the connector line.
 		/// </summary>
@@ -66,7 +66,7 @@ __builder2.AddMarkupContent(6, "\r\n");
 		/// Sets itself as the data label's connector style. If more than one connector is declared,
 		/// the last one initialised replaces the others.
 		/// </summary>
-		protected override void OnInit() {
+		protected override void OnInitialized() {
 			Parent.ConnectorStyle = this;
 		}
 		/// <summary>

@@ -11,14 +11,14 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class AccumulationChartDataLabelBorder : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this instance under the same name, CompParent, so nested tags bind here and
             // not to the outer settings.
             builder.OpenComponent<CascadingValue<AccumulationChartDataLabelBorder>>(0);
             builder.AddAttribute(1, "Value", this);
             builder.AddAttribute(2, "Name", "CompParent");
-            builder.AddAttribute(3, "ChildContent", new RenderFragment((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) =>
+            builder.AddAttribute(3, "ChildContent", new RenderFragment((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) =>
             {
                 builder2.AddMarkupContent(4, "\r\n    ");
                 builder2.AddContent(5, ChildContent);
@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected AccumulationChartDataLabelSettings Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter]
         [JsonProperty("color")]
         [DefaultValue("")]
@@ -46,7 +46,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Registers on first initialization. A missing parent leaves Parent null and throws, and a
         /// later sibling of this type overwrites it.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Border = this;
         }

@@ -11,12 +11,12 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class AccumulationChartDataLabelFont: ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<AccumulationChartDataLabelFont>>(0);
             builder.AddAttribute(1, "Value", this);
             builder.AddAttribute(2, "Name", "CompParent");
-            builder.AddAttribute(3, "ChildContent", new RenderFragment((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) =>
+            builder.AddAttribute(3, "ChildContent", new RenderFragment((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) =>
             {
                 // Sequence numbers 0 to 6 are fixed literals so the renderer can match frames
                 // between renders. Keep them constant and unique.
@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected AccumulationChartDataLabelSettings Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter]
         [JsonProperty("color")]
         [DefaultValue("")]
@@ -68,7 +68,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// The parent keeps this reference, so later parameter updates on this instance are seen
         /// through Parent.Font without registering again.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Font = this;
         }

@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Template for the child components.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Publishing this instance under the name "CompParent" makes it the Parent of any
             // nested tag, which replaces the outer cascade of the same name for everything below
@@ -37,12 +37,12 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// RenderFragment for the Div element configuration.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Child components initialization.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The enclosing tag is only known as object, so its "Font" property is found by
             // reflection; a parent without a public property of that name makes GetProperty return

@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Template for the child components.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Nested tags such as a border receive this instance as their "CompParent" and write
             // their options into it before it is serialized.
@@ -37,7 +37,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// RenderFragment for the Div element configuration.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies border for empty point.
@@ -60,7 +60,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Child components initialization.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Requires the enclosing tag to be an AccumulationChartAccumulationSeries; any other
             // parent, or none, leaves Parent null and this throws. Border, Fill and Mode stay null

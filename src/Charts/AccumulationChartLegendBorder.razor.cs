@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Template for the child components.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this border under "CompParent" so that tags nested inside it attach here
             // rather than to the legend.
@@ -36,12 +36,12 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// RenderFragment for the Div element configuration.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Child components initialization.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The parent is set by reflection through a property named "Border", so this tag works
             // under any parent exposing one; a parent without it throws here.

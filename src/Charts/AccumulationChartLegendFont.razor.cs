@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Template for the child components.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Shadows the outer "CompParent" cascade with this font tag for its own children.
             builder.OpenComponent<CascadingValue<AccumulationChartLegendFont>>(0);
@@ -35,12 +35,12 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// RenderFragment for the Div element configuration.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Child components initialization.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Writes into a property named "TextStyle", not "Font", so the parent must expose that
             // exact name or GetProperty returns null and this throws.

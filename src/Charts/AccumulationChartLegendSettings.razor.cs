@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Template for the child components.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Child tags such as the border, location and text style find this instance as
             // "CompParent" and fill its object-typed slots.
@@ -37,7 +37,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// RenderFragment for the Div element configuration.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies horizontal alignment of the legend in accumulation chart.
@@ -150,7 +150,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Child components initialization.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Only one legend is kept per chart; a second legend tag replaces the first one
             // assigned.

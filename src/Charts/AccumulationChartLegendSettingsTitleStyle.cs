@@ -10,12 +10,12 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class AccumulationChartLegendSettingsTitleStyle : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<AccumulationChartLegendSettingsTitleStyle>>(0);
             builder.AddAttribute(1, "Value", this);
             builder.AddAttribute(2, "Name", "CompParent");
-            builder.AddAttribute(3, "ChildContent", new RenderFragment((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) =>
+            builder.AddAttribute(3, "ChildContent", new RenderFragment((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) =>
             {
                 builder2.AddMarkupContent(4, "\r\n    ");
                 builder2.AddContent(5, ChildContent);
@@ -28,7 +28,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected AccumulationChartLegendSettings Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [JsonProperty("color")]
@@ -78,7 +78,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Needs an AccumulationChartLegendSettings ancestor cascading as CompParent. Without one,
         /// Parent is null here and initialization throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.TitleStyle= this;
         }

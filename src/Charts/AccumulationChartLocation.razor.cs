@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Template for the child components.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascaded so any nested content sees this location tag as its parent.
             builder.OpenComponent<CascadingValue<AccumulationChartLocation>>(0);
@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// RenderFragment for the Div element configuration.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Sets the X coordinate to place the legend explicitly in accumulation chart.
@@ -53,7 +53,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Child components initialization.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Replaces the object-typed Location slot of the legend with this typed tag; outside a
             // legend tag Parent is null and this throws. X and Y default to 0, so an empty tag

@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Template for the child components.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // The tooltip's border and text style tags nested here fill this instance's
             // object-typed slots.
@@ -37,7 +37,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// RenderFragment for the Div element configuration.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// If set true, will enable the element opacity animation while hover.
@@ -108,7 +108,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Child components initialization.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Only one tooltip is kept; a later tooltip tag overwrites this one.
             Parent.Tooltip = this;

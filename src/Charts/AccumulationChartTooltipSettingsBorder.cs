@@ -11,14 +11,14 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class AccumulationChartTooltipSettingsBorder : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<AccumulationChartTooltipSettingsBorder>>(0);
             builder.AddAttribute(1, "Value", this);
             builder.AddAttribute(2, "Name", "CompParent");
             // Wraps ChildContent between newline markup, so nested tags render in place while
             // seeing this as their CompParent.
-            builder.AddAttribute(3, "ChildContent", new RenderFragment((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) =>
+            builder.AddAttribute(3, "ChildContent", new RenderFragment((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) =>
             {
                 builder2.AddMarkupContent(4, "\r\n    ");
                 builder2.AddContent(5, ChildContent);
@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected AccumulationChartTooltipSettings Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter]
         [JsonProperty("color")]
         [DefaultValue("")]
@@ -45,7 +45,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// The last instance to initialize wins, because each one overwrites Parent.Border.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Border = this;
         }

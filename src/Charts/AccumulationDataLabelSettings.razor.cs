@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Template for the child components.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Nested font, border and connector tags find this instance as "CompParent".
             builder.OpenComponent<CascadingValue<AccumulationDataLabelSettings>>(0);
@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// RenderFragment for the Div element configuration.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Options to customize the border of data label.
@@ -101,7 +101,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Child components initialization.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Each series keeps a single data label setting; a second tag inside the same series
             // replaces this one.

@@ -9,7 +9,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Cascades this instance as CompParent, so nested tags bind here instead of to the chart
         /// above.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<ChartAnnotations>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -26,9 +26,9 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected EjsChart Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The chart receives this very list, not a copy, so annotations added to it later
             // still reach the chart. With no chart cascaded as CompParent, Parent is null and this

@@ -9,7 +9,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Cascades this instance as CompParent so a nested border tag writes into Border here.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<ChartArea>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected EjsChart Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [JsonProperty("border")]
 		public object Border {get; set;} 
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The chart holds this component itself, not a copy of its values, so a Border set
             // afterwards by a nested border tag is seen through the same reference.

@@ -4,7 +4,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 {
     public class ChartAreaBorder : ChartCommonBorder
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<ChartAreaBorder>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -21,10 +21,10 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Binds to any CompParent with a public Border property, matched by exact case.
             // Without one, GetProperty returns null and this throws. A Border type that cannot

@@ -8,7 +8,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Cascades this instance as CompParent so nested axis tags bind here, not to the chart.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<ChartAxes>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -25,9 +25,9 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected EjsChart Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The chart receives this very list, so axes appended later still reach it. With no
             // chart cascaded as CompParent, Parent is null and this throws.

@@ -4,7 +4,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 {
     public class ChartAxisBorder : ChartBorder
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<ChartAxisBorder>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -21,10 +21,10 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Sets the parent's public Border property by name, so this works under any CompParent
             // that has one, such as an axis. If the name is missing, GetProperty returns null and

@@ -4,7 +4,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 {
     public class ChartAxisCrosshairTooltip : ChartCrosshairTooltip
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<ChartAxisCrosshairTooltip>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -21,10 +21,10 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Writes itself into the parent's CrosshairTooltip property by reflection. The lookup
             // is case-sensitive and public-only. A parent lacking that property, or one typed so

@@ -4,7 +4,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 {
     public class ChartAxisLabelStyle : ChartFont
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<ChartAxisLabelStyle>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -21,10 +21,10 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Assigns this to the parent's LabelStyle by reflection. A missing property yields
             // null from GetProperty, so the call throws. Because this cascades itself as

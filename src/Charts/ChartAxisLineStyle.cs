@@ -4,7 +4,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 {
     public class ChartAxisLineStyle : ChartAxisLine
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<ChartAxisLineStyle>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -21,10 +21,10 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Stores this in the enclosing CompParent's LineStyle property, found by name at run
             // time. Renaming that property on a parent breaks this binding without a compile

@@ -26,8 +26,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
          [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
-        protected override void OnInit(){
+        [Parameter] public RenderFragment ChildContent { get; set; }
+        protected override void OnInitialized(){
             // Reflection lookup by name; a parent without a MinorTickLines property makes
             // GetProperty return null and SetValue throw.
             Parent.GetType().GetProperty("MinorTickLines").SetValue(Parent, this);

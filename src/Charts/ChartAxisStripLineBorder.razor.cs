@@ -26,8 +26,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
          [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
-        protected override void OnInit(){
+        [Parameter] public RenderFragment ChildContent { get; set; }
+        protected override void OnInitialized(){
             // The parent must expose a writable property named exactly "Border" whose type accepts
             // this instance, or this throws.
             Parent.GetType().GetProperty("Border").SetValue(Parent, this);

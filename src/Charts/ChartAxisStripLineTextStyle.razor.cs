@@ -26,8 +26,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
          [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
-        protected override void OnInit(){
+        [Parameter] public RenderFragment ChildContent { get; set; }
+        protected override void OnInitialized(){
             // Overwrites any earlier TextStyle on the parent; a second tag in the same parent wins
             // because it initializes later.
             Parent.GetType().GetProperty("TextStyle").SetValue(Parent, this);

@@ -25,14 +25,14 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
          [CascadingParameter(Name = "CompParent")]
          protected ChartCrosshairSettings Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// The empty string default means no color is chosen here; the default stays on the browser
         /// side.
         /// </summary>
         [Parameter] [DefaultValue("")] [JsonProperty("color")]public string Color { get; set; } = "";
         [Parameter] [DefaultValue(1)] [JsonProperty("width")]public double Width { get; set; } = 1;
-         protected override void OnInit(){
+         protected override void OnInitialized(){
             // Stored as the object-typed Line property, so the serializer writes this tag's JSON
             // fields under "line".
             Parent.Line = this;

@@ -25,13 +25,13 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
          [CascadingParameter(Name = "CompParent")]
          protected ChartMultiLevelLabel Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Created eagerly so children can Add during their own OnInit; an empty tag still hands
         /// over an empty list.
         /// </summary>
         public List<ChartCategory> Categories { get; set; } = new List<ChartCategory>();
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Hands over the list reference, so categories added later by children also show up on
             // the parent.

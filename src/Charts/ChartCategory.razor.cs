@@ -24,7 +24,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
          [CascadingParameter(Name = "CompParent")]
          protected MultiLevelLabelsPrimaryYAxisCategories Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         [Parameter] [DefaultValue("")] [JsonProperty("text")]public string Text { get; set; } = "";
         /// <summary>
         /// Start and End are strings with no default, so they are null and serialized as null
@@ -33,7 +33,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [Parameter] [JsonProperty("end")]public string End { get; set; }
         [Parameter] [JsonProperty("maximumTextWidth")]public double MaximumTextWidth { get; set; }
         [Parameter] [JsonProperty("start")]public string Start { get; set; }
-         protected override void OnInit()
+         protected override void OnInitialized()
          {
             // Appends on every initialization; list order follows markup order, and duplicates are
             // kept.

@@ -24,7 +24,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
          [CascadingParameter(Name = "CompParent")]
          protected ChartColumns Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Width is a string, so both percentages like "100%" and pixel values can pass through to
         /// the JSON unchanged.
@@ -35,7 +35,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// fill it.
         /// </summary>
         [Parameter] [DefaultValue(null)] [JsonProperty("border")]public object Border { get; set; }
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Each initialization appends, so column order follows the order of the tags.
             Parent.Columns.Add(this);

@@ -25,13 +25,13 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
          [CascadingParameter(Name = "CompParent")]
          protected EjsChart Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Initialized eagerly so child columns can append during their OnInit without a null
         /// check.
         /// </summary>
         public List<ChartColumn> Columns { get; set; } = new List<ChartColumn>();
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The parent and this tag share one list instance; an empty container still gives the
             // chart an empty column list.

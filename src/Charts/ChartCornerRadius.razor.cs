@@ -25,7 +25,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
          [CascadingParameter(Name = "CompParent")]
          protected ChartSeries Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// The DefaultValue attributes match the CLR default of 0 for double, so no initializer is
         /// needed.
@@ -34,7 +34,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [Parameter] [DefaultValue(0)] [JsonProperty("bottomRight")]public double BottomRight { get; set; }
         [Parameter] [DefaultValue(0)] [JsonProperty("topLeft")]public double TopLeft { get; set; }
         [Parameter] [DefaultValue(0)] [JsonProperty("topRight")]public double TopRight { get; set; }
-         protected override void OnInit(){
+         protected override void OnInitialized(){
             // Replaces the whole CornerRadius object; an omitted corner stays 0 and is not
             // inherited from an earlier tag.
             Parent.CornerRadius=this;

@@ -23,7 +23,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             }));
             builder.CloseComponent();
         }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
          [CascadingParameter(Name = "CompParent")]
          protected EjsChart Parent { get; set; }
         [Parameter] [DefaultValue(false)] [JsonProperty("enable")]public bool Enable { get; set; }
@@ -37,7 +37,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// number, in the JSON.
         /// </summary>
         [Parameter] [DefaultValue(LineType.Both)] [JsonProperty("lineType")][JsonConverter(typeof(StringEnumConverter))]public LineType LineType { get; set; } = LineType.Both;
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Attaches to the chart during init; children attach to this instance afterwards
             // through the cascade.

@@ -25,8 +25,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
          [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
-        protected override void OnInit(){
+        [Parameter] public RenderFragment ChildContent { get; set; }
+        protected override void OnInitialized(){
             // The parent must have a writable DataLabel property that accepts this type, or this
             // throws.
             Parent.GetType().GetProperty("DataLabel").SetValue(Parent, this);

@@ -24,8 +24,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
          [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
-        protected override void OnInit(){
+        [Parameter] public RenderFragment ChildContent { get; set; }
+        protected override void OnInitialized(){
             // GetProperty returns null when the parent has no "Border", and the SetValue call then
             // throws.
             Parent.GetType().GetProperty("Border").SetValue(Parent, this);

@@ -24,8 +24,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
          [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
-        protected override void OnInit(){
+        [Parameter] public RenderFragment ChildContent { get; set; }
+        protected override void OnInitialized(){
             // Overwrites the parent's Font; the last font tag in the same parent wins.
             Parent.GetType().GetProperty("Font").SetValue(Parent, this);
         }

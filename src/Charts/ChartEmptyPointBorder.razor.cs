@@ -23,8 +23,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
          [CascadingParameter(Name = "CompParent")]
         protected new object Parent { get; set; }
-        [Parameter] protected new RenderFragment ChildContent { get; set; }
-        protected override void OnInit(){
+        [Parameter] public new RenderFragment ChildContent { get; set; }
+        protected override void OnInitialized(){
             // The base OnInit is not called, so the crosshair Line assignment never runs for this
             // tag.
             Parent.GetType().GetProperty("Border").SetValue(Parent, this);

@@ -24,7 +24,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
          [CascadingParameter(Name = "CompParent")]
          protected ChartSeries Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Border is left null until a nested ChartEmptyPointBorder tag sets it through reflection.
         /// </summary>
@@ -34,7 +34,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Mode is an untyped object, so whatever value is given passes through to the JSON as is.
         /// </summary>
         [Parameter] [DefaultValue(null)] [JsonProperty("mode")]public object Mode { get; set; }
-         protected override void OnInit(){
+         protected override void OnInitialized(){
             // Must sit directly in ChartSeries; anywhere else Parent is null and this throws.
             Parent.EmptyPointSettings=this;
         }

@@ -24,7 +24,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
          [CascadingParameter(Name = "CompParent")]
          protected ChartErrorBarSettings Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Color defaults to null, so "color" is sent as null unless set.
         /// </summary>
@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [Parameter] [DefaultValue(10)] [JsonProperty("length")]public double Length { get; set; } = 10;
         [Parameter] [DefaultValue(1)] [JsonProperty("opacity")]public double Opacity { get; set; } = 1;
         [Parameter] [DefaultValue(1)] [JsonProperty("width")]public double Width { get; set; } = 1;
-         protected override void OnInit(){
+         protected override void OnInitialized(){
             // Replaces any earlier cap; only one cap tag per error bar takes effect.
             Parent.ErrorBarCap=this;
         }

@@ -20,7 +20,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// serialized, and StringEnumConverter writes enums by member name. DefaultValue attributes
         /// assign nothing; the initializers below set the starting values, so change both together.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             // Children with a cascading parameter named CompParent receive this instance, so the
             // name must match theirs exactly.
@@ -44,7 +44,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected ChartMultiLevelLabel Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         #pragma warning disable 1591
         
         /// <summary>
@@ -58,7 +58,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 
         #pragma warning disable 1591
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Overwrites any earlier value, so with several ChartFont children the last one
             // initialized wins. Throws NullReferenceException when Parent is null.

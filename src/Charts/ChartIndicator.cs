@@ -24,7 +24,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// attributes only record a default; the property initializers set the actual starting
         /// values.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             // Nested line and animation components take this instance as their Parent through the
             // CompParent name. The name here must match their CascadingParameter name.
@@ -50,7 +50,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected ChartIndicators Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         #pragma warning disable 1591
         
         /// <summary>
@@ -170,7 +170,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Indicators enter the parent's list in the order they initialize.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This list is the same instance that ChartIndicators handed to the chart, so adding
             // to it here is what makes the indicator visible to the chart. Nothing here removes an

@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     ///</summary>
     public class ChartIndicatorPeriodLine: ChartCommonConnector
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             __builder.OpenComponent<CascadingValue<ChartIndicatorPeriodLine>>(0);
             __builder.AddAttribute(1, "Value", this);
@@ -31,10 +31,10 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         #pragma warning disable 1591
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Reflection finds PeriodLine by name. If the parent has no public PeriodLine
             // property, GetProperty returns null and this throws NullReferenceException. If the

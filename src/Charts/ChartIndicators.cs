@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     ///</summary>
     public class ChartIndicators: ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             __builder.OpenComponent<CascadingValue<ChartIndicators>>(0);
             __builder.AddAttribute(1, "Value", this);
@@ -32,14 +32,14 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected EjsChart Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         #pragma warning disable 1591
         /// <summary>
         /// Hands the chart this same list instance. ChartIndicator children add themselves to it
         /// later, in their own OnInit, so replacing the list after this point would hide them from
         /// the chart.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Indicators = Indicators;
         }

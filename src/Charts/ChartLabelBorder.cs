@@ -18,7 +18,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// fixed literals for render diffing. Width and Color start from their initializers;
         /// DefaultValue attributes assign nothing.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             __builder.OpenComponent<CascadingValue<ChartLabelBorder>>(0);
             __builder.AddAttribute(1, "Value", this);
@@ -38,7 +38,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected ChartMultiLevelLabel Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         #pragma warning disable 1591
         
         /// <summary>
@@ -53,7 +53,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 
         #pragma warning disable 1591
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Replaces any border set earlier, so the last ChartLabelBorder initialized under a
             // label wins. Throws NullReferenceException when Parent is null.

@@ -25,9 +25,9 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected Object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Throws when nothing cascades CompParent or the parent has no public Margin property.
             Parent.GetType().GetProperty("Margin").SetValue(Parent, this);

@@ -23,9 +23,9 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected Object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Throws when Parent is null or exposes no public Marker property accepting this type.
             Parent.GetType().GetProperty("Marker").SetValue(Parent, this);

@@ -25,11 +25,11 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected ChartPrimaryYAxis Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         public List<ChartMultiLevelLabel> MultiLevelLabels { get; set; } = new List<ChartMultiLevelLabel>();
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Hands over the list itself rather than a copy, so labels added later still reach the
             // axis; it replaces any list the axis already held.

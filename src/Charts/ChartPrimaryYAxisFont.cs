@@ -24,9 +24,9 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected Object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Throws when Parent is null or has no public LabelStyle property accepting this type.
             Parent.GetType().GetProperty("LabelStyle").SetValue(Parent, this);

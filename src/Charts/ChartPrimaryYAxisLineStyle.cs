@@ -27,8 +27,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
-        protected override void OnInit()
+        public RenderFragment ChildContent { get; set; }
+        protected override void OnInitialized()
         {
             // Sets the parent's "LineStyle" property by reflection, so any cascaded parent works
             // if it has one. A parent without that property makes GetProperty return null, and

@@ -27,8 +27,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
-        protected override void OnInit()
+        public RenderFragment ChildContent { get; set; }
+        protected override void OnInitialized()
         {
             // Reflection targets the "MajorGridLines" property by name. If the parent lacks it,
             // the lookup returns null and the call throws during initialization.

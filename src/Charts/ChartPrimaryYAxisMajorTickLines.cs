@@ -27,8 +27,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
-        protected override void OnInit()
+        public RenderFragment ChildContent { get; set; }
+        protected override void OnInitialized()
         {
             // Writes this object into the parent's "MajorTickLines" property through reflection.
             // Renaming that property breaks the lookup only at runtime, with no compile error.

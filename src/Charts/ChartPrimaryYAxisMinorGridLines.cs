@@ -27,8 +27,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
-        protected override void OnInit()
+        public RenderFragment ChildContent { get; set; }
+        protected override void OnInitialized()
         {
             // The parent is typed as object, so "MinorGridLines" is resolved by name at runtime. A
             // parent missing that property causes a null reference on SetValue.

@@ -27,8 +27,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
-        protected override void OnInit()
+        public RenderFragment ChildContent { get; set; }
+        protected override void OnInitialized()
         {
             // Assigns by reflection to the parent's "MinorTickLines". Each initialization
             // overwrites any earlier instance, so the last one to initialize wins.

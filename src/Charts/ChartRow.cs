@@ -33,7 +33,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected ChartRows Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Customizes the border of the rows. The default value is null.
         /// </summary>
@@ -41,7 +41,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [DefaultValue(null)]
         [JsonProperty("border")]
         public object Border { get; set; }
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Appends on every initialization, so rows keep the order in which they initialize.
             // Nothing here removes a row when it is disposed, and a re-initialized row would be

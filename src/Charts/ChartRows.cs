@@ -28,8 +28,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected EjsChart Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
-        protected override void OnInit()
+        public RenderFragment ChildContent { get; set; }
+        protected override void OnInitialized()
         {
             // Hands the list itself to the chart, not a copy. Rows added later by child elements
             // therefore show up in the chart's Rows without any further assignment.

@@ -33,7 +33,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected ChartPrimaryYAxis Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// The ControlParameter.Enable.
         /// </summary>
@@ -48,7 +48,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [DefaultValue(null)]
         [JsonProperty("range")]
         public object Range { get; set; }
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Replaces the axis's scrollbar settings with this instance. If there are several such
             // elements, the last one to initialize wins.

@@ -29,7 +29,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected ChartScrollbarSettings Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// The ControlParameter.Maximum.
         /// </summary>
@@ -48,7 +48,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Stores this component itself in the parent's Range, which is typed as object.
         /// Serialization then emits this object's JSON properties in its place.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Range = this;
         }

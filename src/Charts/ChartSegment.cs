@@ -29,7 +29,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected ChartSegments Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// The color of the segment.The default value is null.
         /// </summary>
@@ -51,7 +51,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [DefaultValue(null)]
         [JsonProperty("value")]
         public object Value { get; set; }
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Registers the segment in the shared list. The order of the list follows
             // initialization order, and there is no duplicate check.

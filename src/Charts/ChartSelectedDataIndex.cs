@@ -28,7 +28,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected ChartSelectedDataIndexes Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Point index of the series.
         /// </summary>
@@ -43,7 +43,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [DefaultValue(0)]
         [JsonProperty("series")]
         public int Series { get; set; }
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Adds to the parent list with no bounds or duplicate check. Indexes that are out of
             // range are passed on unchanged.

@@ -37,7 +37,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected ChartSeriesCollection Parent { get; set; }  
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
        /// <summary>
        /// Settings that nested components supply, such as animation and border, are typed object so
        /// those components can assign themselves here through reflection; the serializer writes
@@ -159,7 +159,7 @@ public double ZOrder { get; set; }
         /// already in Parent.Series when nested settings attach to it. Series are kept in the order
         /// they initialize; a null Parent makes this throw.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Series.Add(this);
         }

@@ -25,12 +25,12 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Parent is untyped, so any enclosing component with a public settable Animation property
         /// that accepts this instance works; without one, GetProperty returns null and this throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.GetType().GetProperty("Animation").SetValue(Parent, this);
         }

@@ -25,14 +25,14 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected EjsChart Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         public List<ChartSeries> Series { get; set; } = new List<ChartSeries>();
         /// <summary>
         /// Hands over the list object itself before any child series initializes, so later
         /// additions appear in Parent.Series. Replacing Series afterwards would leave the chart
         /// holding the old list.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Series = Series;
         }

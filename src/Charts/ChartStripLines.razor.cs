@@ -25,13 +25,13 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected ChartPrimaryYAxis Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         public List<ChartStripLine> StripLines { get; set; } = new List<ChartStripLine>();
         /// <summary>
         /// Assigns the list reference, not a copy, so entries added to StripLines later are seen by
         /// the axis. Replacing StripLines afterwards would leave the axis holding the old list.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.StripLines = StripLines;
         }

@@ -26,13 +26,13 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// The enclosing component must expose a public settable property with the name used below
         /// that accepts this instance; otherwise GetProperty returns null and initialization
         /// throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.GetType().GetProperty("SubTitleStyle").SetValue(Parent, this);
         }

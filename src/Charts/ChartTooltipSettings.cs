@@ -21,7 +21,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// RenderFragment which is used to add child tags
 		/// </summary>
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Options to customize the border of the tooltip.
@@ -125,7 +125,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Registers these settings on the chart before the child content is rendered. A second
         /// tooltip component in the same chart replaces the first one.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Stores a reference to this instance, not a copy, so later parameter updates are
             // visible through Parent.Tooltip.

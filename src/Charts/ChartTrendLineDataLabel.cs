@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// RenderFragment which is used to add child tags
 		/// </summary>
 		[Parameter]
-		protected new RenderFragment ChildContent { get; set; }
+		public new RenderFragment ChildContent { get; set; }
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<ChartTrendLineDataLabel>>(0);
@@ -28,7 +28,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             }));
             builder.CloseComponent();
         }
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Reflection lets any parent with a public settable DataLabel property accept this
             // label. A parent without that property makes GetProperty return null, and this line

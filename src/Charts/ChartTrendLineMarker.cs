@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// RenderFragment which is used to add child tags
 		/// </summary>
 		[Parameter]
-		protected new RenderFragment ChildContent { get; set; }
+		public new RenderFragment ChildContent { get; set; }
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<ChartTrendLineMarker>>(0);
@@ -25,7 +25,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             }));
             builder.CloseComponent();
         }
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Sets the parent's "Marker" property through reflection, so any parent type that
             // exposes it works. If the parent lacks that property, GetProperty returns null and

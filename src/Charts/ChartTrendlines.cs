@@ -20,7 +20,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// RenderFragment which is used to add child tags
 		/// </summary>
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// The trendlines assigned to the series.
 		/// </summary>
@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             builder.CloseComponent();
         }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Gives the series the same list instance, not a copy, so trendlines added to
             // Trendlines afterwards also appear on the series.

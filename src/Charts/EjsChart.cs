@@ -311,7 +311,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// two-way binding on DataSource.
         /// </summary>
         [Parameter]
-        protected EventCallback<object> DataSourceChanged { get; set; }
+        public EventCallback<object> DataSourceChanged { get; set; }
 
         [Parameter]
         [JsonIgnore]

@@ -18,7 +18,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class EjsSparkline  : BaseComponent
     	{
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
             // The host div carries ID, and the interop calls pass the same ID, so the two must
             // stay equal for the script to find this element. The div is closed before the child
@@ -92,14 +92,14 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// generated ID is used only when none was given.
 		/// </summary>
 		[Parameter]
-		protected override string ID { get; set; }
+		public override string ID { get; set; }
 
         /// <summary>
         /// ChildContent holds nested configuration or markup, rendered after the host div inside
         /// the cascading value.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent{ get; set; }
+        public RenderFragment ChildContent{ get; set; }
        /// <summary>
 		/// Defines settings of vertical axis (y- axis).       
 		 ///</summary>
@@ -624,194 +624,194 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 	 	/// Event triggers when the value in the input element is changed by clicks.
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIChangeEventArgs> Onchange { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> Onchange { get; set; }
 		///<summary>
 	 	/// Event triggers when the value in the input element is changed by clicks.
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIChangeEventArgs> Oninput { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> Oninput { get; set; }
 		///<summary>
 	 	/// Event triggers when the element loses focus
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onblur { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onblur { get; set; }
 		///<summary>
 	 	/// Event triggers when the element gets focus 
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onfocus { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onfocus { get; set; }
 		///<summary>
 	 	/// Event triggers when the element loses focus
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onfocusout { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onfocusout { get; set; }
 		///<summary>
 	 	/// Event triggers when the element receives focus 
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onfocusin { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onfocusin { get; set; }
 		///<summary>
 	 	/// The event triggers when an element is clicked. 
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onclick { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onclick { get; set; }
 		///<summary>
 	 	/// Event triggers when an element is moved while the pointing device is in motion. 
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmousemove { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmousemove { get; set; }
 		///<summary>
 	 	/// The event triggers when mouse over the element. 
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmouseover { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmouseover { get; set; }
 		///<summary>
 	 	/// The event triggers when mouse point is out from element. 
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmouseout { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmouseout { get; set; }
 		///<summary>
 	 	/// The event triggers when mouse point is pressed down over the element. 
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmousedown { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmousedown { get; set; }
 		///<summary>
 	 	/// The event triggers when mouse point is released over the element. 
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmouseup { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmouseup { get; set; }
 		///<summary>
 	 	/// Event triggers on double click events
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Ondblclick { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Ondblclick { get; set; }
 		///<summary>
 	 	/// Event triggers when the user is pressing a key. 
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIKeyboardEventArgs> Onkeydown { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> Onkeydown { get; set; }
 		///<summary>
 	 	/// Event triggers when the user releases a key. 
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIKeyboardEventArgs> Onkeyup { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> Onkeyup { get; set; }
 		///<summary>
 	 	/// Event triggers when the user presses a key and the keydown event of that key has already occurred. 
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIKeyboardEventArgs> Onkeypress { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> Onkeypress { get; set; }
 		///<summary>
 	 	/// Event triggers when the user selects the value of the element. 
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onselect { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<System.EventArgs> Onselect { get; set; }
 		///<summary>
 	 	/// Event triggers when the form element is submitted by clicks. 
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onsubmit { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<System.EventArgs> Onsubmit { get; set; }
 		///<summary>
 	 	/// Event triggers when the form element is invalid. 
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Oninvalid { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<System.EventArgs> Oninvalid { get; set; }
 		///<summary>
 	 	/// Event triggers when the user resets the form element. 
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onreset { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<System.EventArgs> Onreset { get; set; }
 		///<summary>
 	 	/// This event triggers when the text of an individual component is selected
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onselectstart { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<System.EventArgs> Onselectstart { get; set; }
 		///<summary>
 	 	/// This event triggers when the content of an individual component is selected
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onselectionchange { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<System.EventArgs> Onselectionchange { get; set; }
 		///<summary>
 	 	/// Event triggers when an element or text selection is being dragged.
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondrag { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondrag { get; set; }
 		///<summary>
 	 	/// Event triggers when a drag operation is being ended (by releasing a mouse button or hitting the escape key).
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragend { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragend { get; set; }
 		///<summary>
 	 	/// Event triggers when a dragged element or text selection enters a valid drop target.
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragenter { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragenter { get; set; }
 		///<summary>
 	 	/// 	Event triggers when a dragged element or text selection leaves a valid drop target
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragleave { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragleave { get; set; }
 		///<summary>
 	 	/// Event triggers when an element or text selection is being dragged over a valid drop target.
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragover { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragover { get; set; }
 		///<summary>
 	 	/// Event triggers when the user starts dragging an element or text selection
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragstart { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragstart { get; set; }
 		///<summary>
 	 	/// Event triggers when an element or text selection is being dropped onto a valid drop target.
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondrop { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondrop { get; set; }
 		///<summary>
 	 	/// Triggered when a touch point has been disrupted in an implementation-specific manner
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchcancel { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchcancel { get; set; }
 		///<summary>
 	 	/// Event triggers when a finger is removed from a touch screen
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchend { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchend { get; set; }
 		///<summary>
 	 	/// Event triggers when a touch point is moved along a touch surface
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchmove { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchmove { get; set; }
 		///<summary>
 	 	/// Event triggers when a finger is placed on a touch screen
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchstart { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchstart { get; set; }
 		///<summary>
 	 	/// Event triggers when a touch point moves onto the interactive area defined by a touchable element
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchenter { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchenter { get; set; }
 		///<summary>
 	 	/// Event triggers when the touch point moves away from the interactive area defined by a touchable element
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchleave { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchleave { get; set; }
 		///<summary>
 	 	/// Event triggers when a component is copied
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIClipboardEventArgs> Oncopy { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs> Oncopy { get; set; }
 		///<summary>
 	 	/// Event triggers when a component is cut
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIClipboardEventArgs> Oncut { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs> Oncut { get; set; }
 		///<summary>
 	 	/// Event triggers when a component is pasted
 		///<summary>
 		[Parameter]
-		protected Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.UIClipboardEventArgs> Onpaste { get; set; }
+		public Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs> Onpaste { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // A caller-supplied ID is kept as it is, so it must be unique on the page.
             if (ID == null)

@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class MultiLevelLabelsPrimaryXAxisCategories : ComponentBase 
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this instance as "CompParent" so nested components resolve it; the name
             // shadows the outer "CompParent", so children see this component, not the label above
@@ -29,8 +29,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         
         [CascadingParameter(Name = "CompParent")]
         protected ChartMultiLevelLabel Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
-        protected override void OnInit()
+        [Parameter] public RenderFragment ChildContent { get; set; }
+        protected override void OnInitialized()
         {
             // Shares the list itself, not a copy, so items added to Categories after this point
             // are still seen by the parent. Parent is null if this is placed outside a

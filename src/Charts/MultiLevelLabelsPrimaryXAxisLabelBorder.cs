@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class MultiLevelLabelsPrimaryXAxisLabelBorder : ComponentBase 
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<MultiLevelLabelsPrimaryXAxisLabelBorder>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// </summary>
         [CascadingParameter(Name = "CompParent")]
         protected ChartMultiLevelLabel Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Used to set the border type for axis label.
         /// </summary>
@@ -45,7 +45,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Registers the whole component as the label's border; a second border under the same
         /// label replaces the first.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Throws when no ChartMultiLevelLabel encloses this component.
             Parent.Border = this;

@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class MultiLevelLabelsPrimaryXAxisTextStyle : ComponentBase 
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Re-cascades under "CompParent" so children bind to this style rather than to the
             // enclosing label.
@@ -34,7 +34,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// </summary>
         [CascadingParameterAttribute(Name = "CompParent")]
         protected ChartMultiLevelLabel Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Options for Text font family
         /// </summary>
@@ -46,7 +46,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Attaches this instance as the label's text style; the last style initialized under a
         /// label wins.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Throws when Parent is null, so this must sit directly inside a multi-level label.
             Parent.TextStyle = this;

@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class MultiLevelLabelsPrimaryYAxisCategories : ComponentBase 
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Shadows the outer "CompParent" cascade, so nested components receive this instance
             // instead of the label.
@@ -28,8 +28,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         
         [CascadingParameter(Name = "CompParent")]
         protected ChartMultiLevelLabel Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
-        protected override void OnInit()
+        [Parameter] public RenderFragment ChildContent { get; set; }
+        protected override void OnInitialized()
         {
             // Passes the same list reference, so categories added later stay visible to the label.
             // Throws if there is no enclosing ChartMultiLevelLabel.

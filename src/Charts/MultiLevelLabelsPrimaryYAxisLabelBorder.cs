@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class MultiLevelLabelsPrimaryYAxisLabelBorder : ComponentBase 
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<MultiLevelLabelsPrimaryYAxisLabelBorder>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// </summary>
         [CascadingParameter(Name = "CompParent")]
         protected ChartMultiLevelLabel Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Used to set the border type for axis label.
         /// </summary>
@@ -44,7 +44,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Sets this component as the label's border, replacing any border set earlier.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Throws when the component is used outside a ChartMultiLevelLabel.
             Parent.Border = this;

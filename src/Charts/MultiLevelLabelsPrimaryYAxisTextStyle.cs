@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class MultiLevelLabelsPrimaryYAxisTextStyle : ComponentBase 
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascading this instance as "CompParent" hides the label from descendants.
             builder.OpenComponent<CascadingValue<MultiLevelLabelsPrimaryYAxisTextStyle>>(0);
@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// </summary>
         [CascadingParameter(Name = "CompParent")]
         protected ChartMultiLevelLabel Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Options for Text font family
         /// </summary>
@@ -44,7 +44,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Hands this instance to the label as its text style; if several are present, the last one
         /// initialized wins.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Throws when Parent was not resolved.
             Parent.TextStyle = this;

@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class RangeNavigatorAnimation : ComponentBase 
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Descendants see this component as "CompParent" in place of the series.
             builder.OpenComponent<CascadingValue<RangeNavigatorAnimation>>(0);
@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// </summary>
         [CascadingParameterAttribute(Name = "CompParent")]
         protected RangeNavigatorSeries Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Period of delay to start the range navigator series animation.
         /// </summary>
@@ -43,7 +43,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Registers this instance as the series animation; a later animation under the same series
         /// replaces it.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Animation = this;
         }

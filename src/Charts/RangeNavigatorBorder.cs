@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class RangeNavigatorBorder : ComponentBase 
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<RangeNavigatorBorder>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -31,11 +31,11 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// </summary>
         [CascadingParameter(Name = "CompParent")]
         protected EjsRangeNavigator Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Stored as NavigatorBorder on the navigator; a second border replaces the first.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.NavigatorBorder = this;
         }

@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class RangeNavigatorLabelStyle : ChartCommonFont 
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<RangeNavigatorLabelStyle>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -29,13 +29,13 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// </summary>
         [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Assigned by reflection: a parent without a public LabelStyle property makes GetProperty
         /// return null and the call throw, and a LabelStyle of an incompatible type makes SetValue
         /// throw.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.GetType().GetProperty("LabelStyle").SetValue(Parent, this);
         }

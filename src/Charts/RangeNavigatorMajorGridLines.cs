@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class RangeNavigatorMajorGridLines : ComponentBase 
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<RangeNavigatorMajorGridLines>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// </summary>
         [CascadingParameter(Name = "CompParent")]
         protected EjsRangeNavigator Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Seting the color of the major gridlines.
         /// </summary>
@@ -41,7 +41,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Makes this instance the navigator's MajorGridLines; later ones overwrite it.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Throws when there is no enclosing navigator.
             Parent.MajorGridLines = this;

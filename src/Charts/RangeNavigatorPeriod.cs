@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class RangeNavigatorPeriod : ComponentBase 
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<RangeNavigatorPeriod>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// </summary>
         [CascadingParameterAttribute(Name = "CompParent")]
         protected RangeNavigatorPeriods Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Padding between the ticks in period selector.
         /// </summary>
@@ -65,7 +65,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// usually their markup order. Nothing removes entries, so an entry that initializes again
         /// is added again as a duplicate.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Periods.Add(this);
         }

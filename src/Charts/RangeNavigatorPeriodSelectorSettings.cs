@@ -35,7 +35,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         
         /// <summary>
@@ -63,7 +63,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [JsonProperty("position")]
         [JsonConverter(typeof(StringEnumConverter))]
         public PeriodSelectorPosition Position { get; set; } = PeriodSelectorPosition.Bottom;
-                protected override void OnInit()
+                protected override void OnInitialized()
         {
             // Parent stays null, and this line throws, when no enclosing EjsRangeNavigator is
             // cascaded as "CompParent".

@@ -28,9 +28,9 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-                protected override void OnInit()
+                protected override void OnInitialized()
         {
             // Reflection lets any cascading parent with a public "Border" property take this
             // border. A parent without one makes GetProperty return null and the call throw. An

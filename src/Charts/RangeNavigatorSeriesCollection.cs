@@ -31,14 +31,14 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         
         /// <summary>
         ///        @default new List&lt;RangeNavigatorSeries&gt;()
         /// </summary>
         public List<RangeNavigatorSeries> Series { get; set; } = new List<RangeNavigatorSeries>();
-                protected override void OnInit()
+                protected override void OnInitialized()
         {
             // The parent gets this same list instance, not a copy, so series added to Series later
             // show up through Parent.Series. Assigning a new list to Series after init would break

@@ -28,9 +28,9 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-                protected override void OnInit()
+                protected override void OnInitialized()
         {
             // Sets the parent's "Border" by name. Inside RangeNavigatorThumbSettings this fills
             // its object-typed Border, which is then serialised as the thumb's "border". It throws

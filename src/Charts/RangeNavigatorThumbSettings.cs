@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         
         /// <summary>
@@ -82,7 +82,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [Parameter]
         [JsonProperty("width")]
         public double Width { get; set; }
-                protected override void OnInit()
+                protected override void OnInitialized()
         {
             // Throws when the component is not nested in RangeNavigatorStyleSettings, because
             // Parent is then null. A second thumb settings child overwrites the first, since only

@@ -28,9 +28,9 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-                protected override void OnInit()
+                protected override void OnInitialized()
         {
             // Sets whatever "Border" property the cascading parent exposes, found by name. The
             // parent type is not checked at compile time, so a renamed property fails only at

@@ -28,9 +28,9 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-                protected override void OnInit()
+                protected override void OnInitialized()
         {
             // Binds by reflection to the parent's public "TextStyle" property. GetProperty is
             // case-sensitive, so the name must match exactly. A missing property, or one not

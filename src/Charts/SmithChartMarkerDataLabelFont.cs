@@ -31,9 +31,9 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 
     
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             var instance = Parent;
             var type = instance.GetType();

@@ -28,9 +28,9 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-                protected override void OnInit()
+                protected override void OnInitialized()
         {
             // Writes this into the parent's "AxisLine" property by name, so it works with any
             // cascading parent that has one. If there is no such property, GetProperty returns

@@ -33,7 +33,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         
         /// <summary>
@@ -60,7 +60,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [System.ComponentModel.DefaultValue(0)]
         [JsonProperty("width")]
         public double Width { get; set; }
-                protected override void OnInit()
+                protected override void OnInitialized()
         {
             // Needs an enclosing EjsSmithchart, or Parent is null and this throws. A later
             // SmithchartBorder child replaces an earlier one.

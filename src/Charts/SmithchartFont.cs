@@ -35,7 +35,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         
         /// <summary>
@@ -86,7 +86,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [System.ComponentModel.DefaultValue("12px")]
         [JsonProperty("size")]
         public string Size { get; set; } = "12px";
-                protected override void OnInit()
+                protected override void OnInitialized()
         {
             // Needs an enclosing EjsSmithchart, because Parent is null without one and init
             // throws. A second SmithchartFont child overwrites the first, since the chart keeps

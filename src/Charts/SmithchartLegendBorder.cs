@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 
     
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [DefaultValueAttribute(null)]
@@ -48,7 +48,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [JsonPropertyAttribute("width")]
         public double Width { get; set; } = 1d;
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Runs once per instance. A second border tag overwrites the first, and with no
             // SmithchartLegendSettings supplying CompParent, Parent is null and this throws.

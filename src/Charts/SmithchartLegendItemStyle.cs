@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 
     
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [DefaultValueAttribute(10)]
@@ -51,7 +51,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [JsonPropertyAttribute("border")]
         public object Border { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Only the last item style tag to initialize stays registered. A null Parent, meaning
             // no legend settings ancestor, throws here.

@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 
     
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// X and Y both default to 0, and the attribute and the initializer agree on that value.
@@ -45,7 +45,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [JsonPropertyAttribute("y")]
         public double Y { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Registered only in OnInit. A later change of Parent does not move this location to
             // another legend.

@@ -34,7 +34,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 
     
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Object-typed slots hold child component instances. They stay null when no matching child
@@ -140,7 +140,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [JsonPropertyAttribute("width")]
         public double Width { get; set; } = Double.NaN;
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Overwrites the chart's LegendSettings. With no EjsSmithchart supplying CompParent,
             // Parent is null and this throws.

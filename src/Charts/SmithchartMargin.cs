@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 
     
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// All four sides default to 10. Keep each DefaultValue equal to its initializer so default
@@ -56,7 +56,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [JsonPropertyAttribute("top")]
         public double Top { get; set; } = 10d;
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Only the last margin tag to initialize is kept. With no EjsSmithchart supplying
             // CompParent, Parent is null and this throws.

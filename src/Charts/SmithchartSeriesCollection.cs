@@ -6,7 +6,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 
     public class SmithchartSeriesCollection: ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this collection as "CompParent" so nested series components can find it.
             // The name must match their CascadingParameter name.
@@ -25,8 +25,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected EjsSmithchart Parent { get; set; }
         
-        [Parameter] protected RenderFragment ChildContent { get; set; } 
-        protected override void OnInit()
+        [Parameter] public RenderFragment ChildContent { get; set; } 
+        protected override void OnInitialized()
         {
             // Runs before child content renders, so the chart holds this same list instance that
             // nested series fill later. Outside an EjsSmithchart, Parent is null and this throws.

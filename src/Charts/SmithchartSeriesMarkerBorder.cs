@@ -5,7 +5,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 
     public class SmithchartSeriesMarkerBorder: MarkerBorder
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<SmithchartSeriesMarkerBorder>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -26,8 +26,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
         
-        [Parameter] protected RenderFragment ChildContent { get; set; } 
-        protected override void OnInit()
+        [Parameter] public RenderFragment ChildContent { get; set; } 
+        protected override void OnInitialized()
         {
             // The parent needs a public writable property named exactly "Border". If it has none,
             // GetProperty returns null and this throws. If the property's type cannot hold this

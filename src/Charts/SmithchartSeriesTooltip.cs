@@ -6,7 +6,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 
     public class SmithchartSeriesTooltip: ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<SmithchartSeriesTooltip>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -23,8 +23,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected SmithchartSeries Parent { get; set; }
         
-        [Parameter] protected RenderFragment ChildContent { get; set; } 
-        protected override void OnInit()
+        [Parameter] public RenderFragment ChildContent { get; set; } 
+        protected override void OnInitialized()
         {
             // Replaces any earlier tooltip on the enclosing series, so the last one initialised
             // wins.

@@ -5,7 +5,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 
     public class SmithchartSubTitle: ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Nested components now see this subtitle as "CompParent" instead of the title,
             // because the nearest cascade with that name wins.
@@ -24,8 +24,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected SmithchartTitle Parent { get; set; }
         
-        [Parameter] protected RenderFragment ChildContent { get; set; } 
-        protected override void OnInit()
+        [Parameter] public RenderFragment ChildContent { get; set; } 
+        protected override void OnInitialized()
         {
             // Lands in the title's Subtitle, which is typed object and serialised under
             // "subtitle". A second subtitle replaces the first.

@@ -7,7 +7,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 
     public class SmithchartTitle: ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades the title so a nested title font or subtitle attaches here rather than to
             // the chart.
@@ -26,7 +26,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected EjsSmithchart Parent { get; set; }
         
-        [Parameter] protected RenderFragment ChildContent { get; set; } 
+        [Parameter] public RenderFragment ChildContent { get; set; } 
         [Parameter] [DefaultValue( "")] [JsonProperty("description")] public string Description { get; set; } = ""; 
          
         [Parameter] [DefaultValue( true)] [JsonProperty("enableTrim")] public bool EnableTrim { get; set; } = true; 
@@ -58,7 +58,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [Parameter] [DefaultValue( SmithchartAlignment.Center)][JsonConverter(typeof(StringEnumConverter))] [JsonProperty("textAlignment")] public SmithchartAlignment TextAlignment { get; set; } = SmithchartAlignment.Center; 
          
         [Parameter] [DefaultValue( true)] [JsonProperty("visible")] public bool Visible { get; set; } = true; 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Replaces any title already on the chart, so the last one initialised wins.
             Parent.Title = this;

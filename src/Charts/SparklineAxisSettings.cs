@@ -6,7 +6,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 
     public class SparklineAxisSettings: ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades these settings so nested components resolve "CompParent" to this object
             // rather than the sparkline.
@@ -25,7 +25,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected EjsSparkline Parent { get; set; }
         
-        [Parameter] protected RenderFragment ChildContent { get; set; } 
+        [Parameter] public RenderFragment ChildContent { get; set; } 
         [Parameter] [DefaultValue( null)] [JsonProperty("lineSettings")] public object LineSettings {get; set;} 
          
         /// <summary>
@@ -45,7 +45,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// needed.
         /// </summary>
         [Parameter] [DefaultValue( 0)] [JsonProperty("value")] public double Value {get; set;} 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Replaces the sparkline's axis settings, so the last instance initialised wins.
             Parent.AxisSettings = this;

@@ -6,7 +6,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 
     public class SparklineBorder: ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this border as "CompParent" for any nested content.
             builder.OpenComponent<CascadingValue<SparklineBorder>>(0);
@@ -24,14 +24,14 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected EjsSparkline Parent { get; set; }
         
-        [Parameter] protected RenderFragment ChildContent { get; set; } 
+        [Parameter] public RenderFragment ChildContent { get; set; } 
         [Parameter] [DefaultValue( null)] [JsonProperty("color")] public string Color {get; set;} 
          
         /// <summary>
         /// Width is a double, so it cannot hold null. Left unset, it is 0.
         /// </summary>
         [Parameter] [DefaultValue( null)] [JsonProperty("width")] public double Width {get; set;} 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Assigns the sparkline's own Border, not the container area's Border. Another
             // SparklineBorder replaces this one.

@@ -6,7 +6,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 
     public class SparklineContainerArea: ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades the container area so nested content sees it as "CompParent" instead of the
             // sparkline.
@@ -25,7 +25,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected EjsSparkline Parent { get; set; }
         
-        [Parameter] protected RenderFragment ChildContent { get; set; } 
+        [Parameter] public RenderFragment ChildContent { get; set; } 
         /// <summary>
         /// The initializer and the attribute both give "transparent". Change them together.
         /// </summary>
@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// the sparkline's own Border.
         /// </summary>
         [Parameter] [DefaultValue( null)] [JsonProperty("border")] public object Border {get; set;} 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Replaces any container area already on the sparkline.
             Parent.ContainerArea = this;

@@ -58,7 +58,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected EjsSparkline Parent { get; set; }
         // The content of the SparklineDataLabelSettings.
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         // Renders the child content with this instance cascaded as "CompParent".
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -77,7 +77,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             builder.CloseComponent();
         }
         // Registers this instance with the parent sparkline on initialization.
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Parent is null when this is not nested inside an EjsSparkline, and this line then
             // throws. The assignment replaces any earlier instance, so with two data label blocks

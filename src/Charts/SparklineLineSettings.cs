@@ -17,7 +17,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected new object  Parent { get; set; }
         // The content of the SparklineLineSettings.
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         // Renders the child content with this instance cascaded as "CompParent".
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -33,7 +33,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             builder.CloseComponent();
         }
         // Registers this instance with the parent component on initialization.
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Parent is typed object, so this can sit under any component with a public
             // LineSettings property. GetProperty returns null when that property is missing, and

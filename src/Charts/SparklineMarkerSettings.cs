@@ -42,7 +42,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected EjsSparkline Parent { get; set; }
         // The content of the SparklineMarkerSettings.
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         // Renders the child content with this instance cascaded as "CompParent".
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -59,7 +59,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             builder.CloseComponent();
         }
         // Registers this instance with the parent sparkline on initialization.
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This throws when the component is not nested inside an EjsSparkline, because Parent
             // is then null. Each marker block overwrites the previous one, so only the last one

@@ -37,7 +37,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected EjsSparkline Parent { get; set; }
         // The content of the SparklinePadding.
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         // Renders the child content with this instance cascaded as "CompParent".
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -54,7 +54,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             builder.CloseComponent();
         }
         // Registers this instance with the parent sparkline on initialization.
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The instance is handed over by reference, not copied, so later parameter updates to
             // it are visible through Parent.Padding. Parent is null outside an EjsSparkline.

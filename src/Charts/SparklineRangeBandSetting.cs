@@ -35,7 +35,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected SparklineRangeBandSettings Parent { get; set; }
         // The content of the SparklineRangeBandSetting.
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         // Renders the child content with this instance cascaded as "CompParent".
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -50,7 +50,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             builder.CloseComponent();
         }
         // Adds this instance to the parent's range band list on initialization.
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Parent is null unless this sits inside SparklineRangeBandSettings, and this line
             // then throws. Each band is appended in the order the bands initialize. This class

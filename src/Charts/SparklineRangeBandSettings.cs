@@ -20,7 +20,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected EjsSparkline Parent { get; set; }
         // The content of the SparklineRangeBandSettings.
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         // Renders the child content with this instance cascaded as "CompParent".
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             builder.CloseComponent();
         }
         // Registers the range band list with the parent sparkline on initialization.
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The list reference itself is handed over. This runs before the nested bands
             // initialize, so the bands they add land in the parent's list. Replacing

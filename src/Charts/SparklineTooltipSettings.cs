@@ -52,7 +52,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected EjsSparkline Parent { get; set; }
         // The content of the SparklineTooltipSettings.
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         // Renders the child content with this instance cascaded as "CompParent".
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -69,7 +69,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             builder.CloseComponent();
         }
         // Registers this instance with the parent sparkline on initialization.
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Parent is null outside an EjsSparkline, and this then throws. A later tooltip block
             // overwrites an earlier one. Visible is a plain bool, so unlike the data label and

@@ -17,7 +17,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected new object  Parent { get; set; }
         // The content of the SparklineTrackLineSettings.
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         // Renders the child content with this instance cascaded as "CompParent".
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             builder.CloseComponent();
         }
         // Registers this instance with the parent component on initialization.
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Parent is typed object and hides the base Parent with new, so any component exposing
             // a public TrackLineSettings property can host this. A missing property makes

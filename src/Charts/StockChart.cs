@@ -24,7 +24,7 @@ protected object _dataSource;
 /// <summary>
 /// Builds the host div with its id and DOM event hooks, followed by the cascaded child content.
 /// </summary>
-protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 {
 // Sequence numbers are fixed literals per call site so the renderer can diff renders. Changing one
 // or reusing a number causes needless re-creation or mismatched attributes.
@@ -32,44 +32,44 @@ builder.OpenElement(0,"div");
 builder.AddAttribute(1, "id", ID);
 // Each DOM event is forwarded to the matching EventCallback parameter. When a parameter is left
 // unset, the default callback does nothing.
-builder.AddAttribute(2, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this, Onchange));
-builder.AddAttribute(3, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this, Oninput));
-builder.AddAttribute(4, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onblur));
-builder.AddAttribute(5, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocus));
-builder.AddAttribute(6, "onfocusout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocusout));
-builder.AddAttribute(7, "onfocusin", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocusin));
-builder.AddAttribute(8, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onclick));
-builder.AddAttribute(9, "onmousemove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmousemove));
-builder.AddAttribute(10, "onmouseover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseover));
-builder.AddAttribute(11, "onmouseout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseout));
-builder.AddAttribute(12, "onmousedown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmousedown));
-builder.AddAttribute(13, "onmouseup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseup));
-builder.AddAttribute(14, "ondblclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Ondblclick));
-builder.AddAttribute(15, "onkeydown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeydown));
-builder.AddAttribute(16, "onkeyup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeyup));
-builder.AddAttribute(17, "onkeypress", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeypress));
-builder.AddAttribute(18, "onselect", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselect));
-builder.AddAttribute(19, "onsubmit", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onsubmit));
-builder.AddAttribute(20, "oninvalid", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Oninvalid));
-builder.AddAttribute(21, "onreset", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onreset));
-builder.AddAttribute(22, "onselectstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselectstart));
-builder.AddAttribute(23, "onselectionchange", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselectionchange));
-builder.AddAttribute(24, "ondrag", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondrag));
-builder.AddAttribute(25, "ondragend", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragend));
-builder.AddAttribute(26, "ondragenter", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragenter));
-builder.AddAttribute(27, "ondragleave", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragleave));
-builder.AddAttribute(28, "ondragover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragover));
-builder.AddAttribute(29, "ondragstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragstart));
-builder.AddAttribute(30, "ondrop", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondrop));
-builder.AddAttribute(31, "ontouchcancel", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchcancel));
-builder.AddAttribute(32, "ontouchend", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchend));
-builder.AddAttribute(33, "ontouchmove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchmove));
-builder.AddAttribute(34, "ontouchstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchstart));
-builder.AddAttribute(35, "ontouchenter", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchenter));
-builder.AddAttribute(36, "ontouchleave", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchleave));
-builder.AddAttribute(37, "oncopy", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Oncopy));
-builder.AddAttribute(38, "oncut", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Oncut));
-builder.AddAttribute(39, "onpaste", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Onpaste));
+builder.AddAttribute(2, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, Onchange));
+builder.AddAttribute(3, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, Oninput));
+builder.AddAttribute(4, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onblur));
+builder.AddAttribute(5, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocus));
+builder.AddAttribute(6, "onfocusout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocusout));
+builder.AddAttribute(7, "onfocusin", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocusin));
+builder.AddAttribute(8, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onclick));
+builder.AddAttribute(9, "onmousemove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmousemove));
+builder.AddAttribute(10, "onmouseover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseover));
+builder.AddAttribute(11, "onmouseout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseout));
+builder.AddAttribute(12, "onmousedown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmousedown));
+builder.AddAttribute(13, "onmouseup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseup));
+builder.AddAttribute(14, "ondblclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Ondblclick));
+builder.AddAttribute(15, "onkeydown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeydown));
+builder.AddAttribute(16, "onkeyup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeyup));
+builder.AddAttribute(17, "onkeypress", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeypress));
+builder.AddAttribute(18, "onselect", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Onselect));
+builder.AddAttribute(19, "onsubmit", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Onsubmit));
+builder.AddAttribute(20, "oninvalid", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Oninvalid));
+builder.AddAttribute(21, "onreset", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Onreset));
+builder.AddAttribute(22, "onselectstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Onselectstart));
+builder.AddAttribute(23, "onselectionchange", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Onselectionchange));
+builder.AddAttribute(24, "ondrag", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondrag));
+builder.AddAttribute(25, "ondragend", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragend));
+builder.AddAttribute(26, "ondragenter", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragenter));
+builder.AddAttribute(27, "ondragleave", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragleave));
+builder.AddAttribute(28, "ondragover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragover));
+builder.AddAttribute(29, "ondragstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragstart));
+builder.AddAttribute(30, "ondrop", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondrop));
+builder.AddAttribute(31, "ontouchcancel", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchcancel));
+builder.AddAttribute(32, "ontouchend", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchend));
+builder.AddAttribute(33, "ontouchmove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchmove));
+builder.AddAttribute(34, "ontouchstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchstart));
+builder.AddAttribute(35, "ontouchenter", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchenter));
+builder.AddAttribute(36, "ontouchleave", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchleave));
+builder.AddAttribute(37, "oncopy", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Oncopy));
+builder.AddAttribute(38, "oncut", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Oncut));
+builder.AddAttribute(39, "onpaste", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Onpaste));
 builder.CloseElement();
 // Fixed whitespace between the div and the cascaded content. It has its own sequence number like
 // any other frame.
@@ -89,9 +89,9 @@ builder2.AddMarkupContent(47, "\r\n    ");
 /// Overrides the base ID so it can be set as a parameter. When left null, OnInit fills it.
 /// </summary>
 [Parameter]
-protected override string ID { get; set; }
+public override string ID { get; set; }
 [Parameter]
-protected RenderFragment ChildContent { get; set; }
+public RenderFragment ChildContent { get; set; }
 ///<summary>
 ///Specifies the annotation for the chart.
 ///</summary>
@@ -147,7 +147,7 @@ set { UpdateBindableProperties("dataSource", value);if (_dataSource != value) { 
 ///Triggers when the dataSource property is changed.
 ///</summary>
 [Parameter]
-protected EventCallback<object>     DataSourceChanged { get; set; }
+public EventCallback<object>     DataSourceChanged { get; set; }
 ///<summary>
 ///Defines whether the chart needs to persist the component's property values when navigating away from the page and then back.
 ///</summary>
@@ -456,161 +456,161 @@ EJSIntrop.Invoke<Object>(jsRuntime, ID, "renderPeriodSelector", null, NameSpace,
 ///<summary>
 ///Triggers when the component is changed.
 ///</summary>
-[Parameter] protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
+[Parameter] public EventCallback<UIChangeEventArgs> Onchange { get; set; }
 ///<summary>
 ///Triggers when the component is changed.
 ///</summary>
-[Parameter] protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
+[Parameter] public EventCallback<UIChangeEventArgs> Oninput { get; set; }
 ///<summary>
 ///Triggers when the component is blurred.
 ///</summary>
-[Parameter] protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
+[Parameter] public EventCallback<UIFocusEventArgs> Onblur { get; set; }
 ///<summary>
 ///Triggers when the component is focused.
 ///</summary>
-[Parameter] protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+[Parameter] public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
 ///<summary>
 ///Triggers when the component is focused out.
 ///</summary>
-[Parameter] protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+[Parameter] public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
 ///<summary>
 ///Triggers when the component is focused in.
 ///</summary>
-[Parameter] protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+[Parameter] public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
 ///<summary>
 ///Triggers when the component is clicked.
 ///</summary>
-[Parameter] protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
+[Parameter] public EventCallback<UIMouseEventArgs> Onclick { get; set; }
 ///<summary>
 ///Triggers when the component is mousemoved.
 ///</summary>
-[Parameter] protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+[Parameter] public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
 ///<summary>
 ///Triggers when the component is mouseovered.
 ///</summary>
-[Parameter] protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+[Parameter] public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
 ///<summary>
 ///Triggers when the component is mouseout.
 ///</summary>
-[Parameter] protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+[Parameter] public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
 ///<summary>
 ///Triggers when the component is mousedown.
 ///</summary>
-[Parameter] protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+[Parameter] public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
 ///<summary>
 ///Triggers when the component is mouseup.
 ///</summary>
-[Parameter] protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+[Parameter] public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
 ///<summary>
 ///Triggers when the component is dblclicked.
 ///</summary>
-[Parameter] protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+[Parameter] public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
 ///<summary>
 ///Triggers when the component is keydown.
 ///</summary>
-[Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+[Parameter] public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
 ///<summary>
 ///Triggers when the component is keyup.
 ///</summary>
-[Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+[Parameter] public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
 ///<summary>
 ///Triggers when the component is keypress.
 ///</summary>
-[Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+[Parameter] public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
 ///<summary>
 ///Triggers when the component is select.
 ///</summary>
-[Parameter] protected EventCallback<UIEventArgs> Onselect { get; set; }
+[Parameter] public EventCallback<UIEventArgs> Onselect { get; set; }
 ///<summary>
 ///Triggers when the component is submit.
 ///</summary>
-[Parameter] protected EventCallback<UIEventArgs> Onsubmit { get; set; }
+[Parameter] public EventCallback<UIEventArgs> Onsubmit { get; set; }
 ///<summary>
 ///Triggers when the component is invalid.
 ///</summary>
-[Parameter] protected EventCallback<UIEventArgs> Oninvalid { get; set; }
+[Parameter] public EventCallback<UIEventArgs> Oninvalid { get; set; }
 ///<summary>
 ///Triggers when the component is reset.
 ///</summary>
-[Parameter] protected EventCallback<UIEventArgs> Onreset { get; set; }
+[Parameter] public EventCallback<UIEventArgs> Onreset { get; set; }
 ///<summary>
 ///Triggers when the component is selectstart.
 ///</summary>
-[Parameter] protected EventCallback<UIEventArgs> Onselectstart { get; set; }
+[Parameter] public EventCallback<UIEventArgs> Onselectstart { get; set; }
 ///<summary>
 ///Triggers when the component is selectionchange.
 ///</summary>
-[Parameter] protected EventCallback<UIEventArgs> Onselectionchange { get; set; }
+[Parameter] public EventCallback<UIEventArgs> Onselectionchange { get; set; }
 ///<summary>
 ///Triggers when the component is drag.
 ///</summary>
-[Parameter] protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
+[Parameter] public EventCallback<UIDragEventArgs> Ondrag { get; set; }
 ///<summary>
 ///Triggers when the component is dragend.
 ///</summary>
-[Parameter] protected EventCallback<UIDragEventArgs> Ondragend { get; set; }
+[Parameter] public EventCallback<UIDragEventArgs> Ondragend { get; set; }
 ///<summary>
 ///Triggers when the component is dragenter.
 ///</summary>
-[Parameter] protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+[Parameter] public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
 ///<summary>
 ///Triggers when the component is dragleave.
 ///</summary>
-[Parameter] protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+[Parameter] public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
 ///<summary>
 ///Triggers when the component is dragover.
 ///</summary>
-[Parameter] protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
+[Parameter] public EventCallback<UIDragEventArgs> Ondragover { get; set; }
 ///<summary>
 ///Triggers when the component is dragstart.
 ///</summary>
-[Parameter] protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+[Parameter] public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
 ///<summary>
 ///Triggers when the component is drop.
 ///</summary>
-[Parameter] protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
+[Parameter] public EventCallback<UIDragEventArgs> Ondrop { get; set; }
 ///<summary>
 ///Triggers when the component is touchcancel.
 ///</summary>
-[Parameter] protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+[Parameter] public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
 ///<summary>
 ///Triggers when the component is touchend.
 ///</summary>
-[Parameter] protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+[Parameter] public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
 ///<summary>
 ///Triggers when the component is touchmove.
 ///</summary>
-[Parameter] protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+[Parameter] public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
 ///<summary>
 ///Triggers when the component is touchstart.
 ///</summary>
-[Parameter] protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+[Parameter] public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
 ///<summary>
 ///Triggers when the component is touchenter.
 ///</summary>
-[Parameter] protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+[Parameter] public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
 ///<summary>
 ///Triggers when the component is touchleave.
 ///</summary>
-[Parameter] protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+[Parameter] public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
 ///<summary>
 ///Triggers when the component is copy.
 ///</summary>
-[Parameter] protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+[Parameter] public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
 ///<summary>
 ///Triggers when the component is cut.
 ///</summary>
-[Parameter] protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+[Parameter] public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
 ///<summary>
 ///Triggers when the component is paste.
 ///</summary>
-[Parameter] protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+[Parameter] public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
 
 /// <summary>
 /// Runs once at initialization, after parameters are set. An ID given by the page is therefore
 /// kept, and only a missing one is generated.
 /// </summary>
-protected override void OnInit()
+protected override void OnInitialized()
 {
     // An ID is generated only when the page author gave none. Every interop call passes ID to
     // locate the element, so it must be set before the first call and must stay unchanged
@@ -673,7 +673,7 @@ namespace __Blazor.Syncfusion.EJ2.RazorComponents.Charts.EjsStockChart
         /// EjsStockChart. Children asking for a different type under the same name would not
         /// receive it.
         /// </summary>
-        public static void CreateCascadingValue_0<TValue>(global::Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder, int seq, int __seq0, TValue __arg0, int __seq1, System.String __arg1, int __seq2, global::Microsoft.AspNetCore.Components.RenderFragment __arg2)
+        public static void CreateCascadingValue_0<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder, int seq, int __seq0, TValue __arg0, int __seq1, System.String __arg1, int __seq2, global::Microsoft.AspNetCore.Components.RenderFragment __arg2)
         {
         // Attribute sequence numbers follow the component's own number and come from the caller,
         // so the diff stays stable across renders.

@@ -33,7 +33,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected StockChartIndicator Parent { get; set; }
         // The content of the StockChartAnimation.
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         // Renders the child content with this instance cascaded as "CompParent".
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -49,7 +49,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             builder.CloseComponent();
         }
         // Registers this instance with the parent indicator on initialization.
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Parent must be a StockChartIndicator, or it is null and this throws. Each indicator
             // holds one animation, and the last one initialized wins. Without parameters it sends

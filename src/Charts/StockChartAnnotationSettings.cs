@@ -19,7 +19,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected EjsStockChart Parent { get; set; }
         // The content of the StockChartAnnotationSettings.
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         // Renders the child content with this instance cascaded as "CompParent".
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -34,7 +34,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             builder.CloseComponent();
         }
         // Registers the annotation list with the parent stock chart on initialization.
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The list is assigned by reference before the nested annotations initialize. Items
             // added afterwards therefore show up in Parent.Annotations, and the order follows

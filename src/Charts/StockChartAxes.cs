@@ -19,7 +19,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         protected EjsStockChart Parent { get; set; }
         // The content of the StockChartAxes.
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         // Renders the child content with this instance cascaded as "CompParent".
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -34,7 +34,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             builder.CloseComponent();
         }
         // Registers the axis list with the parent stock chart on initialization.
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Sharing the list reference means axes added by the children after this call still
             // reach Parent.Axes. Parent is null outside an EjsStockChart, and this throws.

@@ -519,7 +519,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// on this axis through the cascade set up in BuildRenderTree.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Wraps ChildContent in a CascadingValue named "CompParent" with this axis as its value.
@@ -554,7 +554,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// two tags give two axes. Nothing in this class removes an entry when the component is
         /// disposed or rendered again.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Axes keep the order in which they initialize, which follows their order in the
             // markup. The browser-side chart receives them in that order.

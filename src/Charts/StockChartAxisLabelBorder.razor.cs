@@ -23,7 +23,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Holds any nested markup, which then sees this border under "CompParent".
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Passes this border down as "CompParent" to whatever its ChildContent holds.
@@ -48,7 +48,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// throws a NullReferenceException. If the type does not match, SetValue throws an
         /// ArgumentException.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.GetType().GetProperty("Border").SetValue(Parent, this);
         }

@@ -50,7 +50,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Holds any nested markup, which then sees this axis line under "CompParent".
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Passes this axis line down as "CompParent" to whatever its ChildContent holds.
@@ -74,7 +74,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// serialized under "lineStyle". If several axis lines are nested, the last one to
         /// initialize wins.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.LineStyle = this;
         }

@@ -41,7 +41,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Holds any nested markup, which then sees this border under "CompParent".
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Passes this border down as "CompParent" to whatever its ChildContent holds.
@@ -64,7 +64,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Replaces the strip line's Border with this component. Only the last border declared
         /// within one strip line takes effect.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Border = this;
         }

@@ -97,7 +97,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Holds any nested markup, which then sees this text style under "CompParent".
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Passes this text style down as "CompParent" to whatever its ChildContent holds.
@@ -121,7 +121,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// strings, so values such as "Normal" or "16px" are sent to the browser unchecked. The
         /// enum properties are written as their names through StringEnumConverter.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.TextStyle = this;
         }

@@ -50,7 +50,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Holds any nested markup, which then sees this chart area under "CompParent".
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Passes this chart area down as "CompParent" so a nested StockChartChartAreaBorder can
@@ -75,7 +75,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// StockChartChartAreaBorder child sets it. Null is also its declared default, so the
         /// browser-side default applies.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.ChartArea = this;
         }

@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     public class StockChartChartMargin : ComponentBase
     {
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // The name CompParent matches the parent parameter below, so nested content sees this
             // margin, not the chart, as its CompParent. Sequence numbers 0 to 6 must stay constant
@@ -38,9 +38,9 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         ///<summary>
         ///<default>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The chart keeps a reference to this instance, so later parameter changes reach it
             // without registering again. A second margin element replaces the first.

@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     public class StockChartCornerRadius : ComponentBase
     {
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this instance as CompParent, hiding the series from anything nested inside.
             // Keep sequence numbers 0 to 6 as fixed literals.
@@ -38,7 +38,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         ///<summary>
         ///<default>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Corner radius for candle.
@@ -93,7 +93,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// radii already set. Radii not given stay at the double default of 0, which matches their
         /// DefaultValue attributes.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Only one corner radius per series is kept; a later element overwrites this one.
             Parent.CornerRadius=this;

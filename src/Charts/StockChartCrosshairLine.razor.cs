@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     public class StockChartCrosshairLine : ComponentBase
     {
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Publishes this line as CompParent, so nested content sees it instead of the
             // crosshair settings. Sequence numbers must stay fixed.
@@ -38,9 +38,9 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         ///<summary>
         ///<default>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Fills the object-typed Line of the settings, which stays null until this runs. The
             // client then gets this instance's color and width under "line".

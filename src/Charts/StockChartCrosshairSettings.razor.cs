@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     public class StockChartCrosshairSettings : ComponentBase
     {
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this instance as CompParent, so a nested StockChartCrosshairLine registers
             // here rather than with the chart. Sequence numbers 0 to 6 must remain constant.
@@ -37,7 +37,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         ///<summary>
         ///<default>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Enables the crosshair.
@@ -101,7 +101,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// point. Children are built when this component renders, after OnInit, so a nested line
         /// registers later.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Crosshair=this;
         }

@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     public class StockChartCrosshairTooltip : ComponentBase
     {
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Takes the axis's place as CompParent for nested content. The sequence numbers must
             // stay fixed literals.
@@ -37,7 +37,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         ///<summary>
         ///<default>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Options to customize the tooltip for axis.
@@ -75,7 +75,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [JsonProperty("textStyle")]
         public object TextStyle { get; set; }
         
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Enable, Fill and TextStyle default to null, so a tooltip element with no attributes
             // registers with every setting unset. A second tooltip on the same axis replaces this

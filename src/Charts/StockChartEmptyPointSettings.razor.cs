@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     public class StockChartEmptyPointSettings : ComponentBase
     {
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this instance as CompParent, so a nested StockChartEmptyPointBorder
             // registers here instead of with the series. Sequence numbers must stay fixed.
@@ -37,7 +37,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         ///<summary>
         ///<default>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// border color for empty points in range series
@@ -75,7 +75,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [JsonProperty("mode")]
         public object Mode { get; set; }
         
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Border stays null until a nested border element registers, which happens after this
             // OnInit. Mode is typed object and no check is made here, so the client receives

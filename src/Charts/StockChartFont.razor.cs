@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     public class StockChartFont : ComponentBase
     {
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this font as CompParent for nested content. Sequence numbers 0 to 6 must
             // stay constant literals for render diffing.
@@ -38,7 +38,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         ///<summary>
         ///<default>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Color for the text.
@@ -162,7 +162,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// attribute must stay equal to its initializer, since both state the same default.
         /// FontFamily alone starts out null.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.LabelStyle=this;
         }

@@ -50,7 +50,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Gets or Sets the Child Content of the Component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         // Gets or Sets the Indicators of the Component.
         public List<StockChartIndicator> Indicators { get; set; } = new List<StockChartIndicator>();
@@ -59,7 +59,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// OnInit runs once, after parameters and the cascading Parent have been set. That is why
         /// Parent can be used here but not in the constructor.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This assigns the list reference itself, not a copy. Items added to Indicators later
             // are also seen through Parent.Indicators. The piece must be nested in an
@@ -102,7 +102,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Gets or Sets the Child Content of the Component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         // Gets or Sets the Color of the Component.
         [Parameter]
@@ -139,7 +139,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// OnInit runs once per instance, so later parameter changes update the same object the
         /// indicator already holds.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This replaces any LowerLine already set on the StockChartIndicator. With two
             // LowerLine pieces under one indicator, the one initialised last is kept. Outside a
@@ -181,7 +181,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Gets or Sets the Child Content of the Component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         // Gets or Sets the Color of the Component.
         [Parameter]
@@ -214,7 +214,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [JsonProperty("width")]
         public double Width { get; set; } = 1;
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This replaces any MacdLine already set on the StockChartIndicator, so the last one
             // initialised wins. Parent is null, and this throws, when the piece is not nested in a
@@ -256,7 +256,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Gets or Sets the Child Content of the Component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         // Gets or Sets the Color of the Component.
         [Parameter]
@@ -276,7 +276,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [JsonProperty("width")]
         public double Width { get; set; } = 1;
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This replaces any MajorGridLines already on the StockChartAxis. Parent must be a
             // StockChartAxis; otherwise it is null and this throws.
@@ -313,7 +313,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Gets or Sets the Child Content of the Component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         // Gets or Sets the Color of the Component.
         [Parameter]
@@ -333,7 +333,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [JsonProperty("width")]
         public double Width { get; set; } = 1;
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This replaces any MajorTickLines already on the StockChartAxis. Its defaults give
             // ticks 5 high and 1 wide.
@@ -370,7 +370,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Gets or Sets the Child Content of the Component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         // Gets or Sets the Bottom of the Component.
         [Parameter]
@@ -396,7 +396,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [JsonProperty("top")]
         public double Top { get; set; } = 10;
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This attaches to a StockChartDataLabel, not to the chart or an axis. The defaults
             // give 10 on each of the four sides. A second Margin under the same data label
@@ -434,7 +434,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Gets or Sets the Child Content of the Component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         // Gets or Sets the Color of the Component.
         [Parameter]
@@ -448,7 +448,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [JsonProperty("width")]
         public double Width { get; set; } = 1;
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This replaces any Border already on the StockChartSeriesMarker. The default Color is
             // an empty string, not null, unlike the line pieces.
@@ -489,7 +489,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Gets or Sets the Child Content of the Component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         // Gets or Sets the Border of the Component.
         [Parameter]
@@ -546,7 +546,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [JsonProperty("width")]
         public double Width { get; set; } = 5;
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This replaces any Marker already on the StockChartTrendline. Visible defaults to
             // false, so the other marker settings have an effect only once Visible is set.
@@ -583,7 +583,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Gets or Sets the Child Content of the Component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         // Gets or Sets the Color of the Component.
         [Parameter]
@@ -603,7 +603,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [JsonProperty("width")]
         public double Width { get; set; } = 0.7;
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This replaces any MinorGridLines already on the StockChartAxis. The default width of
             // 0.7 is thinner than the major grid default of 1.

@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 	public class StockChartMinorTickLines : ComponentBase
 	{
 		#pragma warning disable 1998
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
 			// Cascades this instance as "CompParent" around the child content, so components
 			// nested inside receive it as their Parent.
@@ -30,12 +30,12 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// </summary>
 		[CascadingParameter(Name="CompParent")]
         protected StockChartAxis Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 		[Parameter]
         [DefaultValue(null)]
         [JsonProperty("color")]
         public string Color { get; set; }
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
             // Runs once after the cascading Parent is set. With no enclosing StockChartAxis,
             // Parent is null and this throws.

@@ -15,7 +15,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 	public class StockChartPeriodLine : ComponentBase
 	{
 		#pragma warning disable 1998
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
 			// Cascades this period line as "CompParent" to its child content. The fixed sequence
 			// numbers 0 to 6 let the renderer match frames between renders.
@@ -29,7 +29,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		#pragma warning restore 1998
 		[CascadingParameter(Name="CompParent")]
         protected StockChartIndicator Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 		[Parameter]
         [DefaultValue(null)]
         [JsonProperty("color")]
@@ -50,7 +50,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [JsonProperty("type")]
         [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public ConnectorType Type { get; set; }
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
             // Registers on the indicator during first initialization. Without an enclosing
             // StockChartIndicator, Parent is null and this throws.

@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 	public class StockChartPeriods : ComponentBase
 	{
 		#pragma warning disable 1998
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
 			// Nested components receive this instance through the "CompParent" cascade.
 			__Blazor.Syncfusion.EJ2.RazorComponents.Charts.StockChartPeriods.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, "CompParent", 3, (__builder2) => {
@@ -26,8 +26,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		#pragma warning restore 1998
 		[CascadingParameterAttribute(Name="CompParent")]
         protected EjsStockChart Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
-		protected override void OnInit()
+		[Parameter] public RenderFragment ChildContent { get; set; }
+		protected override void OnInitialized()
         {
             // Passes the list at initialization. The list starts empty, so the chart gets an empty
             // list rather than null when no period is declared.

@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 	public class StockChartPrimaryXAxisCrosshairTooltip : ComponentBase
 	{
 		#pragma warning disable 1998
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
 			__Blazor.Syncfusion.EJ2.RazorComponents.Charts.StockChartPrimaryXAxisCrosshairTooltip.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, "CompParent", 3, (__builder2) => {
 				__builder2.AddMarkupContent(4, "\r\n    ");
@@ -25,7 +25,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		#pragma warning restore 1998
 		[CascadingParameterAttribute(Name="CompParent")]
         protected StockChartPrimaryXAxis Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Enable is typed as object, so whatever value is given is serialized as is under
 		/// "enable".
@@ -45,7 +45,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [DefaultValue(null)]
         [JsonProperty("textStyle")]
         public object TextStyle { get; set; }
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
             // Attaches these tooltip settings to the x-axis at first initialization. With no
             // enclosing StockChartPrimaryXAxis, Parent is null and this throws.

@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 	public class StockChartPrimaryXAxisLabelBorder : StockChartLabelBorder
 	{
 		#pragma warning disable 1998
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
 			__Blazor.Syncfusion.EJ2.RazorComponents.Charts.StockChartPrimaryXAxisLabelBorder.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, "CompParent", 3, (__builder2) => {
 				__builder2.AddMarkupContent(4, "\r\n    ");
@@ -23,8 +23,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		#pragma warning restore 1998
 		[CascadingParameterAttribute(Name="CompParent")]
         protected object Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
-		protected override void OnInit()
+		[Parameter] public RenderFragment ChildContent { get; set; }
+		protected override void OnInitialized()
         {
                     // Writes the parent's "Border" property by reflection, so any parent with a
                     // settable Border of a compatible type works. A parent without one makes

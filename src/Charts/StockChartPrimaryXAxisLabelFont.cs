@@ -15,7 +15,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 	public class StockChartPrimaryXAxisLabelFont : ComponentBase
 	{
 		#pragma warning disable 1998
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
 			__Blazor.Syncfusion.EJ2.RazorComponents.Charts.StockChartPrimaryXAxisLabelFont.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, "CompParent", 3, (__builder2) => {
 				__builder2.AddMarkupContent(4, "\r\n    ");
@@ -27,12 +27,12 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		#pragma warning restore 1998
 		[CascadingParameterAttribute(Name="CompParent")]
         protected StockChartPrimaryXAxis Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 		[Parameter]
         [DefaultValue(null)]
         [JsonProperty("fontFamily")]
         public string FontFamily { get; set; }
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
             // Registered as the x-axis LabelStyle, not as a font property. With no enclosing
             // StockChartPrimaryXAxis, Parent is null and this throws.

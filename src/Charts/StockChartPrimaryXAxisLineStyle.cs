@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 	public class StockChartPrimaryXAxisLineStyle : ComponentBase
 	{
 		#pragma warning disable 1998
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
 			// Nested content receives this line style as "CompParent".
 			__Blazor.Syncfusion.EJ2.RazorComponents.Charts.StockChartPrimaryXAxisLineStyle.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, "CompParent", 3, (__builder2) => {
@@ -26,12 +26,12 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		#pragma warning restore 1998
 		[CascadingParameterAttribute(Name="CompParent")]
         protected StockChartPrimaryXAxis Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 		[Parameter]
         [DefaultValue(null)]
         [JsonProperty("color")]
         public string Color { get; set; }
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
             // Becomes the x-axis LineStyle at first initialization. With no enclosing
             // StockChartPrimaryXAxis, Parent is null and this throws.

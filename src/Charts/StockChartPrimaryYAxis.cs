@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 	public class StockChartPrimaryYAxis : StockChartCommonAxis
 	{
 		#pragma warning disable 1998
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
 			__Blazor.Syncfusion.EJ2.RazorComponents.Charts.StockChartPrimaryYAxis.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, "CompParent", 3, (__builder2) => {
 				__builder2.AddMarkupContent(4, "\r\n    ");
@@ -26,8 +26,8 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// </summary>
 		[CascadingParameterAttribute(Name="CompParent")]
         protected object Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
-		protected override void OnInit()
+		[Parameter] public RenderFragment ChildContent { get; set; }
+		protected override void OnInitialized()
         {
                     // Sets the parent's "PrimaryYAxis" property by reflection. A parent without
                     // that property makes GetProperty return null and the call throw.

@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 	public class StockChartPrimaryYAxisCrosshairTooltip : ComponentBase
 	{
 		#pragma warning disable 1998
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
 		{
 			// Nested content receives this instance as "CompParent".
 			__Blazor.Syncfusion.EJ2.RazorComponents.Charts.StockChartPrimaryYAxisCrosshairTooltip.TypeInference.CreateCascadingValue_0(__builder, 0, 1, this, 2, "CompParent", 3, (__builder2) => {
@@ -26,7 +26,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		#pragma warning restore 1998
 		[CascadingParameterAttribute(Name="CompParent")]
         protected StockChartPrimaryYAxis Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Enable and TextStyle are typed as object, so their JSON follows whatever value is
 		/// supplied. Both default to null.
@@ -43,7 +43,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [DefaultValue(null)]
         [JsonProperty("textStyle")]
         public object TextStyle { get; set; }
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
             // Attaches to the y-axis, unlike the x-axis tooltip. With no enclosing
             // StockChartPrimaryYAxis, Parent is null and this throws.

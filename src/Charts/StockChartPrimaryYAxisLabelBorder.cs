@@ -41,13 +41,13 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// Content of the component.
 		///</summary>
         [Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Runs once on first initialization, after cascading parameters are set, so Parent is
         /// available here.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
         	// The parent is looked up only by reflection on a property named "Border". If the
         	// enclosing element has no such property, GetProperty returns null and this throws. If

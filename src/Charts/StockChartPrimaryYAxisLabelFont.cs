@@ -42,7 +42,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// Content of the component.
 		///</summary>
         [Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		
         /// <summary>
 		/// Specifies the font family of the axis label.
@@ -115,7 +115,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Parent must be a StockChartPrimaryYAxis, because the cascading parameter is typed that
         /// way. If this tag is placed elsewhere, Parent stays null and the assignment throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
         	// Registers as the axis's LabelStyle. A second label font tag inside the same axis
         	// replaces the first, so the last one initialized wins. Properties are written

@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// Content of the component.
 		///</summary>
         [Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		
         /// <summary>
 		/// Specifies the color of the axis line.
@@ -70,7 +70,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Initialization runs once per component instance. Parameter changes after that point do
         /// not run this again, but the parent keeps the same object, so it sees the updated values.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
         	// Hands this object to the axis as its LineStyle. A repeated tag overwrites the
         	// earlier one. Outside a StockChartPrimaryYAxis, Parent is null and this throws.

@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// Content of the component.
 		///</summary>
         [Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		
         /// <summary>
 		/// Specifies the color of the major grid line.
@@ -70,7 +70,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Runs once on first initialization. The parent holds a reference rather than a snapshot,
         /// so later parameter updates on this component remain visible to it.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
         	// Sets the axis's MajorGridLines. Only one is kept, so the last tag initialized
         	// replaces earlier ones. Without an enclosing axis, Parent is null and this throws.

@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// Content of the component.
 		///</summary>
         [Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		
         /// <summary>
 		/// Specifies the color of the major tick line.
@@ -70,7 +70,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Runs once on first initialization. Height defaults to 5 and Width to 1 unless the markup
         /// overrides them.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
         	// Sets the axis's MajorTickLines by reference. A duplicate tag overwrites the earlier
         	// one. If Parent is null because no StockChartPrimaryYAxis encloses this tag, this

@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// Content of the component.
 		///</summary>
         [Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		
         /// <summary>
 		/// Specifies the color of the minor grid line.
@@ -70,7 +70,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Runs once on first initialization. Width defaults to 0.7, thinner than the major grid
         /// line's default of 1.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
         	// Sets the axis's MinorGridLines. The last tag initialized wins. Placing this tag
         	// outside a StockChartPrimaryYAxis leaves Parent null, and this line throws.

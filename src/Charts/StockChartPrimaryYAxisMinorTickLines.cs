@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// Content of the component.
 		///</summary>
         [Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		
         /// <summary>
 		/// Specifies the color of the minor tick line.
@@ -70,7 +70,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Runs once on first initialization. Defaults are Height 5 and Width 0.7, and markup
         /// parameters are already applied when this executes.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
         	// Sets the axis's MinorTickLines by reference. A repeated tag replaces the earlier
         	// one, and a missing parent axis throws here.

@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// Content of the component.
 		///</summary>
         [Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		
         /// <summary>
 		/// Specifies the border of the rows.
@@ -62,7 +62,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Runs once on first initialization, so each row is added exactly once per component
         /// instance.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
         	// Appends to the shared list in initialization order, which is markup order, so rows
         	// appear in document order. Rows are only ever added here, never removed. Outside a

@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// Content of the component.
 		///</summary>
         [Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		
         /// <summary>
 		/// Specifies the rows of the stock chart.
@@ -51,7 +51,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Runs before the children initialize, because a parent initializes before its child
         /// content renders.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
         	// Gives the chart the same list instance, not a copy. Rows added later by the children
         	// show up in the chart's list without another assignment.

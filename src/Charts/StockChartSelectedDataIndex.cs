@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// Content of the component.
 		///</summary>
         [Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		
         /// <summary>
 		/// Specifies the point index to be selected.
@@ -62,7 +62,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Runs once on first initialization. Point and Series both default to 0, so an entry with
         /// no attributes refers to point 0 of series 0.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
         	// Appends in markup order. Nothing here checks for duplicates, so two identical
         	// entries are both kept. Outside a StockChartSelectedDataIndexes, Parent is null and

@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
 		/// Content of the component.
 		///</summary>
         [Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 		
         /// <summary>
 		/// Specifies the selected data indexes of the chart series.
@@ -50,7 +50,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// <summary>
         /// Runs before the children initialize.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
         	// Shares this list instance with the chart, so entries the children add later appear
         	// in the chart's SelectedDataIndexes directly. With no child tags, the chart gets an

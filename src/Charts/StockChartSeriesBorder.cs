@@ -9,7 +9,7 @@ using Newtonsoft.Json;
 public class StockChartSeriesBorder : ComponentBase
 {
     /// <inheritdoc/>
-    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
     { 
         // Wraps the child content in a cascading value that carries this instance, so nested
         // components can receive it as their parent.
@@ -31,8 +31,8 @@ public class StockChartSeriesBorder : ComponentBase
     [CascadingParameter(Name="CompParent")]
     protected StockChartSeries Parent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
-    protected override void OnInit()
+    public RenderFragment ChildContent { get; set; }
+    protected override void OnInitialized()
     {
         // Throws if Parent is null. Registers this border on the series once, during
         // initialization.

@@ -9,7 +9,7 @@ using System.ComponentModel.DataAnnotations;
 /// </summary>
 public class StockChartSeriesCollection : ComponentBase
 {
-    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
     { 
         builder.OpenComponent<CascadingValue<StockChartSeriesCollection>>(0);
         builder.AddAttribute(1, "Value", this);
@@ -25,8 +25,8 @@ public class StockChartSeriesCollection : ComponentBase
     [CascadingParameter(Name="CompParent")]
     protected EjsStockChart Parent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
-    protected override void OnInit()
+    public RenderFragment ChildContent { get; set; }
+    protected override void OnInitialized()
     {
         // Hands over the list instance rather than a copy, so series added to Series afterwards
         // are also seen by the parent. This runs only at initialization, so assigning a new list

@@ -10,7 +10,7 @@ using System.ComponentModel.DataAnnotations;
 public class StockChartStockEvents : ComponentBase
 {
     /// <inheritdoc/>
-    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
     { 
         // Cascades this instance under "CompParent" so nested event components can find their
         // container.
@@ -28,8 +28,8 @@ public class StockChartStockEvents : ComponentBase
     [CascadingParameter(Name="CompParent")]
     protected EjsStockChart Parent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
-    protected override void OnInit()
+    public RenderFragment ChildContent { get; set; }
+    protected override void OnInitialized()
     {
         // Shares the same list instance with the chart, so events added later appear there too. A
         // later reassignment of StockEvents is not passed on. This fails if the component is not

@@ -9,7 +9,7 @@ using Newtonsoft.Json;
 public class StockChartStockEventsBorder : ComponentBase
 {
     /// <inheritdoc/>
-    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
     { 
         // The sequence numbers 0 to 6 are fixed literals so the renderer can match frames between
         // renders. Keep them constant when editing.
@@ -31,8 +31,8 @@ public class StockChartStockEventsBorder : ComponentBase
     [CascadingParameter(Name="CompParent")]
     protected StockChartStockEvent Parent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
-    protected override void OnInit()
+    public RenderFragment ChildContent { get; set; }
+    protected override void OnInitialized()
     {
         // Replaces any border set earlier on the same event, so with two border tags the last one
         // initialized wins.

@@ -10,7 +10,7 @@ using Newtonsoft.Json.Converters;
 public class StockChartStockEventsTextStyle : ComponentBase
 {
     /// <inheritdoc/>
-    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
     { 
         // Cascades this instance under the shared name "CompParent". A nested component that
         // expects a different parent type under that name skips this value and keeps searching
@@ -35,8 +35,8 @@ public class StockChartStockEventsTextStyle : ComponentBase
     [CascadingParameter(Name="CompParent")]
     protected StockChartStockEvent Parent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
-    protected override void OnInit()
+    public RenderFragment ChildContent { get; set; }
+    protected override void OnInitialized()
     {
         // Runs once per component instance. Later parameter changes update this same object, which
         // the event already references, rather than creating a new one.

@@ -12,12 +12,12 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class StockChartStripLine : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<StockChartStripLine>>(0);
             builder.AddAttribute(1, "Value", this);
             builder.AddAttribute(2, "Name", "CompParent");
-            builder.AddAttribute(3, "ChildContent", new RenderFragment((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) =>
+            builder.AddAttribute(3, "ChildContent", new RenderFragment((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) =>
             {
                 builder2.AddMarkupContent(4, "\r\n    ");
                 builder2.AddContent(5, ChildContent);
@@ -29,7 +29,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         [CascadingParameter(Name = "CompParent")]
         protected StockChartStripLines Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Border and TextStyle are untyped objects, serialized in whatever shape is given and null
@@ -172,7 +172,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// Strip lines land in the order their tags initialize, which follows document order among
         /// siblings. Nothing removes an entry, and a missing parent leaves Parent null and throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.StripLines.Add(this);
         }

@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class StripLinesPrimaryXAxisTextStyle : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this instance under the name "CompParent" so tags nested inside it can find
             // it as their parent.
@@ -36,7 +36,7 @@ this, 2, "CompParent", 3,
         protected ChartStripLine Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [DefaultValue(@"")]
@@ -84,7 +84,7 @@ this, 2, "CompParent", 3,
         /// Registers this instance on the parent at first initialisation; a second text style tag
         /// under the same strip line replaces the first.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.TextStyle = this;
         }

@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class StripLinesPrimaryYAxisBorder : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.EJ2.RazorComponents.Charts.StripLinesPrimaryYAxisBorder.TypeInference.CreateCascadingValue_0<EJ2.RazorComponents.Charts.StripLinesPrimaryYAxisBorder>(builder, 0, 1, 
 this, 2, "CompParent", 3, 
@@ -32,7 +32,7 @@ this, 2, "CompParent", 3,
         protected ChartStripLine Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [DefaultValue(@"")]
@@ -48,7 +48,7 @@ this, 2, "CompParent", 3,
         /// Hands this instance to the parent once at initialisation; the last border tag under one
         /// strip line wins.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Border = this;
         }

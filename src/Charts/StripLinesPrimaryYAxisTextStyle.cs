@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// </summary>
     public class StripLinesPrimaryYAxisTextStyle : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this instance as "CompParent" so child tags can attach to it.
             __Blazor.Syncfusion.EJ2.RazorComponents.Charts.StripLinesPrimaryYAxisTextStyle.TypeInference.CreateCascadingValue_0<EJ2.RazorComponents.Charts.StripLinesPrimaryYAxisTextStyle>(builder, 0, 1, 
@@ -34,7 +34,7 @@ this, 2, "CompParent", 3,
         protected ChartStripLine Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [DefaultValue(@"")]
@@ -82,7 +82,7 @@ this, 2, "CompParent", 3,
         /// Assigns itself to the parent's TextStyle, so a later text style tag under the same strip
         /// line overwrites this one.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.TextStyle = this;
         }

@@ -37,7 +37,7 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
         [CascadingParameter(Name= "CompParent")]
         protected EjsCircularGauge Parent { get; set; }
         [Parameter]
-        protected RenderFragment  ChildContent { get; set; }
+        public RenderFragment  ChildContent { get; set; }
 		/// <summary>
 		/// Specify the width of the gauge border.
 		/// <br/><br/><p><b>Type:</b></p> System.Double</br>
@@ -53,7 +53,7 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
 		[Parameter]		[DefaultValue(null)]		[JsonProperty("color")]        public string Color { get; set; }
 		
     
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
 			// Hands the gauge this same instance, not a copy, so later parameter values on it are
 			// visible through the gauge.

@@ -35,7 +35,7 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
         [CascadingParameter(Name= "CompParent")]
         protected CircularGaugePointer Parent { get; set; }
         [Parameter]
-        protected RenderFragment  ChildContent { get; set; }
+        public RenderFragment  ChildContent { get; set; }
 		/// <summary>
 		/// Specifies the border of the pointer cap
 		/// <br/><br/><p><b>Type:</b></p> object</br>
@@ -58,7 +58,7 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
 		[Parameter]		[DefaultValue(8)]		[JsonProperty("radius")]        public double Radius { get; set; } = 8;
 		
     
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
 			// Runs once per instance. A second cap in the same pointer replaces the first, and
 			// Radius stays 8 unless set.

@@ -31,10 +31,10 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
 		protected new object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment  ChildContent { get; set; }
+        public RenderFragment  ChildContent { get; set; }
 		
     
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
 			// Looks up Border by exact, case-sensitive name. If the parent has none, GetProperty
 			// returns null and this throws. SetValue also throws if Border cannot hold this type.

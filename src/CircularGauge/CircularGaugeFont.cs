@@ -35,7 +35,7 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
         [CascadingParameter(Name= "CompParent")]
         protected EjsCircularGauge Parent { get; set; }
         [Parameter]
-        protected RenderFragment  ChildContent { get; set; }
+        public RenderFragment  ChildContent { get; set; }
 		/// <summary>
 		/// color
 		/// <br/><br/><p><b>Type:</b></p> System.String</br>
@@ -83,7 +83,7 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
 		/// The font becomes the gauge's TitleStyle. If more than one font is placed in the same
 		/// gauge, the last one initialized is kept.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
 			Parent.TitleStyle = this;
 			

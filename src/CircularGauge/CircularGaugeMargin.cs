@@ -35,7 +35,7 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
         [CascadingParameter(Name= "CompParent")]
         protected EjsCircularGauge Parent { get; set; }
         [Parameter]
-        protected RenderFragment  ChildContent { get; set; }
+        public RenderFragment  ChildContent { get; set; }
 		/// <summary>
 		/// Specifies the bottom of the circular gauge
 		/// <br/><br/><p><b>Type:</b></p> System.Double</br>
@@ -69,7 +69,7 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
 		/// Every side defaults to 10. The gauge holds this instance by reference, so a value such
 		/// as Left = 20 set later is visible through it without reassigning.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
 			Parent.Margin = this;
 			

@@ -35,7 +35,7 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
         [CascadingParameter(Name= "CompParent")]
         protected CircularGaugePointer Parent { get; set; }
         [Parameter]
-        protected RenderFragment  ChildContent { get; set; }
+        public RenderFragment  ChildContent { get; set; }
 		/// <summary>
 		/// Specifies the border of gauge pointer.
 		/// <br/><br/><p><b>Type:</b></p> object</br>
@@ -58,7 +58,7 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
 		[Parameter]		[DefaultValue("0%")]		[JsonProperty("length")]        public string Length { get; set; } = "0%";
 		
     
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
 			// Color has no DefaultValue and stays null unless set, while Length is "0%" by
 			// default. The last tail initialized in a pointer is the one kept.

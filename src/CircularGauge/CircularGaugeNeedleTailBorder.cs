@@ -31,10 +31,10 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
 		protected new object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment  ChildContent { get; set; }
+        public RenderFragment  ChildContent { get; set; }
 		
     
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
 			// Border is found by exact name through reflection. A parent without it makes
 			// GetProperty return null and this line throw, and a type mismatch makes SetValue

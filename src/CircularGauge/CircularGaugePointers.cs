@@ -27,7 +27,7 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
         [CascadingParameter(Name= "CompParent")]
         protected CircularGaugeAxis Parent { get; set; }
         [Parameter]
-        protected RenderFragment  ChildContent { get; set; }
+        public RenderFragment  ChildContent { get; set; }
         
         /// <summary>
         /// The axis receives this same list instance, so entries added later appear there too.
@@ -41,7 +41,7 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
 		/// OnInit runs before this component renders its children, so the list is already attached
 		/// to the axis before any nested component initializes.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
 			Parent.Pointers=this.Pointers;
 			

@@ -35,7 +35,7 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
         [CascadingParameter(Name= "CompParent")]
         protected CircularGaugeRanges Parent { get; set; }
         [Parameter]
-        protected RenderFragment  ChildContent { get; set; }
+        public RenderFragment  ChildContent { get; set; }
 		/// <summary>
 		/// Specifies the color by which the range will have to be filled
 		/// <br/><br/><p><b>Type:</b></p> System.String</br>
@@ -95,7 +95,7 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
 		[Parameter]		[DefaultValue("10")]		[JsonProperty("startWidth")]        public string StartWidth { get; set; } = "10";
 		
     
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
 			// Each instance appends itself once, in the order ranges initialize. Start and End
 			// have no DefaultValue and are 0 unless set, so a range with neither spans 0 to 0.

@@ -27,7 +27,7 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
         [CascadingParameter(Name= "CompParent")]
         protected CircularGaugeAxis Parent { get; set; }
         [Parameter]
-        protected RenderFragment  ChildContent { get; set; }
+        public RenderFragment  ChildContent { get; set; }
         
         /// <summary>
         /// The axis receives this same list instance, so ranges added later appear there too.
@@ -41,7 +41,7 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
 		/// Runs before the child ranges render and initialize, so the list is already attached when
 		/// they add themselves.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
 			Parent.Ranges=this.Ranges;
 			

@@ -31,10 +31,10 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
 		protected object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment  ChildContent { get; set; }
+        public RenderFragment  ChildContent { get; set; }
 		
     
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
 			// Border is looked up by exact, case-sensitive name. If the parent lacks it,
 			// GetProperty returns null and this throws. SetValue throws if Border cannot hold this

@@ -6,11 +6,11 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
 	/// child content can reach it under the name "CompParent".
 	/// </summary>
 	public class CircularGaugeAnimation : Microsoft.AspNetCore.Components.ComponentBase {
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 		// The cascading value is this instance under the fixed name "CompParent", which every
 		// child tag here binds to; renaming it on one side leaves children with a null parent.
-		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAnimation.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAnimation>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) => {
+		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAnimation.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAnimation>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) => {
 builder2.AddMarkupContent(4, "\r\n    ");
 builder2.AddContent(5, ChildContent);
 builder2.AddMarkupContent(6, "\r\n");
@@ -21,13 +21,13 @@ builder2.AddMarkupContent(6, "\r\n");
 		protected CircularGaugePointer Parent { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+		public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
     /// <summary>
     /// Runs once when the tag is first initialised, so a later change to Duration or Enable reaches
     /// the pointer only because the pointer holds this same instance, not a copy.
     /// </summary>
-    protected override void OnInit(){
+    protected override void OnInitialized(){
 		// Throws a null reference if the tag is placed outside a pointer, since nothing then
 		// supplies "CompParent".
 		this.Parent.Animation = this;

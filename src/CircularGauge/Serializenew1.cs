@@ -5,9 +5,9 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
 	/// One annotation of an axis; it adds itself to the list held by the enclosing annotations tag.
 	/// </summary>
 	public class CircularGaugeAnnotation : Microsoft.AspNetCore.Components.ComponentBase {
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
-		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAnnotation.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAnnotation>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) => {
+		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAnnotation.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAnnotation>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) => {
 builder2.AddMarkupContent(4, "\r\n    ");
 builder2.AddContent(5, ChildContent);
 builder2.AddMarkupContent(6, "\r\n");
@@ -18,7 +18,7 @@ builder2.AddMarkupContent(6, "\r\n");
 		protected CircularGaugeAnnotations Parent { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+		public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Default angle of 90 and radius "50%"; Radius is a string so it can carry a percentage as
 		/// well as a number.
@@ -65,7 +65,7 @@ builder2.AddMarkupContent(6, "\r\n");
     /// Adds on every first initialisation, so each annotation tag appears in the list in markup
     /// order; a tag re-created by a re-render is added again as a new entry.
     /// </summary>
-    protected override void OnInit(){
+    protected override void OnInitialized(){
 		this.Parent.Annotations.Add(this);
 	}
 	
@@ -78,9 +78,9 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
 	/// Collects annotation tags for one axis and hands its own list to that axis.
 	/// </summary>
 	public class CircularGaugeAnnotations : Microsoft.AspNetCore.Components.ComponentBase {
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
-		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAnnotations.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAnnotations>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) => {
+		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAnnotations.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAnnotations>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) => {
 builder2.AddMarkupContent(4, "\r\n    ");
 builder2.AddContent(5, ChildContent);
 builder2.AddMarkupContent(6, "\r\n");
@@ -91,13 +91,13 @@ builder2.AddMarkupContent(6, "\r\n");
 		protected CircularGaugeAxis Parent { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+		public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
     /// <summary>
     /// Assigns the list before the child annotations initialise, so the axis sees each later Add
     /// through the shared list rather than a snapshot.
     /// </summary>
-    protected override void OnInit(){
+    protected override void OnInitialized(){
 		this.Parent.Annotations = this.Annotations;
 	}
 	public System.Collections.Generic.List<CircularGaugeAnnotation> Annotations { get; set; } = new System.Collections.Generic.List<CircularGaugeAnnotation>();
@@ -109,9 +109,9 @@ builder2.AddMarkupContent(6, "\r\n");
 	/// found by property name.
 	/// </summary>
 	public class CircularGaugeAnnotationTextStyle : CircularGaugeFontSettings {
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
-		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAnnotationTextStyle.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAnnotationTextStyle>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) => {
+		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAnnotationTextStyle.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAnnotationTextStyle>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) => {
 builder2.AddMarkupContent(4, "\r\n    ");
 builder2.AddContent(5, ChildContent);
 builder2.AddMarkupContent(6, "\r\n");
@@ -122,13 +122,13 @@ builder2.AddMarkupContent(6, "\r\n");
 		protected object Parent { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+		public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
     /// <summary>
     /// Reflection on "TextStyle": GetProperty returns null if the parent has no public property of
     /// that name, and SetValue then throws; the parent's property must also accept this type.
     /// </summary>
-    protected override void OnInit(){
+    protected override void OnInitialized(){
 		this.Parent.GetType().GetProperty("TextStyle").SetValue(this.Parent, this);
 	}
 	
@@ -142,9 +142,9 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
 	/// annotations tag does for an axis.
 	/// </summary>
 	public class CircularGaugeAxes : Microsoft.AspNetCore.Components.ComponentBase {
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
-		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxes.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxes>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) => {
+		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxes.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxes>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) => {
 builder2.AddMarkupContent(4, "\r\n    ");
 builder2.AddContent(5, ChildContent);
 builder2.AddMarkupContent(6, "\r\n");
@@ -155,9 +155,9 @@ builder2.AddMarkupContent(6, "\r\n");
 		protected EjsCircularGauge Parent { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+		public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
-    protected override void OnInit(){
+    protected override void OnInitialized(){
 		this.Parent.Axes = this.Axes;
 	}
 	public System.Collections.Generic.List<CircularGaugeAxis> Axes { get; set; } = new System.Collections.Generic.List<CircularGaugeAxis>();
@@ -172,9 +172,9 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
 	/// to it.
 	/// </summary>
 	public class CircularGaugeAxis : Microsoft.AspNetCore.Components.ComponentBase {
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
-		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxis.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxis>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) => {
+		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxis.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxis>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) => {
 builder2.AddMarkupContent(4, "\r\n    ");
 builder2.AddContent(5, ChildContent);
 builder2.AddMarkupContent(6, "\r\n");
@@ -185,7 +185,7 @@ builder2.AddMarkupContent(6, "\r\n");
 		protected CircularGaugeAxes Parent { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+		public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		[Newtonsoft.Json.JsonPropertyAttribute("annotations")]
@@ -289,7 +289,7 @@ builder2.AddMarkupContent(6, "\r\n");
     /// Throws if the axis tag is not inside an axes tag, because Parent and its Axes list are then
     /// missing.
     /// </summary>
-    protected override void OnInit(){
+    protected override void OnInitialized(){
 		this.Parent.Axes.Add(this);
 	}
 	
@@ -302,9 +302,9 @@ namespace Syncfusion.EJ2.RazorComponents.CircularGauge
 	/// Line style of the axis: default width 2 and an empty dash pattern, which means a solid line.
 	/// </summary>
 	public class CircularGaugeAxisLineStyle : Microsoft.AspNetCore.Components.ComponentBase {
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
-		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxisLineStyle.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxisLineStyle>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) => {
+		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxisLineStyle.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxisLineStyle>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) => {
 builder2.AddMarkupContent(4, "\r\n    ");
 builder2.AddContent(5, ChildContent);
 builder2.AddMarkupContent(6, "\r\n");
@@ -315,7 +315,7 @@ builder2.AddMarkupContent(6, "\r\n");
 		protected CircularGaugeAxis Parent { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+		public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
 		[System.ComponentModel.DefaultValueAttribute(null)]
 		[Newtonsoft.Json.JsonPropertyAttribute("color")]
@@ -331,7 +331,7 @@ builder2.AddMarkupContent(6, "\r\n");
 		[Newtonsoft.Json.JsonPropertyAttribute("width")]
 		public double Width { get; set; } = 2;
 
-    protected override void OnInit(){
+    protected override void OnInitialized(){
 		this.Parent.LineStyle = this;
 	}
 	
@@ -342,9 +342,9 @@ builder2.AddMarkupContent(6, "\r\n");
 	/// with a public property of that name can hold it.
 	/// </summary>
 	public class CircularGaugeAxisMajorTicks : CircularGaugeTickSettings {
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
-		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxisMajorTicks.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxisMajorTicks>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) => {
+		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxisMajorTicks.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxisMajorTicks>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) => {
 builder2.AddMarkupContent(4, "\r\n    ");
 builder2.AddContent(5, ChildContent);
 builder2.AddMarkupContent(6, "\r\n");
@@ -355,22 +355,22 @@ builder2.AddMarkupContent(6, "\r\n");
 		protected object Parent { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+		public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
     /// <summary>
     /// Fails at runtime, not at build time, if the parent lacks a settable "MajorTicks" property of
     /// a compatible type.
     /// </summary>
-    protected override void OnInit(){
+    protected override void OnInitialized(){
 		this.Parent.GetType().GetProperty("MajorTicks").SetValue(this.Parent, this);
 	}
 	
 	}
 
 	public class CircularGaugeAxisMinorTicks : CircularGaugeTickSettings {
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
-		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxisMinorTicks.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxisMinorTicks>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) => {
+		__Blazor.Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxisMinorTicks.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.CircularGauge.CircularGaugeAxisMinorTicks>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) => {
 builder2.AddMarkupContent(4, "\r\n    ");
 builder2.AddContent(5, ChildContent);
 builder2.AddMarkupContent(6, "\r\n");
@@ -381,12 +381,12 @@ builder2.AddMarkupContent(6, "\r\n");
 		protected object Parent { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+		public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
     /// <summary>
     /// Same rule as major ticks, with the property name "MinorTicks".
     /// </summary>
-    protected override void OnInit(){
+    protected override void OnInitialized(){
 		this.Parent.GetType().GetProperty("MinorTicks").SetValue(this.Parent, this);
 	}
 	

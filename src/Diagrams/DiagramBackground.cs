@@ -37,7 +37,7 @@ builder.CloseComponent();
         /// </summary>
         [CascadingParameter(Name = "CompParent")] protected DiagramPageSettings Parent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies the color of the background for the diagram.
@@ -83,7 +83,7 @@ builder.CloseComponent();
         /// outside a DiagramPageSettings; when several backgrounds are declared, the last to
         /// initialize wins.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Background = this;
         }

@@ -36,7 +36,7 @@ builder.CloseComponent();
         /// </summary>
         [CascadingParameter(Name = "CompParent")] protected DiagramNode Parent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// You can use this utility to create various curved shapes, which resembles a single shape segment and are much more rigid in the shape they can form.
@@ -77,7 +77,7 @@ builder.CloseComponent();
         public BasicShapes Shape { get; set; }
 
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Attaches this shape to the parent node; a later shape component replaces it.
             Parent.Shape = this;

@@ -21,7 +21,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Holds the component/markup contents of the Bpmn Activity.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Sets or gets if the Bpmn Activity is a sub-process, transaction sub-process, or an event sub-process. subProcess.
@@ -41,7 +41,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Registers the Bpmn Activity with its parent Bpmn shape.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Replaces the parent's Activity object with this component, so a later activity under
             // the same shape overwrites an earlier one. Parent comes only from a cascading value

@@ -20,7 +20,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Holds the component/markup contents of the Bpmn Annotation.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Returns a number defining the angle of the annotation with the connector.
@@ -55,7 +55,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Adds the Bpmn Annotation to the collection of its parent.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Appends to the list owned by the enclosing annotations component. That list is
             // created with the parent, so it exists by the time children initialize. Each

@@ -20,7 +20,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Holds the component/markup contents of the Bpmn Annotations.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Holds the collection of Bpmn Annotation.
@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Passes the collection of Bpmn Annotation to the parent Bpmn shape.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Hands the parent shape a reference to the same list, not a copy, so annotations that
             // children add later still appear in the shape's Annotations. Reassigning the list

@@ -21,7 +21,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Holds the component/markup contents of the Bpmn Data Object.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Sets or gets whether the data object represents a collection. collection.
@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Registers the Bpmn Data Object with its parent Bpmn shape.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Overwrites the shape's DataObject with this component, so only the last data object
             // declared under a shape is kept. A null Parent, meaning no enclosing shape, throws

@@ -20,7 +20,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Holds the component/markup contents of the Bpmn Event.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Sets or gets the type of the Bpmn event. event
@@ -35,7 +35,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Registers the Bpmn Event with its parent Bpmn shape.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Sets the shape's Event slot to this component; a second event under the same shape
             // replaces the first. The call throws if no DiagramBpmnShape is cascaded as

@@ -21,7 +21,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Holds the component/markup contents of the Bpmn Gateway.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies the type of the BPMN gateway.
@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Registers the Bpmn Gateway with its parent Bpmn shape.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Assigns this gateway to the shape's Gateway slot; a later gateway under the same
             // shape wins. Parent must be a cascaded DiagramBpmnShape or this throws.

@@ -21,7 +21,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Holds the component/markup contents of the Bpmn shape.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines the BPMN activity of the Bpmn shape. Since it is an object, it is stated as 'any' . activity
@@ -66,7 +66,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Registers the Bpmn shape with its parent node.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Sets the node's Shape to this component, so the node serializes these BPMN settings.
             // The parent must be a DiagramNode cascaded as "CompParent".

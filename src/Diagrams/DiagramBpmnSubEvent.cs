@@ -20,7 +20,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Holds the component/markup contents of the Bpmn SubEvent.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         ///<summary>
         /// Sets the id of the Bpmn SubEvent
@@ -85,7 +85,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Adds the Bpmn SubEvent to the collection of its parent.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Appends to the list shared with the sub-process. Repeated initialization would add
             // this instance again, because nothing checks for duplicates. Parent must be a

@@ -20,7 +20,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Holds the component/markup contents of the Bpmn SubEvents.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Holds the collection of Bpmn SubEvent.
@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Passes the collection of Bpmn SubEvent to the parent sub-process.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Gives the sub-process a reference to this list rather than a copy, so sub-events
             // that children add afterwards appear in the sub-process's Events. This must happen

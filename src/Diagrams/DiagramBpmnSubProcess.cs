@@ -21,7 +21,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Holds the component/markup contents of the Bpmn SubProcess.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Sets or gets whether the Boolean property that defines whether tasks within a sub-process are interrelated or not. Set this property to true to create loosely tasks. adhoc.
@@ -71,7 +71,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Registers the Bpmn SubProcess with its parent Bpmn Activity.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Replaces the activity's SubProcess with this component; only the last declared
             // sub-process is kept. Parent must be a DiagramBpmnActivity, so a sub-process placed

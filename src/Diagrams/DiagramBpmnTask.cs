@@ -22,7 +22,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Holds the component/markup contents of the Bpmn Task.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Sets or gets the call activity's property that is used to invoke a global task. call.
@@ -47,7 +47,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Registers the Bpmn Task with its parent Bpmn Activity.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Overwrites the activity's Task slot with this component; only the last declared task
             // is kept. A null Parent, meaning no enclosing activity, throws here. Task and

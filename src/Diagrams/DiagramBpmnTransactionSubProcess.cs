@@ -20,7 +20,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Holds the component/markup contents of the Bpmn TransactionSubProcess.
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Sets or gets the BPMN sub events that defines the cancel action of a sub transaction. cancel.
@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Registers the transaction with its parent sub-process.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Sets the sub-process's Transaction to this component, replacing any earlier one.
             // Parent must be a DiagramBpmnSubProcess cascaded as "CompParent", otherwise this

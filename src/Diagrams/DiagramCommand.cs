@@ -17,7 +17,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// reach this command. The sequence numbers 0 to 6 must stay fixed so the renderer can diff
         /// frames between renders.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             {
                 DiagramCommand __arg1=default;
@@ -48,7 +48,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// defines the child content of the component
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines the name of the command.
@@ -93,7 +93,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// null Parent and throws here. Commands are added in the order they initialize, which
         /// follows their markup order.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Commands.Add(this);
         }

@@ -16,7 +16,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Cascades this manager under "CompParent" so a nested DiagramCommands can attach its list
         /// to Commands.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             {
                 DiagramCommandManager __arg1=default;
@@ -46,7 +46,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// defines the child content of the component
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines the commands that must be added to the diagram
@@ -59,7 +59,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Replaces any earlier command manager on the diagram, so the last one to initialize wins.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.CommandManager = this;
         }

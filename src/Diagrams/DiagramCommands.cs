@@ -16,7 +16,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Cascades this collection under "CompParent" so each nested DiagramCommand can add itself
         /// to Commands.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             {
                 DiagramCommands __arg1=default;
@@ -46,7 +46,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// defines the child content of the component
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines the commands that must be added to the diagram
@@ -57,7 +57,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Hands over the list reference itself, not a copy. This runs before the children
         /// initialize, so commands they add later are still visible through Parent.Commands.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Commands = Commands;
         }

@@ -17,7 +17,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Cascades this connector under "CompParent" so nested annotation and shape components can
         /// set Annotations and Shape on it.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             {
                 DiagramConnector __arg1=default;
@@ -47,7 +47,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// defines the child content of the component
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines the bridge space.
@@ -308,7 +308,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Adds this connector once, on first initialization. Connector order follows markup order.
         /// Re-renders do not add it again, because OnInit does not run again.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Connectors.Add(this);
         }

@@ -16,7 +16,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Cascades this annotation under "CompParent" for any nested settings components.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             {
                 DiagramConnectorAnnotation __arg1=default;
@@ -46,7 +46,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// defines the child content of the component
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines the additional information for annotation
@@ -211,7 +211,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Appends to the list the enclosing collection already shared with the connector. The
         /// annotation therefore serializes with that connector, in markup order.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Annotations.Add(this);
         }

@@ -16,7 +16,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Cascades this collection under "CompParent" so each nested DiagramConnectorAnnotation
         /// can add itself.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             {
                 DiagramConnectorAnnotations __arg1=default;
@@ -46,7 +46,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// defines the child content of the component
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines the collection of annotations of the connector
@@ -57,7 +57,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Overwrites any Annotations value set as a parameter on the connector with this shared
         /// list. If two collections sit in one connector, the last to initialize wins.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Annotations = Annotations;
         }

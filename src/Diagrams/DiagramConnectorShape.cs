@@ -16,7 +16,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Cascades this shape under "CompParent" for nested components.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             {
                 DiagramConnectorShape __arg1=default;
@@ -46,7 +46,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// defines the child content of the component
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines the type of the connector shape.
@@ -61,7 +61,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Replaces any Shape value given as a parameter on the connector. If several shapes are
         /// nested, the last to initialize wins.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Shape = this;
         }

@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Cascades these settings under "CompParent" so nested components can reach them.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             {
                 DiagramContextMenuSettings __arg1=default;
@@ -44,7 +44,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// defines the child content of the component
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines the item for the context menu
@@ -71,7 +71,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Replaces the diagram's context menu settings with this component. A second instance in
         /// the same diagram overrides the first.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.ContextMenuSettings = this;
         }

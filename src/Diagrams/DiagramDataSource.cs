@@ -15,7 +15,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Cascades this data source under "CompParent" so nested components can reach it.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             {
                 DiagramDataSource __arg1=default;
@@ -45,7 +45,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// defines the child content of the component
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies whether the connectors needs to be filled dynamically from the datasource
@@ -88,7 +88,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// JsonProperty members, including Id, ParentId and Root declared below, go along with it.
         /// A later DiagramDataSource in the same diagram replaces this one.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.DataSourceSettings = this;
         }

@@ -37,7 +37,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected DiagramConnector Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter]
         [DefaultValue(10)]
         [JsonProperty("height")]
@@ -72,6 +72,6 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Throws if the decorator is placed outside a DiagramConnector, since Parent is then null.
         /// </summary>
-        protected override void OnInit() => Parent.TargetDecorator = this;
+        protected override void OnInitialized() => Parent.TargetDecorator = this;
     }
 }

@@ -34,7 +34,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected DiagramTextStyle Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter]
         [DefaultValue("")]
         [JsonProperty("id")]
@@ -56,6 +56,6 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Parent must be a DiagramTextStyle, or this throws on a null Parent; a second gradient
         /// replaces the first.
         /// </summary>
-        protected override void OnInit() => Parent.Gradient = this;
+        protected override void OnInitialized() => Parent.Gradient = this;
     }
 }

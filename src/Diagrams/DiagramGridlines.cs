@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected DiagramSnapSettings Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter]
         [DefaultValue("")]
         [JsonProperty("lineColor")]
@@ -57,6 +57,6 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Always sets VerticalGridlines, so this component can never fill the horizontal slot of
         /// its parent.
         /// </summary>
-        protected override void OnInit() => Parent.VerticalGridlines = this;
+        protected override void OnInitialized() => Parent.VerticalGridlines = this;
     }
 }

@@ -32,10 +32,10 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected DiagramNodeAnnotation Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Throws on a null Parent when used outside a DiagramNodeAnnotation.
         /// </summary>
-        protected override void OnInit() => Parent.Hyperlink = this;
+        protected override void OnInitialized() => Parent.Hyperlink = this;
     }
 }

@@ -33,7 +33,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected DiagramNode Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter]
         [DefaultValue("")]
         [JsonProperty("borderColor")]
@@ -105,6 +105,6 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Always fills CollapseIcon, so this component cannot set any other icon of a node; a
         /// later instance overwrites an earlier one.
         /// </summary>
-        protected override void OnInit() => Parent.CollapseIcon = this;
+        protected override void OnInitialized() => Parent.CollapseIcon = this;
     }
 }

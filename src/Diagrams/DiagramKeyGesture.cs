@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected DiagramCommand Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// No DefaultValue or initializer, so an unset key serializes as the enum's zero value.
         /// </summary>
@@ -49,6 +49,6 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Throws on a null Parent outside a DiagramCommand; only the last gesture is kept.
         /// </summary>
-        protected override void OnInit() => Parent.Gesture = this;
+        protected override void OnInitialized() => Parent.Gesture = this;
     }
 }

@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected DiagramLayers Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter]
         [DefaultValue("")]
         [JsonProperty("id")]
@@ -67,6 +67,6 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Appends on every init, so the list order follows the order in which layers initialize,
         /// and a layer that initializes twice would appear twice.
         /// </summary>
-        protected override void OnInit() => Parent.Layers.Add(this);
+        protected override void OnInitialized() => Parent.Layers.Add(this);
     }
 }

@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected EjsDiagram Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Created eagerly so children can add to it without a null check.
         /// </summary>
@@ -41,6 +41,6 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Hands over the same list instance, so layers added later by children still reach the
         /// diagram.
         /// </summary>
-        protected override void OnInit() => Parent.Layers = Layers;
+        protected override void OnInitialized() => Parent.Layers = Layers;
     }
 }

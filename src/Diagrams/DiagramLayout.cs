@@ -34,7 +34,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected EjsDiagram Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter]
         [DefaultValue(true)]
         [JsonProperty("enableAnimation")]
@@ -131,6 +131,6 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Throws when used outside an EjsDiagram; a second layout replaces the first.
         /// </summary>
-        protected override void OnInit() => Parent.Layout = this;
+        protected override void OnInitialized() => Parent.Layout = this;
     }
 }

@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected DiagramLayout Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// All four sides default to zero, so an unset side adds no space.
         /// </summary>
@@ -56,6 +56,6 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Assigns this component as a whole, so the layout serializes the margin's own JSON
         /// members.
         /// </summary>
-        protected override void OnInit() => Parent.Margin = this;
+        protected override void OnInitialized() => Parent.Margin = this;
     }
 }

@@ -20,9 +20,9 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected DiagramNodes Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades this node under the shared name "CompParent" so nested child components can
             // find it; an inner cascade of the same name hides the outer one from deeper
@@ -210,7 +210,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// initialize, which follows markup order; nothing here removes a node or checks for a
         /// repeated Id.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Nodes.Add(this);
         }

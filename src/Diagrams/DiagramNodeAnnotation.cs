@@ -16,9 +16,9 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected DiagramNodeAnnotations Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<DiagramNodeAnnotation>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -115,7 +115,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Registration happens once; a missing DiagramNodeAnnotations parent leaves Parent null
         /// and this throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Annotations.Add(this);
         }

@@ -15,9 +15,9 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected DiagramBpmnSubEvent Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<DiagramNodeAnnotations>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// This runs before the children initialize, so the parent holds the list while it is still
         /// empty and sees each annotation as it is added.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Annotations = Annotations;
         }

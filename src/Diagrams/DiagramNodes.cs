@@ -14,9 +14,9 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected EjsDiagram Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<DiagramNodes>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -39,7 +39,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Assigning here replaces any Nodes the diagram already had; a second DiagramNodes block
         /// would replace the first block's list.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Nodes = Nodes;
         }

@@ -15,9 +15,9 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected EjsDiagram Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<DiagramPageSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -78,7 +78,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// The diagram keeps a reference to this instance, so its later parameter values are what
         /// get serialized; a second DiagramPageSettings replaces the first.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.PageSettings = this;
         }

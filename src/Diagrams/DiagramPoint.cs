@@ -15,9 +15,9 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected DiagramSelector Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<DiagramPoint>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -46,7 +46,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// The parent has to be a DiagramSelector; inside DiagramPolygonPoints the cascaded parent
         /// type differs, Parent stays null and this throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Pivot = this;
         }

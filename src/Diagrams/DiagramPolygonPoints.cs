@@ -14,9 +14,9 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected DiagramBasicShape Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<DiagramPolygonPoints>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -38,7 +38,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Points are only appended after the list is handed over, so an empty block leaves the
         /// shape with an empty, non-null list.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Points = Points;
         }

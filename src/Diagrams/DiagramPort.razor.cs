@@ -16,7 +16,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Cascades this instance under the name "CompParent", so nested blocks resolve this port
         /// as their Parent by that name and by type.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<DiagramPort>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -39,7 +39,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected DiagramPorts Parent { get; set; }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
         [JsonProperty("addInfo")]
         [Parameter]
@@ -110,7 +110,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Adding rather than replacing means a re-initialised port is listed twice.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Ports.Add(this);
         }

@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
     /// </summary>
     public class DiagramPorts : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<DiagramPorts>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected DiagramBpmnSubEvent Parent { get; set; }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
 #pragma warning restore 1591
 
@@ -38,7 +38,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Shares the list by reference: ports that initialise after this line still reach the
         /// parent's Ports, because children init after their parent.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Throws when not nested in a DiagramBpmnSubEvent, since Parent is then null.
             Parent.Ports = Ports;

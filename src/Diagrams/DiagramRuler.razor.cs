@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
     /// </summary>
     public class DiagramRuler : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<DiagramRuler>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -34,7 +34,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected DiagramRulerSettings Parent { get; set; }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
         [JsonProperty("arrangeTick")]
         [Parameter]
@@ -76,7 +76,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// A second ruler in the same settings block overwrites the first, because both write
         /// VerticalRuler.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.VerticalRuler = this;
         }

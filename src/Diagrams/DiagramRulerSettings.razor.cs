@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
     /// </summary>
     public class DiagramRulerSettings : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<DiagramRulerSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected EjsDiagram Parent { get; set; }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
         [JsonProperty("dynamicGrid")]
         [Parameter]
@@ -58,7 +58,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Requires an enclosing EjsDiagram; a second settings block replaces the first.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.RulerSettings = this;
         }

@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
     /// </summary>
     public class DiagramScrollSettings : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<DiagramScrollSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected EjsDiagram Parent { get; set; }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
         [JsonProperty("autoScrollBorder")]
         [Parameter]
@@ -97,7 +97,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// The last settings block to initialise wins, since each assignment replaces the previous
         /// one.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.ScrollSettings = this;
         }

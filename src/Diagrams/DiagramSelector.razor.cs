@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
     /// </summary>
     public class DiagramSelector : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<DiagramSelector>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         protected EjsDiagram Parent { get; set; }
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
         [JsonProperty("connectors")]
         [Parameter]
@@ -96,7 +96,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// <summary>
         /// Throws without an enclosing EjsDiagram because Parent is then null.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.SelectedItems = this;
         }

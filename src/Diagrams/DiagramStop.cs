@@ -34,7 +34,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         [CascadingParameter(Name = "CompParent")]
         protected DiagramStops Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies the color of the gradient stop element. By default, it applies the shape's fill color to the gradient stop.
@@ -65,7 +65,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Each initialisation adds one more entry and nothing ever removes one. If the same
         /// instance initialises twice, the list holds it twice.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Stops.Add(this);
         }

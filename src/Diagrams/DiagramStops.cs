@@ -27,7 +27,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         [CascadingParameter(Name = "CompParent")]
         protected PointPortGradientStyle Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// The parent is given a reference to this list object, not a copy. Stops that initialise
@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Parent must be a cascaded PointPortGradientStyle, or this line throws because Parent is
         /// null.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This assignment replaces whatever list the parent held before, so only the last
             // DiagramStops to initialise under a given parent wins.

@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         [CascadingParameter(Name = "CompParent")]
         protected DiagramConnector Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies the color to fill the background of a connector, path, or text elements. It accepts value in hex and rgba as a valid CSS color string.
@@ -87,7 +87,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// The connector keeps a reference to this live instance, not a snapshot. If several
         /// strokes are declared under one connector, the last one to initialise wins.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Style = this;
         }

@@ -33,7 +33,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         [CascadingParameter(Name = "CompParent")]
         protected DiagramNodeAnnotation Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines whether to make a character bold or not.
@@ -173,7 +173,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// The annotation holds this live instance. If the annotation contains more than one text
         /// style, the last to initialise replaces the earlier ones.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Style = this;
         }

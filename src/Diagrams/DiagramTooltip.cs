@@ -33,7 +33,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         [CascadingParameter(Name = "CompParent")]
         protected EjsDiagram Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// This property has no DefaultValue attribute, unlike its neighbours. It is untyped and is
@@ -100,7 +100,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// The diagram keeps a reference to this instance. If more than one tooltip is declared,
         /// the last one to initialise is the one used.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Tooltip = this;
         }

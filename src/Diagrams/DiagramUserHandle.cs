@@ -33,7 +33,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         [CascadingParameter(Name = "CompParent")]
         protected DiagramUserHandles Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines the background color of the control points
@@ -158,7 +158,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Handles are appended in initialisation order and never removed. If an instance
         /// initialises again, it appears in the list twice.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.UserHandles.Add(this);
         }

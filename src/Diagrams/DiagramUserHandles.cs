@@ -27,7 +27,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         [CascadingParameter(Name = "CompParent")]
         protected DiagramSelector Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// The selector gets this same list object, so handles that initialise after OnInit has run
@@ -39,7 +39,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Parent must be a cascaded DiagramSelector, or this line throws because Parent is null.
         /// The assignment replaces any list the selector held before.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.UserHandles = UserHandles;
         }

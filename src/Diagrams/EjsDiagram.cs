@@ -71,14 +71,14 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// being generated.
         /// </summary>
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         /// <summary>
         /// The content placed between the diagram's tags is rendered inside the cascading value in
         /// BuildRenderTree.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         #region Specific Parameters
 
@@ -1719,18 +1719,18 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// separate from the Action-based diagram events, which come from the script. A mouse click
         /// can reach both Onclick and Click.
         /// </summary>
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onclick {get;set;}
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmousemove {get;set;}
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseover {get;set;}
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseout {get;set;}
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmousedown {get;set;}
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseup {get;set;}
-        [Parameter] protected EventCallback<UIMouseEventArgs> Ondblclick {get;set;}
+        [Parameter] public EventCallback<UIMouseEventArgs> Onclick {get;set;}
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmousemove {get;set;}
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseover {get;set;}
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseout {get;set;}
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmousedown {get;set;}
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseup {get;set;}
+        [Parameter] public EventCallback<UIMouseEventArgs> Ondblclick {get;set;}
         /// <summary>
         /// The keyboard callbacks only fire while the host div or one of its descendants has focus.
         /// </summary>
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeydown {get;set;}
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeyup {get;set;}
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeydown {get;set;}
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeyup {get;set;}
 
 		/// <summary>
 		/// This is the script-side class path passed with every EJSIntrop.Invoke call. OnInit also
@@ -1743,7 +1743,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// diagram by that ID, and every command method passes it along. An ID supplied as a
         /// parameter is kept as it is, and so is an empty string, because only null is replaced.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             if (ID == null)
             {

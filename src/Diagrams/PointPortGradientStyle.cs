@@ -42,7 +42,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         ///	Child content is used to customize the view of the component.
         /// </summary>		
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         ///	Sets the unique ID for every instance of gradient. Customer need to define its own id for predefined gradients.
@@ -79,7 +79,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// The gradient is attached to the parent once, at initialization; later parameter changes
         /// change this same object, which the parent still references.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // A second gradient under the same parent replaces the first, so the last one to
             // initialize wins.

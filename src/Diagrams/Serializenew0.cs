@@ -6,9 +6,9 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
 	/// are added by the child tags into this same list.
 	/// </summary>
 	public class SymbolPalettePalettes : Microsoft.AspNetCore.Components.ComponentBase {
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
-		__Blazor.Syncfusion.EJ2.RazorComponents.Diagrams.SymbolPalettePalettes.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.Diagrams.SymbolPalettePalettes>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) => {
+		__Blazor.Syncfusion.EJ2.RazorComponents.Diagrams.SymbolPalettePalettes.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.Diagrams.SymbolPalettePalettes>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) => {
 builder2.AddMarkupContent(4, "\r\n    ");
 builder2.AddContent(5, ChildContent);
 builder2.AddMarkupContent(6, "\r\n");
@@ -19,13 +19,13 @@ builder2.AddMarkupContent(6, "\r\n");
 		protected EjsSymbolPalette Parent { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+		public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
     /// <summary>
     /// Assigned before children initialise, so their additions land in the list the palette already
     /// holds.
     /// </summary>
-    protected override void OnInit(){
+    protected override void OnInitialized(){
 		this.Parent.Palettes = this.Palettes;
 	}
 	public System.Collections.Generic.List<SymbolPalettePalette> Palettes { get; set; } = new System.Collections.Generic.List<SymbolPalettePalette>();
@@ -36,9 +36,9 @@ builder2.AddMarkupContent(6, "\r\n");
 	/// Offset of the symbol preview; both coordinates default to 0.
 	/// </summary>
 	public class SymbolPalettePoint : Microsoft.AspNetCore.Components.ComponentBase {
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
-		__Blazor.Syncfusion.EJ2.RazorComponents.Diagrams.SymbolPalettePoint.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.Diagrams.SymbolPalettePoint>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) => {
+		__Blazor.Syncfusion.EJ2.RazorComponents.Diagrams.SymbolPalettePoint.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.Diagrams.SymbolPalettePoint>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) => {
 builder2.AddMarkupContent(4, "\r\n    ");
 builder2.AddContent(5, ChildContent);
 builder2.AddMarkupContent(6, "\r\n");
@@ -49,7 +49,7 @@ builder2.AddMarkupContent(6, "\r\n");
 		protected SymbolPaletteSymbolPreview Parent { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+		public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
 		[System.ComponentModel.DefaultValueAttribute(0)]
 		[Newtonsoft.Json.JsonPropertyAttribute("x")]
@@ -64,7 +64,7 @@ builder2.AddMarkupContent(6, "\r\n");
     /// Stores itself as the preview's Offset, which is typed as object, so any other value placed
     /// there is replaced when this tag initialises.
     /// </summary>
-    protected override void OnInit(){
+    protected override void OnInitialized(){
 		this.Parent.Offset = this;
 	}
 	
@@ -77,9 +77,9 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
 	/// Preview size for palette symbols; it attaches itself to the palette as its SymbolPreview.
 	/// </summary>
 	public class SymbolPaletteSymbolPreview : Microsoft.AspNetCore.Components.ComponentBase {
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
-		__Blazor.Syncfusion.EJ2.RazorComponents.Diagrams.SymbolPaletteSymbolPreview.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.Diagrams.SymbolPaletteSymbolPreview>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder2) => {
+		__Blazor.Syncfusion.EJ2.RazorComponents.Diagrams.SymbolPaletteSymbolPreview.TypeInference.CreateCascadingValue_0<Syncfusion.EJ2.RazorComponents.Diagrams.SymbolPaletteSymbolPreview>(builder, 0, 1, this, 2, "CompParent", 3, (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder2) => {
 builder2.AddMarkupContent(4, "\r\n    ");
 builder2.AddContent(5, ChildContent);
 builder2.AddMarkupContent(6, "\r\n");
@@ -90,7 +90,7 @@ builder2.AddMarkupContent(6, "\r\n");
 		protected EjsSymbolPalette Parent { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+		public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Height and Width have no DefaultValue attribute and start at 0.
 		/// </summary>
@@ -110,7 +110,7 @@ builder2.AddMarkupContent(6, "\r\n");
     /// <summary>
     /// Throws if the tag is not inside a symbol palette, since Parent is then null.
     /// </summary>
-    protected override void OnInit(){
+    protected override void OnInitialized(){
 		this.Parent.SymbolPreview = this;
 	}
 	

@@ -42,7 +42,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         ///	Child content is used to customize the view of the component.
         /// </summary>		
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         ///	Sets the unique ID for every instance of gradient. Customer need to define its own id for predefined gradients.
@@ -77,7 +77,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// The last gradient to initialize overwrites Parent.Gradient; it is assigned by reference,
         /// so later parameter updates are visible through the parent.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The ancestor's text style keeps a reference to this component as its Gradient value.
             Parent.Gradient = this;

@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         ///	Child content is used to customize the view of the component.
         /// </summary>		
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         ///	Defines the space between the bottom and the content inside.
@@ -86,7 +86,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// The margin replaces any SymbolMargin value given as a parameter on the palette. Sides
         /// left unset serialize as 0.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This assignment is not sent to the browser-side script; it only changes the
             // palette's property.

@@ -41,7 +41,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         ///	Child content is used to customize the view of the component.
         /// </summary>		
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         ///	If this is true, the palette will be displayed by default. Otherwise, it will be hidden.
@@ -105,7 +105,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// Groups are added in the order they initialize, which follows their declaration order in
         /// the markup.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This fails if Parent.Palettes is null. Nothing removes the palette when it is
             // disposed, and a repeated OnInit on the same instance would add it twice.

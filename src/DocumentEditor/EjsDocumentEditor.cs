@@ -32,9 +32,9 @@ namespace Syncfusion.EJ2.RazorComponents.DocumentEditor
         /// Contains Id of an element
         /// </summary>
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies whether to show or hide Bookmark Dialog.
@@ -769,7 +769,7 @@ namespace Syncfusion.EJ2.RazorComponents.DocumentEditor
         /// A generated ID is given only when none was supplied, so the div and every interop call
         /// share one element ID.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             if (ID == null)
             {

@@ -27,9 +27,9 @@ namespace Syncfusion.EJ2.RazorComponents.DocumentEditor
         /// Contains Id of an element
         /// </summary>
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Enables or Disables the pasting from external applications.
@@ -205,7 +205,7 @@ namespace Syncfusion.EJ2.RazorComponents.DocumentEditor
         /// The generated ID has the form "documenteditor" plus a random suffix, the same as the
         /// standalone editor's, because only the second segment of NameSpace is used.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             if (ID == null)
             {

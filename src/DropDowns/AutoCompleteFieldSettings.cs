@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         /// parent this is null and OnInit throws.
         /// </summary>
         [CascadingParameter(Name = "CompParent")] protected EjsAutoComplete Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Each value names a field in the bound data, not the data itself; null leaves that
@@ -26,7 +26,7 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
 		[Parameter] [DefaultValue(null)] [JsonProperty("text")] public string Text { get; set; }
 		[Parameter] [DefaultValue(null)] [JsonProperty("value")] public string Value { get; set; }
 
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
             // Registers these settings on the parent once at init; later parameter changes reach
             // the parent only through this same instance.

@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         /// null and OnInit throws.
         /// </summary>
         [CascadingParameter(Name = "CompParent")] protected EjsComboBox Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// These hold data field names used to read each item; null means no mapping for that
@@ -26,7 +26,7 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
 		[Parameter] [DefaultValue(null)] [JsonProperty("text")] public string Text { get; set; }
 		[Parameter] [DefaultValue(null)] [JsonProperty("value")] public string Value { get; set; }
 
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
             // Hands this instance to the combo box once during init, so it replaces any settings
             // object assigned before.

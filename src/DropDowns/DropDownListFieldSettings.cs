@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         /// Parent is null and OnInit throws.
         /// </summary>
         [CascadingParameter(Name = "CompParent")] protected EjsDropDownList Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Values are field names looked up on each data item; null leaves that mapping unset.
@@ -25,7 +25,7 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
 		[Parameter] [DefaultValue(null)] [JsonProperty("text")] public string Text { get; set; }
 		[Parameter] [DefaultValue(null)] [JsonProperty("value")] public string Value { get; set; }
 
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
             // The dropdown reads field mappings from this instance, set once when the component
             // initialises.

@@ -23,7 +23,7 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         /// renaming it affects both generated ids and which widget is addressed.
         /// </summary>
         protected override string NameSpace { get; set; } = "ejs.dropdowns.AutoComplete";
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // An ID supplied by the page is kept as is. One is generated only when none was given,
             // so that the element and the interop calls always have an id to share.
@@ -113,13 +113,13 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         /// Specifies the unique id for the component which is used to refer the element object
         /// </summary>
         [Parameter] 
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         ///<summary>
         /// Specifies the elements as child tag
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// when set to `true`, the first item will be automatically highlighted and get selected while performing keyboard up and down actions.
         /// </summary>
@@ -284,7 +284,7 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         /// invokes it only when the value actually changes.
         /// </summary>
         [Parameter]
-        protected EventCallback<object> ValueChanged { get; set; }
+        public EventCallback<object> ValueChanged { get; set; }
         /// <summary>
         /// This event is raised before it initiates any request to fetch the data from the server to load items in a popup list.
         /// </summary>
@@ -846,74 +846,74 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
     /// type.
     /// </summary>
     [Parameter]
-     protected EventCallback<UIChangeEventArgs> Onchange{ get; set; }
+     public EventCallback<UIChangeEventArgs> Onchange{ get; set; }
     [Parameter]
-     protected EventCallback<UIChangeEventArgs> Oninput{ get; set; }
+     public EventCallback<UIChangeEventArgs> Oninput{ get; set; }
     [Parameter]
-     protected EventCallback<UIFocusEventArgs> Onblur{ get; set; }
+     public EventCallback<UIFocusEventArgs> Onblur{ get; set; }
     [Parameter]
-     protected EventCallback<UIFocusEventArgs> Onfocus{ get; set; }
+     public EventCallback<UIFocusEventArgs> Onfocus{ get; set; }
     [Parameter]
-     protected EventCallback<UIFocusEventArgs> Onfocusout{ get; set; }
+     public EventCallback<UIFocusEventArgs> Onfocusout{ get; set; }
     [Parameter]
-     protected EventCallback<UIFocusEventArgs> Onfocusin{ get; set; }
+     public EventCallback<UIFocusEventArgs> Onfocusin{ get; set; }
     [Parameter]
-     protected EventCallback<UIMouseEventArgs> Onclick{ get; set; }
+     public EventCallback<UIMouseEventArgs> Onclick{ get; set; }
     [Parameter]
-     protected EventCallback<UIMouseEventArgs> Onmousemove{ get; set; }
+     public EventCallback<UIMouseEventArgs> Onmousemove{ get; set; }
     [Parameter]
-     protected EventCallback<UIMouseEventArgs> Onmouseover{ get; set; }
+     public EventCallback<UIMouseEventArgs> Onmouseover{ get; set; }
     [Parameter]
-     protected EventCallback<UIMouseEventArgs> Onmouseout{ get; set; }
+     public EventCallback<UIMouseEventArgs> Onmouseout{ get; set; }
     [Parameter]
-     protected EventCallback<UIMouseEventArgs> Onmousedown{ get; set; }
+     public EventCallback<UIMouseEventArgs> Onmousedown{ get; set; }
     [Parameter]
-     protected EventCallback<UIMouseEventArgs> Onmouseup{ get; set; }
+     public EventCallback<UIMouseEventArgs> Onmouseup{ get; set; }
     [Parameter]
-     protected EventCallback<UIMouseEventArgs> Ondblclick{ get; set; }
+     public EventCallback<UIMouseEventArgs> Ondblclick{ get; set; }
     [Parameter]
-     protected EventCallback<UIKeyboardEventArgs> Onkeydown{ get; set; }
+     public EventCallback<UIKeyboardEventArgs> Onkeydown{ get; set; }
     [Parameter]
-     protected EventCallback<UIKeyboardEventArgs> Onkeyup{ get; set; }
+     public EventCallback<UIKeyboardEventArgs> Onkeyup{ get; set; }
     [Parameter]
-     protected EventCallback<UIKeyboardEventArgs> Onkeypress{ get; set; }
+     public EventCallback<UIKeyboardEventArgs> Onkeypress{ get; set; }
     [Parameter]
-     protected EventCallback<UIEventArgs> Onselect{ get; set; }
+     public EventCallback<UIEventArgs> Onselect{ get; set; }
     [Parameter]
-     protected EventCallback<UIEventArgs> Onsubmit{ get; set; }
+     public EventCallback<UIEventArgs> Onsubmit{ get; set; }
     [Parameter]
-     protected EventCallback<UIEventArgs> Oninvalid{ get; set; }
+     public EventCallback<UIEventArgs> Oninvalid{ get; set; }
     [Parameter]
-     protected EventCallback<UIEventArgs> Onreset{ get; set; }
+     public EventCallback<UIEventArgs> Onreset{ get; set; }
     [Parameter]
-     protected EventCallback<UIEventArgs> Onselectstart{ get; set; }
+     public EventCallback<UIEventArgs> Onselectstart{ get; set; }
     [Parameter]
-     protected EventCallback<UIEventArgs> Onselectionchange{ get; set; }
+     public EventCallback<UIEventArgs> Onselectionchange{ get; set; }
     [Parameter]
-     protected EventCallback<UIDragEventArgs> Ondrag{ get; set; }
+     public EventCallback<UIDragEventArgs> Ondrag{ get; set; }
     [Parameter]
-     protected EventCallback<UIDragEventArgs> Ondragend{ get; set; }
+     public EventCallback<UIDragEventArgs> Ondragend{ get; set; }
     [Parameter]
-     protected EventCallback<UIDragEventArgs> Ondragenter{ get; set; }
+     public EventCallback<UIDragEventArgs> Ondragenter{ get; set; }
     [Parameter]
-     protected EventCallback<UIDragEventArgs> Ondragleave{ get; set; }
+     public EventCallback<UIDragEventArgs> Ondragleave{ get; set; }
     [Parameter]
-     protected EventCallback<UIDragEventArgs> Ondragover{ get; set; }
+     public EventCallback<UIDragEventArgs> Ondragover{ get; set; }
     [Parameter]
-     protected EventCallback<UIDragEventArgs> Ondragstart{ get; set; }
+     public EventCallback<UIDragEventArgs> Ondragstart{ get; set; }
     [Parameter]
-     protected EventCallback<UIDragEventArgs> Ondrop{ get; set; }
+     public EventCallback<UIDragEventArgs> Ondrop{ get; set; }
     [Parameter]
-     protected EventCallback<UITouchEventArgs> Ontouchcancel{ get; set; }
+     public EventCallback<UITouchEventArgs> Ontouchcancel{ get; set; }
     [Parameter]
-     protected EventCallback<UITouchEventArgs> Ontouchend{ get; set; }
+     public EventCallback<UITouchEventArgs> Ontouchend{ get; set; }
     [Parameter]
-     protected EventCallback<UITouchEventArgs> Ontouchmove{ get; set; }
+     public EventCallback<UITouchEventArgs> Ontouchmove{ get; set; }
     [Parameter]
-     protected EventCallback<UITouchEventArgs> Ontouchstart{ get; set; }
+     public EventCallback<UITouchEventArgs> Ontouchstart{ get; set; }
     [Parameter]
-     protected EventCallback<UITouchEventArgs> Ontouchenter{ get; set; }
+     public EventCallback<UITouchEventArgs> Ontouchenter{ get; set; }
     [Parameter]
-     protected EventCallback<UITouchEventArgs> Ontouchleave{ get; set; }
+     public EventCallback<UITouchEventArgs> Ontouchleave{ get; set; }
     }
     }

@@ -49,109 +49,109 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         // Each DOM event is forwarded to the matching EventCallback parameter. Events with no
         // handler assigned have a default callback.
         builder.AddAttribute(2, "onchange",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this,
           Onchange));
         builder.AddAttribute(3, "oninput",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this,
           Oninput));
         builder.AddAttribute(4, "onblur",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this,
           Onblur));
         builder.AddAttribute(5, "onfocus",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this,
           Onfocus));
         builder.AddAttribute(6, "onfocusout",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this,
           Onfocusout));
         builder.AddAttribute(7, "onfocusin",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this,
           Onfocusin));
         builder.AddAttribute(8, "onclick",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this,
           Onclick));
         builder.AddAttribute(9, "onmousemove",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this,
           Onmousemove));
         builder.AddAttribute(10, "onmouseover",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this,
           Onmouseover));
         builder.AddAttribute(11, "onmouseout",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this,
           Onmouseout));
         builder.AddAttribute(12, "onmousedown",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this,
           Onmousedown));
         builder.AddAttribute(13, "onmouseup",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this,
           Onmouseup));
         builder.AddAttribute(14, "ondblclick",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this,
           Ondblclick));
         builder.AddAttribute(15, "onkeydown",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this,
           Onkeydown));
         builder.AddAttribute(16, "onkeyup",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this,
           Onkeyup));
         builder.AddAttribute(17, "onkeypress",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this,
           Onkeypress));
         builder.AddAttribute(18, "onselect",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this,
           Onselect));
         builder.AddAttribute(19, "onsubmit",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this,
           Onsubmit));
         builder.AddAttribute(20, "oninvalid",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this,
           Oninvalid));
         builder.AddAttribute(21, "onreset",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this,
           Onreset));
         builder.AddAttribute(22, "onselectstart",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this,
           Onselectstart));
         builder.AddAttribute(23, "onselectionchange",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this,
           Onselectionchange));
         builder.AddAttribute(24, "ondrag",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this,
           Ondrag));
         builder.AddAttribute(25, "ondragend",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this,
           Ondragend));
         builder.AddAttribute(26, "ondragenter",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this,
           Ondragenter));
         builder.AddAttribute(27, "ondragleave",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this,
           Ondragleave));
         builder.AddAttribute(28, "ondragover",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this,
           Ondragover));
         builder.AddAttribute(29, "ondragstart",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this,
           Ondragstart));
         builder.AddAttribute(30, "ondrop",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this,
           Ondrop));
         builder.AddAttribute(31, "ontouchcancel",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this,
           Ontouchcancel));
         builder.AddAttribute(32, "ontouchend",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this,
           Ontouchend));
         builder.AddAttribute(33, "ontouchmove",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this,
           Ontouchmove));
         builder.AddAttribute(34, "ontouchstart",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this,
           Ontouchstart));
         builder.AddAttribute(35, "ontouchenter",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this,
           Ontouchenter));
         builder.AddAttribute(36, "ontouchleave",
-           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this,
+           Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this,
           Ontouchleave));
         // Only the input element is rendered. The child content below is emitted after it as a
         // sibling, not inside it.
@@ -181,13 +181,13 @@ __Blazor.Syncfusion.EJ2.RazorComponents.DropDowns.EjsMultiSelect.TypeInference.C
         /// id property for component
         /// </summary>
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
     
         /// <summary>
         /// Gets or sets the child content
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
     
         /// <summary>
         /// The value indicates whether the user can add a new value that is not present in the data source.
@@ -528,7 +528,7 @@ __Blazor.Syncfusion.EJ2.RazorComponents.DropDowns.EjsMultiSelect.TypeInference.C
         /// with the new value as its argument.
         /// </summary>
         [Parameter]
-        protected EventCallback<object> ValueChanged { get; set; }
+        public EventCallback<object> ValueChanged { get; set; }
     
         /// <summary>
         /// Allow to customize the value with the help of templates.
@@ -1108,218 +1108,218 @@ __Blazor.Syncfusion.EJ2.RazorComponents.DropDowns.EjsMultiSelect.TypeInference.C
         /// Triggers on change event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
+        public EventCallback<UIChangeEventArgs> Onchange { get; set; }
     
         /// <summary>
         /// Triggers on input event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
+        public EventCallback<UIChangeEventArgs> Oninput { get; set; }
     
         /// <summary>
         /// Triggers on blur event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
+        public EventCallback<UIFocusEventArgs> Onblur { get; set; }
     
         /// <summary>
         /// Triggers on focus event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
     
         /// <summary>
         /// Triggers on focusout event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
     
         /// <summary>
         /// Triggers on focusin event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
     
         /// <summary>
         /// Triggers on click event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
+        public EventCallback<UIMouseEventArgs> Onclick { get; set; }
     
         /// <summary>
         /// Triggers on mousemove event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
     
         /// <summary>
         /// Triggers on mouseover event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
     
         /// <summary>
         /// Triggers on mouseout event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
     
         /// <summary>
         /// Triggers on mousedown event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
     
         /// <summary>
         /// Triggers on mouseup event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
     
         /// <summary>
         /// Triggers on dblclick event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+        public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
     
         /// <summary>
         /// Triggers on keydown event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
     
         /// <summary>
         /// Triggers on keyup event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
     
         /// <summary>
         /// Triggers on keypress event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
     
         /// <summary>
         /// Triggers on select event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselect { get; set; }
+        public EventCallback<UIEventArgs> Onselect { get; set; }
     
         /// <summary>
         /// Triggers on submit event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onsubmit { get; set; }
+        public EventCallback<UIEventArgs> Onsubmit { get; set; }
     
         /// <summary>
         /// Triggers on invalid event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Oninvalid { get; set; }
+        public EventCallback<UIEventArgs> Oninvalid { get; set; }
     
         /// <summary>
         /// Triggers on reset event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onreset { get; set; }
+        public EventCallback<UIEventArgs> Onreset { get; set; }
     
         /// <summary>
         /// Triggers on selectstart event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectstart { get; set; }
+        public EventCallback<UIEventArgs> Onselectstart { get; set; }
     
         /// <summary>
         /// Triggers on selectionchange event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectionchange { get; set; }
+        public EventCallback<UIEventArgs> Onselectionchange { get; set; }
     
         /// <summary>
         /// Triggers on drag event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
+        public EventCallback<UIDragEventArgs> Ondrag { get; set; }
     
         /// <summary>
         /// Triggers on dragend event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragend { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragend { get; set; }
     
         /// <summary>
         /// Triggers on dragenter event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
     
         /// <summary>
         /// Triggers on dragleave event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
     
         /// <summary>
         /// Triggers on dragover event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragover { get; set; }
     
         /// <summary>
         /// Triggers on dragstart event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
     
         /// <summary>
         /// Triggers on drop event
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
+        public EventCallback<UIDragEventArgs> Ondrop { get; set; }
     
         /// <summary>
         /// Triggers on touchcancel event
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
     
         /// <summary>
         /// Triggers on touchend event
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
     
         /// <summary>
         /// Triggers on touchmove event
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
     
         /// <summary>
         /// Triggers on touchstart event
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
     
         /// <summary>
         /// Triggers on touchenter event
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
     
         /// <summary>
         /// Triggers on touchleave event
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
     
         #endregion
     
         /// <summary>
         /// Triggers when component is initialized
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // An ID is generated only when none is given. An empty string is not null, so it is
             // kept as given.

@@ -15,7 +15,7 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         [CascadingParameter(Name="CompParent")]
         protected EjsListBox Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter, DefaultValue(null)][JsonProperty("groupBy")]
         public string GroupBy { get; set; }
         [Parameter, DefaultValue(null)][JsonProperty("htmlAttributes")]
@@ -45,7 +45,7 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         /// Must sit inside a list box that cascades itself as "CompParent", or Parent is null and
         /// this throws NullReferenceException.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Fields = this;
         }

@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         [CascadingParameter(Name="CompParent")]
         protected EjsListBox Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter, DefaultValue(null)][JsonProperty("items")]
         public string[] Items { get; set; }
         /// <summary>
@@ -41,7 +41,7 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         /// <summary>
         /// Needs an enclosing EjsListBox cascaded as "CompParent", otherwise Parent is null.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.ToolbarSettings = this;
         }

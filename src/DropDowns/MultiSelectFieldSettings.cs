@@ -15,7 +15,7 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         [CascadingParameter(Name="CompParent")]
         protected EjsMultiSelect Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter, DefaultValue(null)][JsonProperty("groupBy")]
         public string GroupBy { get; set; }
         [Parameter, DefaultValue(null)][JsonProperty("htmlAttributes")]
@@ -45,7 +45,7 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         /// Runs once on first init. A missing EjsMultiSelect ancestor cascaded as "CompParent"
         /// leaves Parent null and throws here.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Fields = this;
         }

@@ -37,10 +37,10 @@ namespace Syncfusion.EJ2.RazorComponents.FileManager
 			builder.CloseComponent();
 		}
 		[Parameter]
-		protected override string ID { get; set; }
+		public override string ID { get; set; }
 
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Holds the nested FileManagerAjaxSettings component once its OnInit has run, which is why

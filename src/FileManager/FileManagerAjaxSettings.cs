@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.FileManager
 		protected EjsFileManager Parent { get; set; }
 
 	    [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 		[Parameter]
 		
@@ -61,7 +61,7 @@ namespace Syncfusion.EJ2.RazorComponents.FileManager
 		/// Registers the whole component object as the parent's AjaxSettings, so its JsonProperty
 		/// fields are what gets serialized.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			this.Parent.AjaxSettings = this;
 		}

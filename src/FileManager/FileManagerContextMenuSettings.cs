@@ -27,7 +27,7 @@ namespace Syncfusion.EJ2.RazorComponents.FileManager
 		protected EjsFileManager Parent { get; set; }
 
 	    [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 		[Parameter]
 		
@@ -58,7 +58,7 @@ namespace Syncfusion.EJ2.RazorComponents.FileManager
 		/// <summary>
 		/// Needs a parent EjsFileManager; without one, Parent is null and this throws.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			this.Parent.ContextMenuSettings = this;
 		}

@@ -27,7 +27,7 @@ namespace Syncfusion.EJ2.RazorComponents.FileManager
 		protected EjsFileManager Parent { get; set; }
 
 	    [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 		[Parameter]
 		
@@ -46,7 +46,7 @@ namespace Syncfusion.EJ2.RazorComponents.FileManager
 		/// <summary>
 		/// Replaces any details view settings the parent already holds.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			this.Parent.DetailsViewSettings = this;
 		}

@@ -27,7 +27,7 @@ namespace Syncfusion.EJ2.RazorComponents.FileManager
 		protected EjsFileManager Parent { get; set; }
 
 	    [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// MinWidth and MaxWidth are CSS length strings that limit the pane width, 240px to 650px
@@ -53,7 +53,7 @@ namespace Syncfusion.EJ2.RazorComponents.FileManager
 		/// <summary>
 		/// Registers on the parent during init, before the parent's options are sent to the script.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			this.Parent.NavigationPaneSettings = this;
 		}

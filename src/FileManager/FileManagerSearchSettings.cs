@@ -28,7 +28,7 @@ namespace Syncfusion.EJ2.RazorComponents.FileManager
 		protected EjsFileManager Parent { get; set; }
 
 	    [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 		[Parameter]
 		
@@ -56,7 +56,7 @@ namespace Syncfusion.EJ2.RazorComponents.FileManager
 		/// <summary>
 		/// Needs the "CompParent" cascade from EjsFileManager, or this throws.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			this.Parent.SearchSettings = this;
 		}

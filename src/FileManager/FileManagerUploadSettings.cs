@@ -27,7 +27,7 @@ namespace Syncfusion.EJ2.RazorComponents.FileManager
 		protected EjsFileManager Parent { get; set; }
 
 	    [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 		[Parameter]
 		
@@ -52,7 +52,7 @@ namespace Syncfusion.EJ2.RazorComponents.FileManager
 		/// <summary>
 		/// Registers this component as the parent's UploadSettings.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			this.Parent.UploadSettings = this;
 		}

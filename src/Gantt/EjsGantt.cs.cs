@@ -43,14 +43,14 @@ builder2.AddMarkupContent(9, "\r\n    ");
         /// in before first use.
         /// </summary>
         [Parameter]
-         protected override string ID { get; set; }
+         public override string ID { get; set; }
 
 		        /// <summary>
 		        /// Markup nested inside the component tag. It renders inside the "CompParent"
 		        /// cascading value.
 		        /// </summary>
 		        [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
     
         [Parameter]
         [DefaultValue(null)]
@@ -147,7 +147,7 @@ builder2.AddMarkupContent(9, "\r\n    ");
 	    /// Named "DataSourceChanged" so that two-way binding on DataSource can pair with it.
 	    /// </summary>
 	    [Parameter]
-	    protected EventCallback<object> DataSourceChanged { get; set; }           
+	    public EventCallback<object> DataSourceChanged { get; set; }           
         [Parameter]
         [DefaultValue(null)]
         [JsonProperty("dateFormat")]
@@ -1400,7 +1400,7 @@ builder2.AddMarkupContent(9, "\r\n    ");
        /// Runs once at init. A caller-supplied ID always wins, and one is generated only when ID is
        /// null.
        /// </summary>
-       protected override void OnInit()
+       protected override void OnInitialized()
         {
             if (ID == null)
             {

@@ -39,7 +39,7 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
         /// </summary>
         [CascadingParameter(Name = "CompParent")] protected GanttAddDialogFields Parent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Serialized as "fields". When it is null the JSON settings used by the chart can drop it,
@@ -101,7 +101,7 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
         /// Appends rather than replaces. If this tag is initialized again, the same instance is
         /// added a second time.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.AddDialogFields.Add(this);
         }

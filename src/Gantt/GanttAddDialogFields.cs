@@ -31,13 +31,13 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
 
         [CascadingParameter(Name = "CompParent")] protected EjsGantt Parent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Assigns the list before the children initialize, because parents run OnInit before their
         /// child content renders. The children's later Add calls then land in the chart's list.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This shares the reference rather than copying it. Replacing AddDialogFields after
             // this point would detach it from the chart.

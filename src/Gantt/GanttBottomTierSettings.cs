@@ -34,9 +34,9 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
         /// </summary>
         [CascadingParameter(Name = "CompParent")] protected object Parent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // GetProperty returns null when the parent has no public "BottomTier" property.
             // SetValue below then throws.

@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
         /// </summary>
         [CascadingParameter(Name = "CompParent")] protected GanttColumns Parent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// The five Allow* flags start as true, and their DefaultValue matches. A serializer that
@@ -263,7 +263,7 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
         /// Appends, so declaring the same field twice yields two columns. A repeated initialization
         /// also adds this instance again.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Columns.Add(this);
         }

@@ -31,13 +31,13 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
 
         [CascadingParameter(Name = "CompParent")] protected EjsGantt Parent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Runs before any child GanttColumn initializes, so the chart already holds the list that
         /// the children fill.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // A later replacement of Columns here would not reach the chart, because only the
             // reference was handed over.

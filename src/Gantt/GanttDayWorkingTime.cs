@@ -34,7 +34,7 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
         /// </summary>
         [CascadingParameter(Name = "CompParent")] protected GanttDayWorkingTimeCollection Parent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Returns the from
@@ -74,7 +74,7 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
         /// Ranges are appended in markup order. For example, from="8" to="12" and from="13" to="17"
         /// give two entries, with nothing checked here for overlap or order.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // No range check is made. From stays NaN unless it is set, and To defaults to 0, so a
             // tag carrying only "from" yields a 0 end.

@@ -30,13 +30,13 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
 
         [CascadingParameter(Name = "CompParent")] protected EjsGantt Parent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Runs before the child ranges initialize, so their Add calls fill the list the chart
         /// already references.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Hands over the reference, not a copy. An empty collection tag leaves the chart with
             // an empty list rather than null.

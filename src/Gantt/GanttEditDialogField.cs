@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
         /// </summary>
         [CascadingParameter(Name = "CompParent")] protected GanttEditDialogFields Parent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Serialized as "fields". A null value lets the client use its default fields for the tab
@@ -97,7 +97,7 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
         /// <summary>
         /// Appends. A repeated initialization adds the same instance twice.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.EditDialogFields.Add(this);
         }

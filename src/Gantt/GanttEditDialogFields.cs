@@ -30,13 +30,13 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
 
         [CascadingParameter(Name = "CompParent")] protected EjsGantt Parent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Parents initialize before their child content, so the list is attached before any
         /// GanttEditDialogField adds to it.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Only the reference is handed over, so replacing the property afterwards would not
             // reach the chart.

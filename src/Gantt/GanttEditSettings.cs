@@ -35,7 +35,7 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
         /// </summary>
         [CascadingParameter(Name = "CompParent")] protected EjsGantt Parent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Returns the allowAdding
@@ -135,7 +135,7 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
         /// reassignment. The Mode and NewRowPosition properties are not initialized, so they hold
         /// their enum's zero member, which can differ from the declared DefaultValue.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The last initialized GanttEditSettings tag wins.
             Parent.EditSettings = this;

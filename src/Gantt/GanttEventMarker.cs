@@ -33,7 +33,7 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
         /// </summary>
         [CascadingParameter(Name = "CompParent")] protected GanttEventMarkers Parent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Returns the cssClass
@@ -77,7 +77,7 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
         /// Day is kept as a raw string and sent as-is. Any date parsing is left to the consumer, so
         /// its format must match what the chart expects, as in the "07/10/2019" example.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Appends. Two markers on the same day are both kept.
             Parent.EventMarkers.Add(this);

@@ -30,13 +30,13 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
 
         [CascadingParameter(Name = "CompParent")] protected EjsGantt Parent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Runs before the child markers initialize, so their Add calls fill the list the chart
         /// holds.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This is a shared reference. An empty tag gives the chart an empty list.
             Parent.EventMarkers = EventMarkers;

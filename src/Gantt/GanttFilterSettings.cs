@@ -34,7 +34,7 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
         /// </summary>
         [CascadingParameter(Name = "CompParent")] protected EjsGantt Parent { get; set; }
 
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Returns the columns
@@ -94,7 +94,7 @@ namespace Syncfusion.EJ2.RazorComponents.Gantt
         /// from the declared default of Parent. Columns and Operators are untyped objects and are
         /// passed through without checking.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Hands over the live instance, so later parameter changes are visible to the chart.
             Parent.FilterSettings = this;

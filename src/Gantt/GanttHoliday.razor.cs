@@ -19,7 +19,7 @@ using Newtonsoft.Json;
     {
          /// <summary> Content of the Component. </summary>
             [Parameter]
-            protected  RenderFragment ChildContent { get; set; }
+            public  RenderFragment ChildContent { get; set; }
             
  
             /// <summary>
@@ -75,7 +75,7 @@ using Newtonsoft.Json;
            /// <summary>
             /// It is an event handler that is instantiated when a component is created.
             /// </summary>
-            protected override  void OnInit()
+            protected override  void OnInitialized()
             {
                   // Each instance adds itself once per initialization; the list does no duplicate
                   // check, so a holiday that is re-created would be added again.

@@ -18,7 +18,7 @@ using Syncfusion.EJ2.RazorComponents.Popups;
             public  List<GanttHoliday> Holidays { get; set; } = new List<GanttHoliday> { };
          /// <summary> Content of the Component. </summary>
             [Parameter]
-            protected  RenderFragment ChildContent { get; set; }
+            public  RenderFragment ChildContent { get; set; }
             
  
             /// <summary>
@@ -45,7 +45,7 @@ using Syncfusion.EJ2.RazorComponents.Popups;
            /// <summary>
             /// It is an event handler that is instantiated when a component is created.
             /// </summary>
-            protected override  void OnInit()
+            protected override  void OnInitialized()
             {
                  // Hands the parent the same list instance, not a copy, so holidays that children
                  // add later still reach the parent. This works because this component's OnInit

@@ -17,7 +17,7 @@ using Newtonsoft.Json;
     {
          /// <summary> Content of the Component. </summary>
             [Parameter]
-            protected  RenderFragment ChildContent { get; set; }
+            public  RenderFragment ChildContent { get; set; }
             
  
             /// <summary>
@@ -69,7 +69,7 @@ using Newtonsoft.Json;
            /// <summary>
             /// It is an event handler that is instantiated when a component is created.
             /// </summary>
-            protected override  void OnInit()
+            protected override  void OnInitialized()
             {
                   // Registers the instance itself, so the parent reads the current label values; a
                   // second label settings element would replace this one.

@@ -24,7 +24,7 @@ using Newtonsoft.Json.Converters;
 
          /// <summary> Content of the Component. </summary>
             [Parameter]
-            protected  RenderFragment ChildContent { get; set; }
+            public  RenderFragment ChildContent { get; set; }
             
  
             /// <summary>
@@ -82,7 +82,7 @@ using Newtonsoft.Json.Converters;
            /// <summary>
             /// It is an event handler that is instantiated when a component is created.
             /// </summary>
-            protected override  void OnInit()
+            protected override  void OnInitialized()
             {
                   // The last search settings element to initialize wins, because each one
                   // overwrites the parent's reference.

@@ -20,7 +20,7 @@ using Newtonsoft.Json.Converters;
     {
          /// <summary> Content of the Component. </summary>
             [Parameter]
-            protected  RenderFragment ChildContent { get; set; }
+            public  RenderFragment ChildContent { get; set; }
             
  
             /// <summary>
@@ -82,7 +82,7 @@ using Newtonsoft.Json.Converters;
            /// <summary>
             /// It is an event handler that is instantiated when a component is created.
             /// </summary>
-            protected override  void OnInit()
+            protected override  void OnInitialized()
             {
                   // Passes this object by reference, so later parameter changes show through the
                   // parent. A second selection settings element replaces this one.

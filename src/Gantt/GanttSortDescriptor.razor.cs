@@ -18,7 +18,7 @@ using Newtonsoft.Json.Converters;
     {
          /// <summary> Content of the Component. </summary>
             [Parameter]
-            protected  RenderFragment ChildContent { get; set; }
+            public  RenderFragment ChildContent { get; set; }
             
  
             /// <summary>
@@ -57,7 +57,7 @@ using Newtonsoft.Json.Converters;
            /// <summary>
             /// It is an event handler that is instantiated when a component is created.
             /// </summary>
-            protected override  void OnInit()
+            protected override  void OnInitialized()
             {
                   // Appends on every initialization without checking for duplicates; the order of
                   // the list follows the markup order of the descriptors.

@@ -18,7 +18,7 @@ using Syncfusion.EJ2.RazorComponents.Popups;
             public  List<GanttSortDescriptor> Columns { get; set; } = new List<GanttSortDescriptor> { };
          /// <summary> Content of the Component. </summary>
             [Parameter]
-            protected  RenderFragment ChildContent { get; set; }
+            public  RenderFragment ChildContent { get; set; }
             
  
             /// <summary>
@@ -44,7 +44,7 @@ using Syncfusion.EJ2.RazorComponents.Popups;
            /// <summary>
             /// It is an event handler that is instantiated when a component is created.
             /// </summary>
-            protected override  void OnInit()
+            protected override  void OnInitialized()
             {
                  // Assigns the live list into an object-typed property before any children exist;
                  // descriptors added afterwards still appear through the shared reference.

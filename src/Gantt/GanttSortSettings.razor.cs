@@ -25,7 +25,7 @@ using Newtonsoft.Json;
 
          /// <summary> Content of the Component. </summary>
             [Parameter]
-            protected  RenderFragment ChildContent { get; set; }
+            public  RenderFragment ChildContent { get; set; }
             
  
             /// <summary>
@@ -57,7 +57,7 @@ using Newtonsoft.Json;
            /// <summary>
             /// It is an event handler that is instantiated when a component is created.
             /// </summary>
-            protected override  void OnInit()
+            protected override  void OnInitialized()
             {
                   // Registers this instance itself; Columns may already hold the descriptor list
                   // assigned by a nested collection.

@@ -62,7 +62,7 @@ using Newtonsoft.Json.Converters;
 
          /// <summary> Content of the Component. </summary>
             [Parameter]
-            protected  RenderFragment ChildContent { get; set; }
+            public  RenderFragment ChildContent { get; set; }
             
  
             /// <summary>
@@ -88,7 +88,7 @@ using Newtonsoft.Json.Converters;
            /// <summary>
             /// It is an event handler that is instantiated when a component is created.
             /// </summary>
-            protected override  void OnInit()
+            protected override  void OnInitialized()
             {
                   // Overwrites any previously registered splitter settings on the parent. The
                   // initializers above supply the defaults of -1 for column index and 4 for

@@ -19,7 +19,7 @@ using Newtonsoft.Json.Converters;
     {
          /// <summary> Content of the Component. </summary>
             [Parameter]
-            protected  RenderFragment ChildContent { get; set; }
+            public  RenderFragment ChildContent { get; set; }
             
  
             /// <summary>
@@ -191,7 +191,7 @@ using Newtonsoft.Json.Converters;
            /// <summary>
             /// It is an event handler that is instantiated when a component is created.
             /// </summary>
-            protected override  void OnInit()
+            protected override  void OnInitialized()
             {
                   // The parent keeps this live instance, so it reads whatever mapping values are
                   // current. Only one set of task fields survives per gantt.

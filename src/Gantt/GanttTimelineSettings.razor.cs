@@ -84,7 +84,7 @@ using Newtonsoft.Json.Converters;
 
          /// <summary> Content of the Component. </summary>
             [Parameter]
-            protected  RenderFragment ChildContent { get; set; }
+            public  RenderFragment ChildContent { get; set; }
             
  
             /// <summary>
@@ -115,7 +115,7 @@ using Newtonsoft.Json.Converters;
            /// <summary>
             /// It is an event handler that is instantiated when a component is created.
             /// </summary>
-            protected override  void OnInit()
+            protected override  void OnInitialized()
             {
                   // Registers this instance, with its unit size default of 33, on the parent.
                   this.Parent.TimelineSettings = this;

@@ -54,7 +54,7 @@ using Newtonsoft.Json.Converters;
 
          /// <summary> Content of the Component. </summary>
             [Parameter]
-            protected  RenderFragment ChildContent { get; set; }
+            public  RenderFragment ChildContent { get; set; }
             
  
             /// <summary>
@@ -80,7 +80,7 @@ using Newtonsoft.Json.Converters;
            /// <summary>
             /// It is an event handler that is instantiated when a component is created.
             /// </summary>
-            protected override  void OnInit()
+            protected override  void OnInitialized()
             {
                   // Replaces any earlier tooltip settings. ShowTooltip is initialized to true,
                   // matching its declared default.

@@ -17,7 +17,7 @@ using Newtonsoft.Json.Converters;
     {
          /// <summary> Content of the Component. </summary>
             [Parameter]
-            protected  RenderFragment ChildContent { get; set; }
+            public  RenderFragment ChildContent { get; set; }
             
  
             /// <summary>
@@ -44,7 +44,7 @@ using Newtonsoft.Json.Converters;
            /// <summary>
             /// It is an event handler that is instantiated when a component is created.
             /// </summary>
-            protected override  void OnInit()
+            protected override  void OnInitialized()
             {
                 // Looks up TopTier by name at run time; if the parent has no such property, this
                 // returns null and the SetValue call throws.

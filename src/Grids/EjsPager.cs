@@ -27,199 +27,199 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         /// Triggers when the value of EjsPager is changed.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
+        public EventCallback<UIChangeEventArgs> Onchange { get; set; }
         /// <summary>
         /// Triggers when input is given on EjsPager.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
+        public EventCallback<UIChangeEventArgs> Oninput { get; set; }
         /// <summary>
         /// Triggers when Focus is Moved from EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
+        public EventCallback<UIFocusEventArgs> Onblur { get; set; }
         /// <summary>
         /// Triggers when EjsPager gets Focus
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
         /// <summary>
         /// Triggers when focus is moved from EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
         /// <summary>
         /// Triggers when focus is focused in on EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+        public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
         /// <summary>
         /// Triggers when clicked on EjsPagers
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
+        public EventCallback<UIMouseEventArgs> Onclick { get; set; }
         /// <summary>
         /// Triggers when moved or hovered on EjsPagers
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
         /// <summary>
         /// Triggers when Pointer is Moved Over on EjsPagers
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
         /// <summary>
         /// Triggers when Pointer is Moved out from EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
         /// <summary>
         /// Triggers when Pointer is pressed on EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
         /// <summary>
         /// Triggers when Pointer is released on EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+        public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
         /// <summary>
         /// Triggers when EjsPager gets doubleclick
         /// </summary>
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+        public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
         /// <summary>
         /// Triggers when key is down on EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
         /// <summary>
         /// Triggers when key is up on EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
         /// <summary>
         /// Triggers when key is pressed on EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+        public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
         /// <summary>
         /// Triggers when EjsPager gets selected
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselect { get; set; }
+        public EventCallback<UIEventArgs> Onselect { get; set; }
         /// <summary>
         /// Triggers when submit is applied on EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onsubmit { get; set; }
+        public EventCallback<UIEventArgs> Onsubmit { get; set; }
         /// <summary>
         /// invalid event is fired when an submittable element has an invalid value
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Oninvalid { get; set; }
+        public EventCallback<UIEventArgs> Oninvalid { get; set; }
         /// <summary>
         /// Triggers when EjsPager gets reset
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onreset { get; set; }
+        public EventCallback<UIEventArgs> Onreset { get; set; }
         /// <summary>
         /// Triggers when start of text selection on EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectstart { get; set; }
+        public EventCallback<UIEventArgs> Onselectstart { get; set; }
         /// <summary>
         /// Triggers when a change in Text Selection on EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectionchange { get; set; }
+        public EventCallback<UIEventArgs> Onselectionchange { get; set; }
         /// <summary>
         /// Triggers when dragging on EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
+        public EventCallback<UIDragEventArgs> Ondrag { get; set; }
         /// <summary>
         /// Triggers when end drag is performed in EjsPager.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragend { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragend { get; set; }
         /// <summary>
         /// Triggers when dragged element is moved to Pager
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
         /// <summary>
         /// Triggers when dragged element is moved out from EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
         /// <summary>
         /// Triggers when element is dragged over in EjsPager.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragover { get; set; }
         /// <summary>
         /// Triggers when drag start is performed on EjsPager.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+        public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
         /// <summary>
         /// Triggers when dropping on EjsPager.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
+        public EventCallback<UIDragEventArgs> Ondrop { get; set; }
         /// <summary>
         /// Triggers when touch is Moved on EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
         /// <summary>
         /// Triggers when touch ends on EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
         /// <summary>
         /// Triggers when touching on EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
         /// <summary>
         /// Triggers when touch is starts on EjsPager.
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
         /// <summary>
         /// Triggers when dragged element is moved for touch on EjsPager
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
         /// <summary>
         /// Triggers when dragged element is moved out from EjsPager for touch
         /// </summary>
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+        public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
         /// <summary>
         /// Triggers when copied on EjsPager.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+        public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
         /// <summary>
         /// Triggers when cut on EjsPager.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+        public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
         /// <summary>
         /// Triggers when pasted on EjsPager.
         /// </summary>
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+        public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
         /// <summary>
         /// Specifies the ID for rendered HTML element
         /// </summary>
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Renders only the host div. It carries the id plus one DOM event attribute per callback
         /// parameter. The sequence numbers are fixed literals, 0 to 39, one per attribute. The
@@ -411,7 +411,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         /// <summary>
         /// OnInitialized Event calls internally
         /// </summary>    
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // A generated ID is used only when the caller supplied none. An ID given as a
             // parameter is kept as it is.

@@ -35,7 +35,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         /// <summary>
         /// ChildContent
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Specifies the options to provide aggregate columns or to customize default Aggregate calculations.
         /// </summary>
@@ -48,7 +48,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         /// OnInit runs once per instance. Each aggregate is added once, in the order the instances
         /// initialize.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Aggregates.Add(this);
         }

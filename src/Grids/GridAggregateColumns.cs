@@ -33,13 +33,13 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         /// <summary>
         /// ChildContent
         /// </summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Configures the grid aggregate columns.
         /// </summary>
         public List<GridAggregateColumn> Columns { get; set; } = new List<GridAggregateColumn>();
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Stores this list's reference in the parent, replacing whatever Columns held at that
             // point. Items added to the list later are visible through the parent because both

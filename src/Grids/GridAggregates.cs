@@ -33,9 +33,9 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         protected EjsGrid Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The grid gets this list object itself, so items added to it later show up through
             // Parent.Aggregates too.

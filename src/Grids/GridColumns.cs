@@ -29,9 +29,9 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         protected EjsGrid Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Runs once, after parameters are set; the grid keeps a reference to this same list,
             // not a copy of its columns.

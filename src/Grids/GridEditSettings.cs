@@ -35,7 +35,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         protected EjsGrid Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [DefaultValue(false)]
@@ -79,7 +79,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         [JsonProperty("showDeleteConfirmDialog")]
         public bool ShowDeleteConfirmDialog { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Passes this instance, so later parameter updates change the object the grid already
             // holds; throws if not nested in an EjsGrid.

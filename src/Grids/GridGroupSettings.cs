@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         protected EjsGrid Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Null by default, so no grouped column names are supplied unless set in markup.
@@ -57,7 +57,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         [JsonProperty("showToggleButton")]
         public bool ShowToggleButton { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // OnInit runs after parameters are assigned, so the grid receives the configured
             // values; Parent must be an EjsGrid cascaded as "CompParent".

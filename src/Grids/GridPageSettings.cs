@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         protected EjsGrid Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [DefaultValue(false)]
@@ -52,7 +52,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         [JsonProperty("template")]
         public string Template { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Runs after parameters are set, so CurrentPage, PageCount and PageSize already carry
             // any values given in markup.

@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         protected EjsGrid Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Serialized as "targetID"; null unless set in markup.
@@ -41,7 +41,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         [JsonProperty("targetID")]
         public string TargetID { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Throws if the component is not nested in an EjsGrid cascading "CompParent", since
             // Parent is then null.

@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         /// Cascades this instance under the name "CompParent", so components nested here receive
         /// the settings object rather than the grid under that name.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Grids.GridSearchSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -27,7 +27,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
             builder.CloseComponent();
         }
        [CascadingParameter(Name = "CompParent")] protected EjsGrid Parent { get; set; }
-       [Parameter] protected RenderFragment ChildContent { get; set; }
+       [Parameter] public RenderFragment ChildContent { get; set; }
  [DefaultValue(null)]
  [Parameter, JsonProperty("fields")]
         public string[] Fields { get; set; }
@@ -38,7 +38,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         /// Registers with the enclosing grid. Outside an EjsGrid, Parent is null and this throws. A
         /// second instance replaces the first.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.SearchSettings = this;
         }

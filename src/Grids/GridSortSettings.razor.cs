@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         /// Uses the same "CompParent" cascade as the other settings children, so descendants see
         /// this object instead of the grid.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Grids.GridSortSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -27,7 +27,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
             builder.CloseComponent();
         }
        [CascadingParameter(Name = "CompParent")] protected EjsGrid Parent { get; set; }
-       [Parameter] protected RenderFragment ChildContent { get; set; }
+       [Parameter] public RenderFragment ChildContent { get; set; }
  /// <summary>
  /// Typed as object, so whatever shape is supplied is serialized as-is under "columns".
  /// </summary>
@@ -38,7 +38,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         /// Hands itself to the grid, so the last sort settings child to initialize wins. An EjsGrid
         /// ancestor is required.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.SortSettings = this;
         }

@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         /// <summary>
         /// Re-cascades "CompParent" to point at this object, shadowing the grid for nested content.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Grids.GridTextWrapSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -27,7 +27,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
             builder.CloseComponent();
         }
        [CascadingParameter(Name = "CompParent")] protected EjsGrid Parent { get; set; }
-       [Parameter] protected RenderFragment ChildContent { get; set; }
+       [Parameter] public RenderFragment ChildContent { get; set; }
  /// <summary>
  /// StringEnumConverter makes this serialize as the enum member name rather than its number.
  /// </summary>
@@ -38,7 +38,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         /// <summary>
         /// Needs an enclosing EjsGrid. Otherwise Parent is null and the assignment throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.TextWrapSettings = this;
         }

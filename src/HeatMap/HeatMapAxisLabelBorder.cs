@@ -45,7 +45,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         /// Represents the component children.
         /// </summary>
         [Parameter]
-         protected RenderFragment ChildContent { get; set; }
+         public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies the type of border.
@@ -58,7 +58,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         public BorderType Type { get; set; } = BorderType.Rectangle;
 
 		/// <inheritdoc />
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This component is attached as the border of the HeatMapYAxis parent. With no such
             // ancestor, Parent is null and this line throws. A second border inside the same

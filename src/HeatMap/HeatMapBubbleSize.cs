@@ -35,10 +35,10 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         /// Represents the component children.
         /// </summary>
         [Parameter]
-         protected RenderFragment ChildContent { get; set; }
+         public RenderFragment ChildContent { get; set; }
 
 		/// <inheritdoc />
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The parent's BubbleSize property is typed object, so this instance is stored as is
             // and serialized with its own JSON property names. Without a HeatMapCellSettings

@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         /// Represents the component children.
         /// </summary>
         [Parameter]
-         protected RenderFragment ChildContent { get; set; }
+         public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Options to customize the border of the HeatMap cell.
@@ -139,7 +139,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         public bool ShowLabel { get; set; } = true;
 
         /// <inheritdoc />
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This instance is registered as the heat map's cell settings. Its object-typed
             // properties default to null and are filled either by attributes or by nested

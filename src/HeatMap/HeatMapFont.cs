@@ -39,7 +39,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         /// Represents the component children.
         /// </summary>
         [Parameter]
-         protected RenderFragment ChildContent { get; set; }
+         public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// The font family for the text.
@@ -51,7 +51,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         public string FontFamily { get; set; } = null;
 
 		/// <inheritdoc />
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The font always registers as the TextStyle of a HeatMapTooltipSettings parent,
             // because that is the declared cascading type. A font nested elsewhere does not bind

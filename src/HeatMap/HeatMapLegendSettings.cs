@@ -39,7 +39,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         /// Represents the component children.
         /// </summary>
         [Parameter]
-         protected RenderFragment ChildContent { get; set; }
+         public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Options for alignment legend elements. The possible values are 
@@ -164,7 +164,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         public string Width { get; set; } = "";
 
         /// <inheritdoc />
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Registers as the heat map's legend. Height and Width default to an empty string and
             // are serialized as that value. TextStyle stays null unless it is set. A later legend

@@ -39,10 +39,10 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         /// Represents the component children.
         /// </summary>
         [Parameter]
-         protected RenderFragment ChildContent { get; set; }
+         public RenderFragment ChildContent { get; set; }
 
 		/// <inheritdoc />
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Sets all four margins at once. Each side defaults to 10 pixels, so only the sides
             // that are set differ from 10. Without an EjsHeatMap ancestor, Parent is null and this

@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         /// Represents the component children.
         /// </summary>
         [Parameter]
-         protected RenderFragment ChildContent { get; set; }
+         public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Options to customize the border of the multi level labels.
@@ -66,7 +66,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         public object TextStyle { get; set; } = null;
 
         /// <inheritdoc />
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The label is appended to the list owned by its HeatMapMultiLevelLabels parent, so
             // labels keep their initialization order. This call is not guarded against repeats, so

@@ -38,10 +38,10 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         /// Represents the component children.
         /// </summary>
         [Parameter]
-         protected RenderFragment ChildContent { get; set; }
+         public RenderFragment ChildContent { get; set; }
 
 		/// <inheritdoc />
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The y axis receives the list reference itself. Labels initialize after this line and
             // add themselves to the same list, so they still reach the axis.

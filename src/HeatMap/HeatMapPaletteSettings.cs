@@ -38,7 +38,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         /// Represents the component children.
         /// </summary>
         [Parameter]
-         protected RenderFragment ChildContent { get; set; }
+         public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies the palettes for colors and colors are distributed to the values equally and also while hovering legend,colors are sorted based on the provided value.
@@ -82,7 +82,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         public PaletteType Type { get; set; } = PaletteType.Gradient;
 
 		/// <inheritdoc />
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Registers as the heat map's palette settings. Palette stays null unless an attribute
             // sets it or a HeatMapPalettes child is present. Without an EjsHeatMap ancestor,

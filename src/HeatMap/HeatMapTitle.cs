@@ -38,7 +38,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         /// Represents the component children.
         /// </summary>
         [Parameter]
-         protected RenderFragment ChildContent { get; set; }
+         public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Specifies the options to customize the text of the HeatMap Title.
@@ -50,7 +50,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         public object TextStyle { get; set; } = null;
 
         /// <inheritdoc />
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Registers as the heat map's title settings. Text defaults to an empty string, and
             // TextStyle stays null until it is set. Without an EjsHeatMap ancestor, Parent is null

@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
             builder.CloseComponent();
         }
         [CascadingParameter(Name = "CompParent")] protected HeatMapTooltipSettings Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         [Parameter]
         [DefaultValue("")]
         [JsonProperty("color")]
@@ -48,7 +48,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         /// <summary>
         /// Throws if no HeatMapTooltipSettings cascades as CompParent, because Parent is then null.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Border = this;
         }

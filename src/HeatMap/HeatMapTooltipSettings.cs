@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
             builder.CloseComponent();
         }
         [CascadingParameter(Name = "CompParent")] protected EjsHeatMap Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         [Parameter]
         [DefaultValue("")]
         [JsonProperty("fill")]
@@ -63,7 +63,7 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         /// <summary>
         /// Requires an enclosing EjsHeatMap cascaded as CompParent; a null parent throws here.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.TooltipSettings = this;
         }

@@ -31,13 +31,13 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         /// Typed as object so any cascading CompParent with an XAxis property can host this axis.
         /// </summary>
         [CascadingParameter(Name = "CompParent")] protected object Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// GetProperty returns null when the parent has no XAxis property, and SetValue then
         /// throws. The parent must also accept this type.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             PropertyInfo Prop;
             Prop = Parent.GetType().GetProperty("XAxis");

@@ -39,7 +39,7 @@ namespace Syncfusion.EJ2.RazorComponents.InPlaceEditor
         /// Renders an empty div whose id the browser script looks up. Child components such as
         /// popup settings receive this instance through the "CompParent" cascading value.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Only mouse and keyboard handlers are attached to the host div. Everything else the
             // editor does is drawn by the browser script inside it.
@@ -47,14 +47,14 @@ namespace Syncfusion.EJ2.RazorComponents.InPlaceEditor
             // ID must be set before the first render, because the interop calls below find the
             // element by this same value. OnInit fills it in when the caller leaves it null.
             builder.AddAttribute(1, "id", ID);
-            builder.AddAttribute<Microsoft.AspNetCore.Components.UIMouseEventArgs>(2, "onmousedown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onmousedown));
-            builder.AddAttribute<Microsoft.AspNetCore.Components.UIMouseEventArgs>(3, "onmouseup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onmouseup));
-            builder.AddAttribute<Microsoft.AspNetCore.Components.UIMouseEventArgs>(4, "onmouseover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onmouseover));
-            builder.AddAttribute<Microsoft.AspNetCore.Components.UIMouseEventArgs>(5, "onmousemove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onmousemove));
-            builder.AddAttribute<Microsoft.AspNetCore.Components.UIMouseEventArgs>(6, "onmouseout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onmouseout));
-            builder.AddAttribute<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(7, "onkeydown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, this.Onkeydown));
-            builder.AddAttribute<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(8, "onkeypress", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, this.Onkeypress));
-            builder.AddAttribute<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(9, "onkeyup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, this.Onkeyup));
+            builder.AddAttribute<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(2, "onmousedown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onmousedown));
+            builder.AddAttribute<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(3, "onmouseup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onmouseup));
+            builder.AddAttribute<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(4, "onmouseover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onmouseover));
+            builder.AddAttribute<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(5, "onmousemove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onmousemove));
+            builder.AddAttribute<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(6, "onmouseout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onmouseout));
+            builder.AddAttribute<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(7, "onkeydown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, this.Onkeydown));
+            builder.AddAttribute<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(8, "onkeypress", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, this.Onkeypress));
+            builder.AddAttribute<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(9, "onkeyup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, this.Onkeyup));
             builder.CloseElement();
             builder.AddMarkupContent(10, "\r\n\r\n\r\n    ");
             // The cascade name "CompParent" has to match the CascadingParameter name in
@@ -73,8 +73,8 @@ namespace Syncfusion.EJ2.RazorComponents.InPlaceEditor
         /// <summary>
         /// Left null by default. OnInit then generates a random ID for the element.
         /// </summary>
-        [Parameter]protected override string ID{ get; set; }       
-        [Parameter]protected RenderFragment ChildContent{ get; set; }
+        [Parameter]public override string ID{ get; set; }       
+        [Parameter]public RenderFragment ChildContent{ get; set; }
         /// <summary>
         /// Accepts and handles any JSON serializable data sent as an `adaptorOptions` property on the options hash passed whenever constructing an adaptor.
         /// </summary>
@@ -342,20 +342,20 @@ namespace Syncfusion.EJ2.RazorComponents.InPlaceEditor
         /// <summary>
         /// The Onmousedown through Onkeyup callbacks are wired to the host div in BuildRenderTree.
         /// </summary>
-        [Parameter]protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }       
-        [Parameter]protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }       
-        [Parameter]protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }       
-        [Parameter]protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }       
-        [Parameter]protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }       
-        [Parameter]protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }       
-        [Parameter]protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }       
-        [Parameter]protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }       
+        [Parameter]public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }       
+        [Parameter]public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }       
+        [Parameter]public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }       
+        [Parameter]public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }       
+        [Parameter]public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }       
+        [Parameter]public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }       
+        [Parameter]public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }       
+        [Parameter]public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }       
 
         /// <summary>
         /// Gives the component a unique element ID when none was supplied, so several editors can
         /// share one page.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Only null triggers generation. An empty string is kept as it stands.
             if (ID == null)

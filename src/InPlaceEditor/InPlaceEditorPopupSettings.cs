@@ -16,7 +16,7 @@ namespace Syncfusion.EJ2.RazorComponents.InPlaceEditor
         /// Re-cascades under "CompParent", so that components nested here see this settings object
         /// instead of the editor.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Uses the same cascade name as the editor. Descendants therefore resolve to the
             // nearest provider, which is this object.
@@ -33,7 +33,7 @@ namespace Syncfusion.EJ2.RazorComponents.InPlaceEditor
         /// outside one.
         /// </summary>
         [CascadingParameter(Name="CompParent")]protected EjsInPlaceEditor Parent { get; set; }
-        [Parameter]protected RenderFragment ChildContent{ get; set; }
+        [Parameter]public RenderFragment ChildContent{ get; set; }
         /// <summary>
         /// 
         /// Acts like datasource for editor control. We can map either the local data or remote data to the control.
@@ -48,7 +48,7 @@ namespace Syncfusion.EJ2.RazorComponents.InPlaceEditor
         /// Hands this whole instance to the parent as its PopupSettings. The serialized properties
         /// of this object then become the parent's "popupSettings" value.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Replaces any PopupSettings value the parent already had, and throws if Parent is
             // null.

@@ -4,7 +4,6 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
 {
 	using Microsoft.AspNetCore.Components;
 	using Microsoft.AspNetCore.Components.Forms;
-	using Microsoft.AspNetCore.Components.Layouts;
 	using Microsoft.AspNetCore.Components.Routing;
 	using Microsoft.AspNetCore.Components.RenderTree;
 	using Microsoft.JSInterop;
@@ -100,10 +99,10 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
 		/// with a generated one.
 		/// </summary>
 		[Parameter]
-		protected override string ID { get; set; }
+		public override string ID { get; set; }
 
 		[Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Specifies the CSS class name that can be appended with component root element. This helps to customize the UI styles of a component.
@@ -240,7 +239,7 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
 		}
 
 		[Parameter]
-		protected EventCallback<object> ValueChanged { get; set; }
+		public EventCallback<object> ValueChanged { get; set; }
 
 		/// <summary>
 		/// Specifies the width of the NumericTextBox component.
@@ -419,273 +418,273 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
 		///	<para> Event Name: onchange </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
+		public EventCallback<UIChangeEventArgs> Onchange { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the value of the input changes while typing.
 		///	<para> Event Name: oninput </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
+		public EventCallback<UIChangeEventArgs> Oninput { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the component loses focus.
 		///	<para> Event Name: onblur </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
+		public EventCallback<UIFocusEventArgs> Onblur { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the component gets focus.
 		///	<para> Event Name: onfocus </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+		public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the component is about to lose focus.
 		///	<para> Event Name: onfocusout </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+		public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the component is about to get focus.
 		///	<para> Event Name: onfocusin </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+		public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
 
 		/// <summary>
 		///	The event will be fired once the pointer is clicked on the component.
 		///	<para> Event Name: onclick </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
+		public EventCallback<UIMouseEventArgs> Onclick { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the pointer moves over the component.
 		///	<para> Event Name: onmousemove </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+		public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the pointer enters the component.
 		///	<para> Event Name: onmouseover </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+		public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the pointer leaves the component.
 		///	<para> Event Name: onmouseout </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+		public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
 
 		/// <summary>
 		///	The event will be fired when a pointer button is pressed on the component.
 		///	<para> Event Name: onmousedown </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+		public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
 
 		/// <summary>
 		///	The event will be fired when a pointer button is released on the component.
 		///	<para> Event Name: onmouseup </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+		public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
 
 		/// <summary>
 		///	The event will be fired once the pointer is double clicked on the component.
 		///	<para> Event Name: ondblclick </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+		public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
 
 		/// <summary>
 		///	The event will be fired when a key is pressed down.
 		///	<para> Event Name: onkeydown </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+		public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
 
 		/// <summary>
 		///	The event will be fired when a key is released.
 		///	<para> Event Name: onkeyup </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+		public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
 
 		/// <summary>
 		///	The event will be fired when a key is pressed.
 		///	<para> Event Name: onkeypress </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+		public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
 
 		/// <summary>
 		///	The event will be fired when text in the component is selected.
 		///	<para> Event Name: onselect </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIEventArgs> Onselect { get; set; }
+		public EventCallback<UIEventArgs> Onselect { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the form is submitted.
 		///	<para> Event Name: onsubmit </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIEventArgs> Onsubmit { get; set; }
+		public EventCallback<UIEventArgs> Onsubmit { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the value of the component is invalid.
 		///	<para> Event Name: oninvalid </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIEventArgs> Oninvalid { get; set; }
+		public EventCallback<UIEventArgs> Oninvalid { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the form is reset.
 		///	<para> Event Name: onreset </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIEventArgs> Onreset { get; set; }
+		public EventCallback<UIEventArgs> Onreset { get; set; }
 
 		/// <summary>
 		///	The event will be fired when a selection starts.
 		///	<para> Event Name: onselectstart </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIEventArgs> Onselectstart { get; set; }
+		public EventCallback<UIEventArgs> Onselectstart { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the selection changes.
 		///	<para> Event Name: onselectionchange </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIEventArgs> Onselectionchange { get; set; }
+		public EventCallback<UIEventArgs> Onselectionchange { get; set; }
 
 		/// <summary>
 		///	The event will be fired while the element is dragged.
 		///	<para> Event Name: ondrag </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
+		public EventCallback<UIDragEventArgs> Ondrag { get; set; }
 
 		/// <summary>
 		///	The event will be fired when a drag operation ends.
 		///	<para> Event Name: ondragend </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIDragEventArgs> Ondragend { get; set; }
+		public EventCallback<UIDragEventArgs> Ondragend { get; set; }
 
 		/// <summary>
 		///	The event will be fired when a dragged element enters the component.
 		///	<para> Event Name: ondragenter </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+		public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
 
 		/// <summary>
 		///	The event will be fired when a dragged element leaves the component.
 		///	<para> Event Name: ondragleave </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+		public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
 
 		/// <summary>
 		///	The event will be fired while a dragged element is over the component.
 		///	<para> Event Name: ondragover </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
+		public EventCallback<UIDragEventArgs> Ondragover { get; set; }
 
 		/// <summary>
 		///	The event will be fired when a drag operation starts.
 		///	<para> Event Name: ondragstart </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+		public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
 
 		/// <summary>
 		///	The event will be fired when a dragged element is dropped on the component.
 		///	<para> Event Name: ondrop </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
+		public EventCallback<UIDragEventArgs> Ondrop { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the touch is cancelled.
 		///	<para> Event Name: ontouchcancel </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+		public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the touch ends.
 		///	<para> Event Name: ontouchend </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+		public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the touch point moves.
 		///	<para> Event Name: ontouchmove </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+		public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the touch starts.
 		///	<para> Event Name: ontouchstart </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+		public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the touch point enters the component.
 		///	<para> Event Name: ontouchenter </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+		public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
 
 		/// <summary>
 		///	The event will be fired when the touch point leaves the component.
 		///	<para> Event Name: ontouchleave </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+		public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
 
 		/// <summary>
 		///	The event will be fired on copy action.
 		///	<para> Event Name: oncopy </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+		public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
 
 		/// <summary>
 		///	The event will be fired on cut action.
 		///	<para> Event Name: oncut </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+		public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
 
 		/// <summary>
 		///	The event will be fired on paste action.
 		///	<para> Event Name: onpaste </para>
 		/// </summary>
 		[Parameter]
-		protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+		public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
 		#endregion
 
 		/// <summary>
 		/// Gives the component an ID when the parent supplied none, before the first render uses it
 		/// in BuildRenderTree and in interop calls.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 		// Only null triggers generation. An ID supplied as an empty string is kept as is.
 		if(ID==null){

@@ -34,44 +34,44 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
             builder.AddAttribute(1, "id", ID);
             // Each DOM event is forwarded to the matching EventCallback parameter. An unset
             // parameter is a default EventCallback, which does nothing when invoked.
-            builder.AddAttribute(2, "onchange", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this, Onchange));
-            builder.AddAttribute(3, "oninput", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this, Oninput));
-            builder.AddAttribute(4, "onblur", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onblur));
-            builder.AddAttribute(5, "onfocus", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocus));
-            builder.AddAttribute(6, "onfocusout", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocusout));
-            builder.AddAttribute(7, "onfocusin", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocusin));
-            builder.AddAttribute(8, "onclick", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onclick));
-            builder.AddAttribute(9, "onmousemove", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmousemove));
-            builder.AddAttribute(10, "onmouseover", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseover));
-            builder.AddAttribute(11, "onmouseout", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseout));
-            builder.AddAttribute(12, "onmousedown", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmousedown));
-            builder.AddAttribute(13, "onmouseup", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseup));
-            builder.AddAttribute(14, "ondblclick", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Ondblclick));
-            builder.AddAttribute(15, "onkeydown", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeydown));
-            builder.AddAttribute(16, "onkeyup", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeyup));
-            builder.AddAttribute(17, "onkeypress", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeypress));
-            builder.AddAttribute(18, "onselect", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselect));
-            builder.AddAttribute(19, "onsubmit", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onsubmit));
-            builder.AddAttribute(20, "oninvalid", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Oninvalid));
-            builder.AddAttribute(21, "onreset", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onreset));
-            builder.AddAttribute(22, "onselectstart", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselectstart));
-            builder.AddAttribute(23, "onselectionchange", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselectionchange));
-            builder.AddAttribute(24, "ondrag", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondrag));
-            builder.AddAttribute(25, "ondragend", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragend));
-            builder.AddAttribute(26, "ondragenter", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragenter));
-            builder.AddAttribute(27, "ondragleave", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragleave));
-            builder.AddAttribute(28, "ondragover", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragover));
-            builder.AddAttribute(29, "ondragstart", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragstart));
-            builder.AddAttribute(30, "ondrop", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondrop));
-            builder.AddAttribute(31, "ontouchcancel", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchcancel));
-            builder.AddAttribute(32, "ontouchend", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchend));
-            builder.AddAttribute(33, "ontouchmove", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchmove));
-            builder.AddAttribute(34, "ontouchstart", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchstart));
-            builder.AddAttribute(35, "ontouchenter", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchenter));
-            builder.AddAttribute(36, "ontouchleave", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchleave));
-            builder.AddAttribute(37, "oncopy", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Oncopy));
-            builder.AddAttribute(38, "oncut", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Oncut));
-            builder.AddAttribute(39, "onpaste", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Onpaste));
+            builder.AddAttribute(2, "onchange", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, Onchange));
+            builder.AddAttribute(3, "oninput", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, Oninput));
+            builder.AddAttribute(4, "onblur", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onblur));
+            builder.AddAttribute(5, "onfocus", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocus));
+            builder.AddAttribute(6, "onfocusout", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocusout));
+            builder.AddAttribute(7, "onfocusin", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocusin));
+            builder.AddAttribute(8, "onclick", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onclick));
+            builder.AddAttribute(9, "onmousemove", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmousemove));
+            builder.AddAttribute(10, "onmouseover", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseover));
+            builder.AddAttribute(11, "onmouseout", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseout));
+            builder.AddAttribute(12, "onmousedown", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmousedown));
+            builder.AddAttribute(13, "onmouseup", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseup));
+            builder.AddAttribute(14, "ondblclick", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Ondblclick));
+            builder.AddAttribute(15, "onkeydown", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeydown));
+            builder.AddAttribute(16, "onkeyup", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeyup));
+            builder.AddAttribute(17, "onkeypress", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeypress));
+            builder.AddAttribute(18, "onselect", EventCallback.Factory.Create<System.EventArgs>(this, Onselect));
+            builder.AddAttribute(19, "onsubmit", EventCallback.Factory.Create<System.EventArgs>(this, Onsubmit));
+            builder.AddAttribute(20, "oninvalid", EventCallback.Factory.Create<System.EventArgs>(this, Oninvalid));
+            builder.AddAttribute(21, "onreset", EventCallback.Factory.Create<System.EventArgs>(this, Onreset));
+            builder.AddAttribute(22, "onselectstart", EventCallback.Factory.Create<System.EventArgs>(this, Onselectstart));
+            builder.AddAttribute(23, "onselectionchange", EventCallback.Factory.Create<System.EventArgs>(this, Onselectionchange));
+            builder.AddAttribute(24, "ondrag", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondrag));
+            builder.AddAttribute(25, "ondragend", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragend));
+            builder.AddAttribute(26, "ondragenter", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragenter));
+            builder.AddAttribute(27, "ondragleave", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragleave));
+            builder.AddAttribute(28, "ondragover", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragover));
+            builder.AddAttribute(29, "ondragstart", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragstart));
+            builder.AddAttribute(30, "ondrop", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondrop));
+            builder.AddAttribute(31, "ontouchcancel", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchcancel));
+            builder.AddAttribute(32, "ontouchend", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchend));
+            builder.AddAttribute(33, "ontouchmove", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchmove));
+            builder.AddAttribute(34, "ontouchstart", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchstart));
+            builder.AddAttribute(35, "ontouchenter", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchenter));
+            builder.AddAttribute(36, "ontouchleave", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchleave));
+            builder.AddAttribute(37, "oncopy", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Oncopy));
+            builder.AddAttribute(38, "oncut", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Oncut));
+            builder.AddAttribute(39, "onpaste", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Onpaste));
             // The div is closed before the cascading value, so ChildContent renders as a sibling
             // of the host element, not inside it.
             builder.CloseElement();
@@ -97,8 +97,8 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
         /// Overrides the base ID so it can be set as a parameter. When it is left null, OnInit
         /// fills it in.
         /// </summary>
-        [Parameter] protected override string ID { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public override string ID { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary> 
         /// Defines custom values of the Slider component.
         /// </summary>
@@ -220,7 +220,7 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
         /// Receives the new value after each accepted change in the Value setter, which is what
         /// two-way binding on Value relies on.
         /// </summary>
-        [Parameter] protected EventCallback<object> ValueChanged { get; set; }
+        [Parameter] public EventCallback<object> ValueChanged { get; set; }
         /// <summary>Fires when a value of the Slider is changed by user interaction.</summary>
         [Parameter]
         [JsonIgnore]
@@ -317,46 +317,46 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
         /// These parameters exist only to be wired in BuildRenderTree. The type of each must match
         /// the EventCallback.Factory.Create type argument used there.
         /// </summary>
-        [Parameter] protected EventCallback<UIChangeEventArgs> Onchange { get; set; } 
-        [Parameter] protected EventCallback<UIChangeEventArgs> Oninput { get; set; } 
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onblur { get; set; } 
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocus { get; set; } 
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; } 
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; } 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onclick { get; set; } 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; } 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; } 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; } 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; } 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; } 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; } 
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; } 
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; } 
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; } 
-        [Parameter] protected EventCallback<UIEventArgs> Onselect { get; set; } 
-        [Parameter] protected EventCallback<UIEventArgs> Onsubmit { get; set; } 
-        [Parameter] protected EventCallback<UIEventArgs> Oninvalid { get; set; } 
-        [Parameter] protected EventCallback<UIEventArgs> Onreset { get; set; } 
-        [Parameter] protected EventCallback<UIEventArgs> Onselectstart { get; set; } 
-        [Parameter] protected EventCallback<UIEventArgs> Onselectionchange { get; set; } 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondrag { get; set; } 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragend { get; set; } 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragenter { get; set; } 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragleave { get; set; } 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragover { get; set; } 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragstart { get; set; } 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondrop { get; set; } 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; } 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchend { get; set; } 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; } 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; } 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; } 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; } 
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; } 
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Oncut { get; set; } 
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; } 
+        [Parameter] public EventCallback<UIChangeEventArgs> Onchange { get; set; } 
+        [Parameter] public EventCallback<UIChangeEventArgs> Oninput { get; set; } 
+        [Parameter] public EventCallback<UIFocusEventArgs> Onblur { get; set; } 
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocus { get; set; } 
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocusout { get; set; } 
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocusin { get; set; } 
+        [Parameter] public EventCallback<UIMouseEventArgs> Onclick { get; set; } 
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmousemove { get; set; } 
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseover { get; set; } 
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseout { get; set; } 
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmousedown { get; set; } 
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseup { get; set; } 
+        [Parameter] public EventCallback<UIMouseEventArgs> Ondblclick { get; set; } 
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; } 
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; } 
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; } 
+        [Parameter] public EventCallback<UIEventArgs> Onselect { get; set; } 
+        [Parameter] public EventCallback<UIEventArgs> Onsubmit { get; set; } 
+        [Parameter] public EventCallback<UIEventArgs> Oninvalid { get; set; } 
+        [Parameter] public EventCallback<UIEventArgs> Onreset { get; set; } 
+        [Parameter] public EventCallback<UIEventArgs> Onselectstart { get; set; } 
+        [Parameter] public EventCallback<UIEventArgs> Onselectionchange { get; set; } 
+        [Parameter] public EventCallback<UIDragEventArgs> Ondrag { get; set; } 
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragend { get; set; } 
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragenter { get; set; } 
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragleave { get; set; } 
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragover { get; set; } 
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragstart { get; set; } 
+        [Parameter] public EventCallback<UIDragEventArgs> Ondrop { get; set; } 
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; } 
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchend { get; set; } 
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchmove { get; set; } 
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchstart { get; set; } 
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchenter { get; set; } 
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchleave { get; set; } 
+        [Parameter] public EventCallback<UIClipboardEventArgs> Oncopy { get; set; } 
+        [Parameter] public EventCallback<UIClipboardEventArgs> Oncut { get; set; } 
+        [Parameter] public EventCallback<UIClipboardEventArgs> Onpaste { get; set; } 
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Runs only when the page did not set ID, so an explicit ID is kept and must be unique
             // on the page for the browser-side widget lookup.

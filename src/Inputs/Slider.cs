@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
     /// </summary>
     public class SliderLimitData : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Re-cascades under the same name "CompParent", so nested children that ask for that
             // name get this object instead of the slider.
@@ -34,7 +34,7 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
         [CascadingParameter(Name ="CompParent")]
         protected EjsSlider Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Enables/Disable the limit bar support for the Slider component.
@@ -64,7 +64,7 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
         /// Runs once per instance. The slider keeps this reference, so later parameter updates
         /// reach it without a new assignment. A second limit child would replace the first.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Limits = this;
         }
@@ -108,7 +108,7 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
     /// </summary>
     public class SliderTooltipData : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Shadows the slider's "CompParent" cascade for anything nested inside, just as the
             // limit settings do.
@@ -129,7 +129,7 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
         [CascadingParameter(Name ="CompParent")]
         protected EjsSlider Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
         /// <summary>
         /// Configures additional custom classes to the tooltip element of the Slider component.
@@ -178,7 +178,7 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
         /// Hands over the instance itself, so the slider reads current values through this
         /// reference.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Tooltip = this;
         }

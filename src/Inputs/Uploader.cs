@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
     /// </summary>
     public class UploaderFiles : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Cascades itself as "CompParent" so child file entries find this list and not the
             // uploader.
@@ -32,9 +32,9 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
         [CascadingParameter(Name ="CompParent")]
         protected EjsUploader Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Passes the list itself, not a copy. Children initialize after this, so the entries
             // they add still appear in the uploader's Files.
@@ -53,7 +53,7 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
     /// </summary>
     public class UploaderUploadedFiles : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<UploaderUploadedFiles>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -73,9 +73,9 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
         protected UploaderFiles Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Each new instance adds one entry. Nothing here removes an entry.
             Parent.Files.Add(this);

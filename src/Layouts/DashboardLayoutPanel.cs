@@ -9,7 +9,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// <summary>
         /// Cascades this panel so its own children can reach it.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
     __Blazor.Syncfusion.EJ2.RazorComponents.Layouts.DashboardLayoutPanel.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
 this, 
@@ -28,7 +28,7 @@ this,
         [CascadingParameter(Name = "CompParent")]
         protected DashboardLayoutPanels Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         #pragma warning restore 1998
 
@@ -120,7 +120,7 @@ this,
 		/// Panels are added in declaration order; Row and Col default to 0, so panels that set
 		/// neither both claim the top-left cell.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
         {
             // Requires an enclosing panel collection; a re-initialised instance is added again,
             // because duplicates are not checked.

@@ -25,8 +25,8 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         [CascadingParameter(Name = "CompParent")]
         protected EjsDashboardLayout Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
-        protected override void OnInit()
+        public RenderFragment ChildContent { get; set; }
+        protected override void OnInitialized()
         {
 			// Hands over the list itself, not a copy, so panels added after this point still
 			// appear in the parent's list. This throws if no EjsDashboardLayout cascades under

@@ -32,44 +32,44 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
 			// Each callback is created with this component as the receiver, so a handler bound by
 			// the page causes this component to re-render after it runs. The event name string
 			// must match the DOM event exactly, or the browser never raises it.
-			builder.AddAttribute(2, "onchange", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this, Onchange));
-			builder.AddAttribute(3, "oninput", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this, Oninput));
-			builder.AddAttribute(4, "onblur", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onblur));
-			builder.AddAttribute(5, "onfocus", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocus));
-			builder.AddAttribute(6, "onfocusout", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocusout));
-			builder.AddAttribute(7, "onfocusin", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocusin));
-			builder.AddAttribute(8, "onclick", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onclick));
-			builder.AddAttribute(9, "onmousemove", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmousemove));
-			builder.AddAttribute(10, "onmouseover", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseover));
-			builder.AddAttribute(11, "onmouseout", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseout));
-			builder.AddAttribute(12, "onmousedown", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmousedown));
-			builder.AddAttribute(13, "onmouseup", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseup));
-			builder.AddAttribute(14, "ondblclick", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Ondblclick));
-			builder.AddAttribute(15, "onkeydown", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeydown));
-			builder.AddAttribute(16, "onkeyup", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeyup));
-			builder.AddAttribute(17, "onkeypress", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeypress));
-			builder.AddAttribute(18, "onselect", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselect));
-			builder.AddAttribute(19, "onsubmit", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onsubmit));
-			builder.AddAttribute(20, "oninvalid", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Oninvalid));
-			builder.AddAttribute(21, "onreset", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onreset));
-			builder.AddAttribute(22, "onselectstart", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselectstart));
-			builder.AddAttribute(23, "onselectionchange", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselectionchange));
-			builder.AddAttribute(24, "ondrag", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondrag));
-			builder.AddAttribute(25, "ondragend", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragend));
-			builder.AddAttribute(26, "ondragenter", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragenter));
-			builder.AddAttribute(27, "ondragleave", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragleave));
-			builder.AddAttribute(28, "ondragover", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragover));
-			builder.AddAttribute(29, "ondragstart", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragstart));
-			builder.AddAttribute(30, "ondrop", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondrop));
-			builder.AddAttribute(31, "ontouchcancel", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchcancel));
-			builder.AddAttribute(32, "ontouchend", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchend));
-			builder.AddAttribute(33, "ontouchmove", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchmove));
-			builder.AddAttribute(34, "ontouchstart", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchstart));
-			builder.AddAttribute(35, "ontouchenter", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchenter));
-			builder.AddAttribute(36, "ontouchleave", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchleave));
-			builder.AddAttribute(37, "oncopy", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Oncopy));
-			builder.AddAttribute(38, "oncut", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Oncut));
-			builder.AddAttribute(39, "onpaste", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Onpaste));
+			builder.AddAttribute(2, "onchange", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, Onchange));
+			builder.AddAttribute(3, "oninput", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, Oninput));
+			builder.AddAttribute(4, "onblur", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onblur));
+			builder.AddAttribute(5, "onfocus", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocus));
+			builder.AddAttribute(6, "onfocusout", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocusout));
+			builder.AddAttribute(7, "onfocusin", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocusin));
+			builder.AddAttribute(8, "onclick", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onclick));
+			builder.AddAttribute(9, "onmousemove", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmousemove));
+			builder.AddAttribute(10, "onmouseover", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseover));
+			builder.AddAttribute(11, "onmouseout", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseout));
+			builder.AddAttribute(12, "onmousedown", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmousedown));
+			builder.AddAttribute(13, "onmouseup", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseup));
+			builder.AddAttribute(14, "ondblclick", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Ondblclick));
+			builder.AddAttribute(15, "onkeydown", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeydown));
+			builder.AddAttribute(16, "onkeyup", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeyup));
+			builder.AddAttribute(17, "onkeypress", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeypress));
+			builder.AddAttribute(18, "onselect", EventCallback.Factory.Create<System.EventArgs>(this, Onselect));
+			builder.AddAttribute(19, "onsubmit", EventCallback.Factory.Create<System.EventArgs>(this, Onsubmit));
+			builder.AddAttribute(20, "oninvalid", EventCallback.Factory.Create<System.EventArgs>(this, Oninvalid));
+			builder.AddAttribute(21, "onreset", EventCallback.Factory.Create<System.EventArgs>(this, Onreset));
+			builder.AddAttribute(22, "onselectstart", EventCallback.Factory.Create<System.EventArgs>(this, Onselectstart));
+			builder.AddAttribute(23, "onselectionchange", EventCallback.Factory.Create<System.EventArgs>(this, Onselectionchange));
+			builder.AddAttribute(24, "ondrag", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondrag));
+			builder.AddAttribute(25, "ondragend", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragend));
+			builder.AddAttribute(26, "ondragenter", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragenter));
+			builder.AddAttribute(27, "ondragleave", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragleave));
+			builder.AddAttribute(28, "ondragover", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragover));
+			builder.AddAttribute(29, "ondragstart", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragstart));
+			builder.AddAttribute(30, "ondrop", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondrop));
+			builder.AddAttribute(31, "ontouchcancel", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchcancel));
+			builder.AddAttribute(32, "ontouchend", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchend));
+			builder.AddAttribute(33, "ontouchmove", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchmove));
+			builder.AddAttribute(34, "ontouchstart", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchstart));
+			builder.AddAttribute(35, "ontouchenter", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchenter));
+			builder.AddAttribute(36, "ontouchleave", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchleave));
+			builder.AddAttribute(37, "oncopy", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Oncopy));
+			builder.AddAttribute(38, "oncut", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Oncut));
+			builder.AddAttribute(39, "onpaste", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Onpaste));
 			// Literal whitespace is kept so the produced markup keeps its layout. It carries its
 			// own sequence number like any other frame.
 			builder.AddMarkupContent(40, "\r\n    ");
@@ -96,14 +96,14 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
 		 /// [Parameter]        
          /// </summary>        
         [Microsoft.AspNetCore.Components.Parameter]
-		protected override string ID { get; set; }
+		public override string ID { get; set; }
 
 		 /// <summary>
          /// Custom Attribute.
 		 /// [Parameter]        
          /// </summary>        
         [Microsoft.AspNetCore.Components.Parameter]
-		protected RenderFragment ChildContent { get; set; }
+		public RenderFragment ChildContent { get; set; }
 
         // Property declaration
         /// <summary>
@@ -498,7 +498,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIChangeEventArgs> Onchange { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> Onchange { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -506,7 +506,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIChangeEventArgs> Oninput { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.ChangeEventArgs> Oninput { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -514,7 +514,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onblur { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onblur { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -522,7 +522,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onfocus { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onfocus { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -530,7 +530,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onfocusout { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onfocusout { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -538,7 +538,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIFocusEventArgs> Onfocusin { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.FocusEventArgs> Onfocusin { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -546,7 +546,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onclick { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onclick { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -554,7 +554,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmousemove { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmousemove { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -562,7 +562,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmouseover { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmouseover { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -570,7 +570,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmouseout { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmouseout { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -578,7 +578,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmousedown { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmousedown { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -586,7 +586,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Onmouseup { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Onmouseup { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -594,7 +594,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIMouseEventArgs> Ondblclick { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs> Ondblclick { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -602,7 +602,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIKeyboardEventArgs> Onkeydown { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> Onkeydown { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -610,7 +610,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIKeyboardEventArgs> Onkeyup { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> Onkeyup { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -618,7 +618,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIKeyboardEventArgs> Onkeypress { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs> Onkeypress { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -626,7 +626,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onselect { get; set; }
+		public EventCallback<System.EventArgs> Onselect { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -634,7 +634,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onsubmit { get; set; }
+		public EventCallback<System.EventArgs> Onsubmit { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -642,7 +642,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Oninvalid { get; set; }
+		public EventCallback<System.EventArgs> Oninvalid { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -650,7 +650,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onreset { get; set; }
+		public EventCallback<System.EventArgs> Onreset { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -658,7 +658,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onselectstart { get; set; }
+		public EventCallback<System.EventArgs> Onselectstart { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -666,7 +666,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIEventArgs> Onselectionchange { get; set; }
+		public EventCallback<System.EventArgs> Onselectionchange { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -674,7 +674,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondrag { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondrag { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -682,7 +682,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragend { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragend { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -690,7 +690,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragenter { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragenter { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -698,7 +698,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragleave { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragleave { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -706,7 +706,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragover { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragover { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -714,7 +714,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondragstart { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondragstart { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -722,7 +722,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIDragEventArgs> Ondrop { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.DragEventArgs> Ondrop { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -730,7 +730,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchcancel { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchcancel { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -738,7 +738,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchend { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchend { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -746,7 +746,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchmove { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchmove { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -754,7 +754,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchstart { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchstart { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -762,7 +762,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchenter { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchenter { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -770,7 +770,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UITouchEventArgs> Ontouchleave { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.TouchEventArgs> Ontouchleave { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -778,7 +778,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIClipboardEventArgs> Oncopy { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs> Oncopy { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -786,7 +786,7 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIClipboardEventArgs> Oncut { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs> Oncut { get; set; }
 
         /// <summary>
         /// Custom Event.
@@ -794,14 +794,14 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// [Parameter]
         /// </summary>
 		[Parameter]
-		protected EventCallback<Microsoft.AspNetCore.Components.UIClipboardEventArgs> Onpaste { get; set; }
+		public EventCallback<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs> Onpaste { get; set; }
 
         
         /// <summary>
         /// This runs once when the component initializes, after parameters are assigned. An ID
         /// passed by the page is therefore already visible here.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // An ID is generated only when the page supplies none, so a caller-given ID is kept as
             // is. The interop calls below look the element up by ID, so it must be set before any

@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
     public class LinearGaugeAnnotation  :  ComponentBase
     {
         
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
                 // Cascades this instance under the name "CompParent", so nested children such as
                 // the annotation font can set properties on it.
@@ -37,7 +37,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
         /// </summary>
         [CascadingParameter(Name = "CompParent")]
         protected LinearGaugeAnnotations Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         
         [Parameter]
         [JsonProperty("axisIndex")] 
@@ -100,7 +100,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
 
 
         //calls on component init method
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Each init appends this instance, so the list order follows child init order.
             // Annotations is the same list the parent handed to the gauge, so this entry reaches

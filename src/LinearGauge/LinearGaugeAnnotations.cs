@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
         //property
         public List<LinearGaugeAnnotation> Annotations { get; set; } = new List<LinearGaugeAnnotation>();
         
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
                 // Cascades this instance so each LinearGaugeAnnotation child can add itself to
                 // Annotations.
@@ -30,11 +30,11 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
 
         [CascadingParameter(Name = "CompParent")]
         protected EjsLinearGauge Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
 
         //calls on component init method
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Passes the list by reference while it is still empty. The children init afterwards
             // and append to this same list, which the gauge now holds.

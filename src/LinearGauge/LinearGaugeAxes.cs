@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
         //property
         public List<LinearGaugeAxis> Axes { get; set; } = new List<LinearGaugeAxis>();
         
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
                 // Cascades this instance so each LinearGaugeAxis child can add itself to Axes.
                 __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<LinearGaugeAxes>>(0);
@@ -29,11 +29,11 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
 
         [CascadingParameter(Name = "CompParent")]
         protected EjsLinearGauge Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
 
         //calls on component init method
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Shares the list reference with the gauge before the children add to it. Axes added
             // later are seen through the gauge's Axes.

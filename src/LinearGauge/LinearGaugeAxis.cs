@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
     public class LinearGaugeAxis  :  ComponentBase
     {
         
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
                 // Cascades this axis so nested children can assign Line, LabelStyle, MajorTicks,
                 // and MinorTicks.
@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
 
         [CascadingParameter(Name = "CompParent")]
         protected LinearGaugeAxes Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         
         [Parameter]
@@ -112,7 +112,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
 
 
         //calls on component init method
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Appends on every init, so axis order in the gauge follows child init order.
             Parent.Axes.Add(this);

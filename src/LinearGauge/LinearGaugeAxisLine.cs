@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
 
               
         
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
                 __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<LinearGaugeAxisLine>>(0);
                 __builder.AddAttribute(1, "Value", this);
@@ -27,11 +27,11 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
 
         [CascadingParameter(Name = "CompParent")]
         protected LinearGaugeAxis Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
 
         //calls on component init method
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Overwrites any earlier value. If there are several line children, the last to init
             // wins.

@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
     public class LinearGaugeBorder  :  ComponentBase
     {
         
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
                 __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<LinearGaugeBorder>>(0);
                 __builder.AddAttribute(1, "Value", this);
@@ -33,7 +33,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
         /// </summary>
         [CascadingParameter(Name = "CompParent")]
         protected EjsLinearGauge Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
 
         [Parameter]
@@ -53,7 +53,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
 
 
         //calls on component init method
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Replaces the gauge's Border. If there are several border children, the last one
             // wins.

@@ -69,14 +69,14 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
 
 
         //calls on component init method
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Parent is bound from the cascading "CompParent" value before OnInit runs. The gauge
             // must enclose this element, or this line throws.
             Parent.Container = this;
         }
         
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
                 // Cascades this container so a nested border child can set its Border property.
                 __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<LinearGaugeContainer>>(0);
@@ -94,7 +94,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
 
         [CascadingParameter(Name = "CompParent")]
         protected EjsLinearGauge Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
 
     }

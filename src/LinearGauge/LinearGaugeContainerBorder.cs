@@ -15,7 +15,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
     public class LinearGaugeContainerBorder  :  LinearGaugeBorderSettings
     {
         
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
                 __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<LinearGaugeContainerBorder>>(0);
                 __builder.AddAttribute(1, "Value", this);
@@ -36,10 +36,10 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
         /// </summary>
         [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         //calls on component init method
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // GetProperty returns null when the parent has no public "Border", and SetValue then
             // throws.

@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
     public class LinearGaugeFont  :  ComponentBase
     {
         
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
                 __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<LinearGaugeFont>>(0);
                 __builder.AddAttribute(1, "Value", this);
@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
         /// </summary>
         [CascadingParameter(Name = "CompParent")]
         protected EjsLinearGauge Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
 
 
         //calls on component init method
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Overwrites TitleStyle. If there are several font children, the last one to init
             // wins.

@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
     {
         
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
                 __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<LinearGaugeLabel>>(0);
                 __builder.AddAttribute(1, "Value", this);
@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
 
         [CascadingParameter(Name = "CompParent")]
         protected LinearGaugeAxis Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         
         /// <summary>
@@ -67,7 +67,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
         public bool UseRangeColor { get; set; }
 
         //calls on component init method
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Replaces the axis's LabelStyle. If there are several label children, the last wins.
             Parent.LabelStyle = this;

@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
     public class LinearGaugeMajorTicks  :  LinearGaugeTickSettings
     {
         
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
                 __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<LinearGaugeMajorTicks>>(0);
                 __builder.AddAttribute(1, "Value", this);
@@ -33,12 +33,12 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
         /// </summary>
         [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         
 
         //calls on component init method
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Returns null when the parent has no public "MajorTicks", and SetValue then throws.
             var parentMajorTick = Parent.GetType().GetProperty("MajorTicks");

@@ -41,7 +41,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
         [JsonProperty("top")] 
         public double Top { get; set; } =10;
         
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
                 // Cascades this margin instance to any nested content.
                 __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<LinearGaugeMargin>>(0);
@@ -62,11 +62,11 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
         /// </summary>
         [CascadingParameter(Name = "CompParent")]
         protected EjsLinearGauge Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
 
         //calls on component init method
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Replaces the gauge's Margin. If there are several margin children, the last one
             // wins.

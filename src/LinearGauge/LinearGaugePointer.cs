@@ -15,7 +15,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
         /// Cascades this pointer to its child components under the name "CompParent", so a nested
         /// border element can find it and set its Border property.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
     __Blazor.Syncfusion.EJ2.RazorComponents.LinearGauge.LinearGaugePointer.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
 this, 
@@ -37,7 +37,7 @@ this,
         [CascadingParameter(Name = "CompParent")]
         protected LinearGaugePointers Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         #pragma warning restore 1998
         /// <summary>
         /// Specifies the animate duration of the pointer.
@@ -137,7 +137,7 @@ this,
         /// the order their tags are declared. A re-created instance is added again, because the
         /// list is never cleared here.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Parent must be non-null; the list is the same instance the axis holds, so the
             // addition is visible to the axis.

@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
     /// </summary>
     public class LinearGaugePointerBorder : LinearGaugeBorderSettings
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
     __Blazor.Syncfusion.EJ2.RazorComponents.LinearGauge.LinearGaugePointerBorder.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
 this, 
@@ -32,14 +32,14 @@ this,
         [CascadingParameter(Name = "CompParent")] 
         protected object Parent { get; set; }
         [Parameter] 
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         #pragma warning restore 1998
         /// <summary>
         /// Uses reflection rather than a typed parent. GetProperty returns null when the parent has
         /// no public "Border" property, and SetValue then throws a NullReferenceException.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             PropertyInfo PI = Parent.GetType().GetProperty("Border");
             // The serialized string is assigned to a local and not read afterwards; only the

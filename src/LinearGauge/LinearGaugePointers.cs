@@ -9,7 +9,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
         /// <summary>
         /// Cascades this collection so each nested pointer can add itself to Pointers.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
     __Blazor.Syncfusion.EJ2.RazorComponents.LinearGauge.LinearGaugePointers.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
 this, 
@@ -29,7 +29,7 @@ this,
         [CascadingParameter(Name = "CompParent")]
         protected LinearGaugeAxis Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         #pragma warning restore 1998
         /// <summary>
         /// Sets the pointer collection as list.
@@ -40,7 +40,7 @@ this,
         /// Hands the axis this list by reference before the children initialise; later additions by
         /// pointers land directly in the axis's list.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Pointers = Pointers;
         }

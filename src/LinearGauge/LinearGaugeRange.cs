@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
         /// <summary>
         /// Cascades this range so a nested range border element can assign the range's Border.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
     __Blazor.Syncfusion.EJ2.RazorComponents.LinearGauge.LinearGaugeRange.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
 this, 
@@ -34,7 +34,7 @@ this,
         [CascadingParameter(Name = "CompParent")]
         protected LinearGaugeRanges Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         #pragma warning restore 1998
         /// <summary>
         /// Sets the border for need range
@@ -89,7 +89,7 @@ this,
         /// Adds the range to the shared list in declaration order. Start and End have no
         /// DefaultValue attribute, so a value of 0 is still serialized.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Requires a non-null parent whose Ranges list is already assigned to the axis.
             Parent.Ranges.Add(this);

@@ -15,7 +15,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
         /// Cascades this border element to its children, using the same pattern as the other
         /// setting elements.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
     __Blazor.Syncfusion.EJ2.RazorComponents.LinearGauge.LinearGaugeRangeBorder.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
 this, 
@@ -34,14 +34,14 @@ this,
         [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         #pragma warning restore 1998
         /// <summary>
         /// Reflection lookup; a parent without a public "Border" property makes GetProperty return
         /// null and SetValue throw.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             PropertyInfo PI = Parent.GetType().GetProperty("Border");
             // The JSON produced here is kept in a local only and has no effect on the parent.

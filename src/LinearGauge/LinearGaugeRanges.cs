@@ -9,7 +9,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
         /// <summary>
         /// Cascades the collection so nested ranges can register themselves.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
     __Blazor.Syncfusion.EJ2.RazorComponents.LinearGauge.LinearGaugeRanges.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
 this, 
@@ -28,7 +28,7 @@ this,
         [CascadingParameter(Name = "CompParent")]
         protected LinearGaugeAxis Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         #pragma warning restore 1998        
         /// <summary>
         /// Gets or sets the linear gauge ranges
@@ -39,7 +39,7 @@ this,
         /// Shares this list with the axis by reference, so ranges added afterwards by children
         /// reach the axis.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Ranges = Ranges;
         }

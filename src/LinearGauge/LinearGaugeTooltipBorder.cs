@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
     /// </summary>
     public class LinearGaugeTooltipBorder : LinearGaugeBorderSettings
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
     __Blazor.Syncfusion.EJ2.RazorComponents.LinearGauge.LinearGaugeTooltipBorder.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
 this, 
@@ -30,14 +30,14 @@ this,
         [CascadingParameter(Name = "CompParent")] 
         protected object Parent { get; set; }
         [Parameter] 
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         #pragma warning restore 1998
         /// <summary>
         /// Fails at SetValue when the parent has no public "Border" property, because GetProperty
         /// returns null.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             PropertyInfo PI = Parent.GetType().GetProperty("Border");
             // The serialized text goes unused; the parent only receives the instance below.

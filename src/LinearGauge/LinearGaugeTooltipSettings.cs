@@ -15,7 +15,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
         /// Cascades these settings so nested border and text style elements can fill Border and
         /// TextStyle.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
     __Blazor.Syncfusion.EJ2.RazorComponents.LinearGauge.LinearGaugeTooltipSettings.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
 this, 
@@ -34,7 +34,7 @@ this,
         [CascadingParameter(Name = "CompParent")]
         protected EjsLinearGauge Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         #pragma warning restore 1998
         /// <summary>
         /// Sets the border for the tooltip
@@ -82,7 +82,7 @@ this,
         /// Replaces the gauge's Tooltip with this instance; when several settings elements are
         /// declared, the last one to initialise wins.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Border and TextStyle stay null until the child elements set them, and the null-value
             // setting omits them from JSON.

@@ -21,8 +21,8 @@ namespace Syncfusion.EJ2.RazorComponents.Lists
         /// Used both as the DOM id of the host div and as the handle every interop call passes, so
         /// it must stay unchanged once rendered; OnInit fills it when left null.
         /// </summary>
-        [Parameter] protected override string ID { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public override string ID { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         ///  Triggers before the props are being applied to the ListView.
         /// </summary>
@@ -417,7 +417,7 @@ namespace Syncfusion.EJ2.RazorComponents.Lists
         /// <summary>
         /// Generates an ID when none is given so the host div and interop calls always have a key.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             if (ID == null)
             {

@@ -16,7 +16,7 @@ namespace Syncfusion.EJ2.RazorComponents.Lists
         /// placed inside an EjsListView.
         /// </summary>
         [CascadingParameter(Name = "CompParent")] protected EjsListView Parent { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Child - property for ListViewField component
         /// </summary>
@@ -94,7 +94,7 @@ namespace Syncfusion.EJ2.RazorComponents.Lists
         /// directly on the list is overwritten, and with several settings children the last one to
         /// initialize wins.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Throws if there is no enclosing EjsListView, because Parent is then null.
             Parent.Fields = this;

@@ -17,13 +17,13 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         protected object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Runs once per component instance, so the parent holds this instance and reads its
         /// current values rather than a copy made at registration.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Reflection requires the parent to expose a public settable property named exactly
             // "Border" that accepts this type. If the name is missing, GetProperty returns null

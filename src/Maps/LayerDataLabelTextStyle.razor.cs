@@ -17,13 +17,13 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         protected object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Registration happens once, at initialisation. The parent keeps a reference to this live
         /// instance, not a snapshot of its values.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The parent must have a public writable property named "TextStyle" whose type accepts
             // this class. Otherwise GetProperty yields null and this line throws. A later sibling

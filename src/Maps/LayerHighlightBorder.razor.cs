@@ -17,13 +17,13 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         protected object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Called once, so the parent holds this instance by reference and sees later parameter
         /// values.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The parent needs a public settable "Border" property compatible with this type, or
             // the null from GetProperty makes this throw. Only the last registered border remains.

@@ -18,13 +18,13 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         protected object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Runs once, handing the parent this live instance so that nested Border children can fill
         /// it in afterwards.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The parent must expose a public writable "HighlightSettings" property accepting this
             // type. If it does not, GetProperty returns null and the call throws. A repeated child

@@ -17,12 +17,12 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         protected object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Registered once, so the parent references this live instance rather than copied values.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // A public settable "Border" property compatible with this type must exist on the
             // parent. Otherwise this throws on the null PropertyInfo. A later border overwrites an

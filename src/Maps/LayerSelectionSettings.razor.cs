@@ -16,13 +16,13 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         protected object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Runs once and passes this live instance to the parent, so nested Border children
         /// complete it later.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The parent must expose a public writable "SelectionSettings" property of a
             // compatible type. Otherwise GetProperty returns null and this throws. Duplicates

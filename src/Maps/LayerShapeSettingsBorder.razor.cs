@@ -16,12 +16,12 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         protected object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Runs once, so the owner keeps this instance by reference and sees its later values.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Needs a public settable "Border" property on the parent that accepts this type, or
             // the null PropertyInfo makes this throw. The last registered border wins.

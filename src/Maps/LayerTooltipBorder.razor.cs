@@ -16,12 +16,12 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         protected object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Called once, so the tooltip settings holds a reference to this live instance.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The parent must have a public writable "Border" property compatible with this type,
             // or GetProperty returns null and this throws. A second border overwrites the first.

@@ -16,13 +16,13 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         protected object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Runs once and gives the owner this live instance, so nested Border and TextStyle
         /// children fill it in afterwards.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The parent must expose a public settable "TooltipSettings" property accepting this
             // type. Otherwise the null PropertyInfo makes this throw. Repeats replace each other.

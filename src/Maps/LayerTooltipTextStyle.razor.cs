@@ -16,12 +16,12 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         protected object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Registered once, so the parent references this instance and sees its later values.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // A public writable "TextStyle" property compatible with this type must exist on the
             // parent, or this throws on the null PropertyInfo. Later siblings overwrite.

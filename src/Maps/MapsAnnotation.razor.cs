@@ -20,7 +20,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         protected MapsAnnotations Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [JsonProperty("content")]
@@ -61,7 +61,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         /// Runs once per instance and appends it, so list order follows initialisation order. The
         /// list is shared with the maps component, which therefore sees the entry without any copy.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Annotations.Add(this);
         }

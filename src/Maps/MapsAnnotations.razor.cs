@@ -16,7 +16,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         protected EjsMaps Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         public List<MapsAnnotation> Annotations { get; set; } = new List<MapsAnnotation>();
 
@@ -25,7 +25,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         /// appear on the maps component. The list is created at construction, so it is never null
         /// here.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Annotations = Annotations;
         }

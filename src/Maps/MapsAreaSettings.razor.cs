@@ -18,7 +18,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         protected EjsMaps Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [JsonProperty("background")]
@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         /// Runs once, so the maps component keeps this live instance and sees a border that a
         /// nested child sets later.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.MapsArea = this;
         }

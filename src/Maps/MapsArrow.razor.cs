@@ -15,7 +15,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         protected MapsNavigationLine Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// The JSON names below are the keys the client script reads. They include "offSet" with
@@ -55,7 +55,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         /// Runs once, so the parent holds this instance by reference. A second arrow under the same
         /// line replaces the first.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.ArrowSettings = this;
         }

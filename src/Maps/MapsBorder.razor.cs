@@ -17,7 +17,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         protected EjsMaps Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [JsonProperty("color")]
@@ -35,7 +35,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         /// Runs once. Only the last MapsBorder under the same map remains, because each one
         /// overwrites the property.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Border = this;
         }

@@ -19,7 +19,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         protected MapsBubbleSettings Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// The initialisers match their DefaultValue attributes, so unset values count as defaults:
@@ -146,7 +146,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         /// Runs once per instance, so bubble order follows initialisation order. Each bubble adds a
         /// new entry rather than replacing one.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.BubbleSettings.Add(this);
         }

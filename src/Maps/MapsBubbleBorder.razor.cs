@@ -16,12 +16,12 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         protected object Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Runs once, so the bubble keeps this live instance by reference.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The parent must expose a public settable "Border" property accepting this type, or
             // GetProperty returns null and this throws. A later border replaces an earlier one.

@@ -24,8 +24,8 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
 			builder.CloseComponent();
 		}
 		[CascadingParameter(Name = "CompParent")] protected object Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
-		protected override void OnInit()
+		[Parameter] public RenderFragment ChildContent { get; set; }
+		protected override void OnInitialized()
 		{
 			// Looked up by name through reflection. A parent without a Border property makes
 			// GetProperty return null and this line throws. So does a missing parent.

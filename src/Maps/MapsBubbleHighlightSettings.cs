@@ -24,8 +24,8 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
 			builder.CloseComponent();
 		}
 		[CascadingParameter(Name = "CompParent")] protected object Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
-		protected override void OnInit()
+		[Parameter] public RenderFragment ChildContent { get; set; }
+		protected override void OnInitialized()
 		{
 			// Reflection by property name ties this block to any parent with a HighlightSettings
 			// property. A parent without one, or no parent at all, throws here.

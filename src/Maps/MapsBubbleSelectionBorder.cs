@@ -24,8 +24,8 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
 			builder.CloseComponent();
 		}
 		[CascadingParameter(Name = "CompParent")] protected object Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
-		protected override void OnInit()
+		[Parameter] public RenderFragment ChildContent { get; set; }
+		protected override void OnInitialized()
 		{
 			// The Border property is found by name at run time. A parent lacking it makes
 			// GetProperty return null, and SetValue then throws.

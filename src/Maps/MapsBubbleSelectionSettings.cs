@@ -24,8 +24,8 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
 			builder.CloseComponent();
 		}
 		[CascadingParameter(Name = "CompParent")] protected object Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
-		protected override void OnInit()
+		[Parameter] public RenderFragment ChildContent { get; set; }
+		protected override void OnInitialized()
 		{
 			// Any parent exposing a SelectionSettings property is accepted. If the property or the
 			// cascaded parent is missing, this throws.

@@ -29,8 +29,8 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
 			builder.CloseComponent();
 		}
 		[CascadingParameter(Name = "CompParent")] protected MapsLayer Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
-		protected override void OnInit()
+		[Parameter] public RenderFragment ChildContent { get; set; }
+		protected override void OnInitialized()
 		{
 			// This hands over the list instance itself, not a copy. Items added to BubbleSettings
 			// after initialisation still reach the layer. Replacing the list afterwards leaves the

@@ -29,8 +29,8 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
 			builder.CloseComponent();
 		}
 		[CascadingParameter(Name = "CompParent")] protected EjsMaps Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
-		protected override void OnInit()
+		[Parameter] public RenderFragment ChildContent { get; set; }
+		protected override void OnInitialized()
 		{
 			// Stores this component itself, so later changes to Latitude or Longitude are visible
 			// through the map. Without an enclosing EjsMaps, Parent is null and this throws.

@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
 			builder.CloseComponent();
 		}
 		[CascadingParameter(Name = "CompParent")] protected MapsColorMappings Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 		/// Specifies the range of color to be applied for the data points.
 		/// <remarks>
 		/// <para>
@@ -66,7 +66,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
 		/// an entry and nothing checks for duplicates, so a component that initialises again is
 		/// added again.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			// The list appended to is the one already handed to the shape settings by the
 			// enclosing collection. That is why entries added here still reach the shape settings.

@@ -29,7 +29,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
 			builder.CloseComponent();
 		}
 		[CascadingParameter(Name = "CompParent")] protected MapsLayer Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Manages the border of the label that is displayed around the shape or marker.
 		/// </summary>
@@ -80,7 +80,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
 		/// This runs after parameters are applied, so the layer receives this instance with its
 		/// final parameter values. Without an enclosing layer, Parent is null and this throws.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			Parent.DataLabelSettings = this;
 		}

@@ -32,13 +32,13 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
 			builder.CloseComponent();
 		}
 		[CascadingParameter(Name = "CompParent")] protected MapsLayers Parent { get; set; }
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Layers are appended in initialisation order, which follows markup order, so the list
 		/// order matches the markup. A component that initialises again is added again, because
 		/// nothing checks for duplicates.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			Parent.Layers.Add(this);
 		}

@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         [CascadingParameter(Name = "CompParent")]
         protected object Parent {get;set;}
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -26,7 +26,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
             builder.CloseComponent();
         }
  
-     protected override void OnInit()
+     protected override void OnInitialized()
         {
             // Reflection hands this instance to the parent; if the parent has no public Border
             // property, GetProperty returns null and the call throws at initialisation.

@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         /// Nested content such as borders and text styles cascades from this instance.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         //Value for the property fill.
         [Parameter, DefaultValue(null), JsonProperty("fill")]
         public string Fill { get; set; } = null;
@@ -124,7 +124,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
      /// Registers this instance with the parent during initialisation; the property values it holds
      /// are read later through this reference.
      /// </summary>
-     protected override void OnInit()
+     protected override void OnInitialized()
         {
             // Throws if the legend is placed outside a maps component, because Parent is then
             // null. A second legend replaces the first.

@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         [CascadingParameter(Name = "CompParent")]
         protected object Parent {get;set;}
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -29,7 +29,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
      /// Attaches through reflection; a parent without a public ShapeBorder property makes the
      /// lookup return null and the call throw.
      /// </summary>
-     protected override void OnInit()
+     protected override void OnInitialized()
         {
             Parent.GetType().GetProperty("ShapeBorder").SetValue(Parent, this);
         }

@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         [CascadingParameter(Name = "CompParent")]
         protected object Parent {get;set;}
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -29,7 +29,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
      /// Reflection sets the parent's TextStyle to this instance. A missing property, or a missing
      /// parent, throws during initialisation.
      /// </summary>
-     protected override void OnInit()
+     protected override void OnInitialized()
         {
             Parent.GetType().GetProperty("TextStyle").SetValue(Parent, this);
         }

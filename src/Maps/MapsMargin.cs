@@ -25,7 +25,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         /// Nested content receives this margin instance as its cascading parent.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         //Left margin of the maps.
         [Parameter, DefaultValue(10), JsonProperty("left")]
         public double Left { get; set; } = 10;
@@ -50,7 +50,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
      /// Replaces the map's Margin with this instance, so the last margin initialised wins. With no
      /// parent it throws.
      /// </summary>
-     protected override void OnInit()
+     protected override void OnInitialized()
         {
             Parent.Margin = this;
         }

@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         /// Nested border, highlight and selection parts attach to this marker through the cascade.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         //Specifies the marker color of the symbol.
         [Parameter, DefaultValue("#FF471A"), JsonProperty("fill")]
         public string Fill { get; set; } = "#FF471A";
@@ -94,7 +94,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
      /// <summary>
      /// Markers are appended, not replaced, so each nested marker adds one entry in render order.
      /// </summary>
-     protected override void OnInit()
+     protected override void OnInitialized()
         {
             // Each initialisation adds another entry; nothing here prevents the same instance
             // being added twice, and a marker outside MapsMarkerSettings throws.

@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         [CascadingParameter(Name = "CompParent")]
         protected object Parent {get;set;}
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -28,7 +28,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
      /// Reflection writes to the parent's Border; a parent without that property makes the call
      /// throw.
      /// </summary>
-     protected override void OnInit()
+     protected override void OnInitialized()
         {
             Parent.GetType().GetProperty("Border").SetValue(Parent, this);
         }

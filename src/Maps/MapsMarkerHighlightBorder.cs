@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         [CascadingParameter(Name = "CompParent")]
         protected object Parent {get;set;}
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -29,7 +29,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
      /// Reflection assigns this border to the parent's Border; a parent without that property
      /// throws at initialisation.
      /// </summary>
-     protected override void OnInit()
+     protected override void OnInitialized()
         {
             Parent.GetType().GetProperty("Border").SetValue(Parent, this);
         }

@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         [CascadingParameter(Name = "CompParent")]
         protected MapsLayer Parent {get;set;}
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -29,7 +29,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
      /// Hands over the list reference before the children initialise, so markers added later still
      /// show up in the layer.
      /// </summary>
-     protected override void OnInit()
+     protected override void OnInitialized()
         {
             Parent.MarkerSettings = MarkerSettings;
         }

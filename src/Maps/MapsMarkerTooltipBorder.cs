@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
    /// Wraps the child content in a cascading value named "CompParent" so that nested tags receive
    /// this border object as their parent.
    /// </summary>
-   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
     {
     __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Maps.MapsMarkerTooltipBorder>>(0);
     __builder.AddAttribute(1, "Value", this);
@@ -40,13 +40,13 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         ///  <value>It holds RenderFragment value.</value>
         /// <returns>RenderFragment</returns>
         [Microsoft.AspNetCore.Components.Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// The enclosing tag must expose a public property named "Border" whose type accepts this
         /// object. Otherwise the reflective lookup finds nothing and the assignment fails during
         /// initialization.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
            // The parent is found by property name, not by type, so any enclosing tag with a
            // "Border" property can hold this border.

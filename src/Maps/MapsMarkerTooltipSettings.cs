@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
    /// Cascades this settings object under the shared name "CompParent", so nested border and text
    /// style tags attach to it rather than to an outer tag.
    /// </summary>
-   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
     {
     __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Maps.MapsMarkerTooltipSettings>>(0);
     __builder.AddAttribute(1, "Value", this);
@@ -40,12 +40,12 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         ///  <value>It holds RenderFragment value.</value>
         /// <returns>RenderFragment</returns>
         [Microsoft.AspNetCore.Components.Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// The enclosing tag must expose a writable public property named "TooltipSettings". A
         /// second settings tag inside the same parent overwrites the first.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
            // The parent is resolved by property name through reflection, so the parent's static
            // type is only object here.

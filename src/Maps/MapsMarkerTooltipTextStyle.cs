@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
    /// Cascades this text style as "CompParent". The nearest enclosing cascade of that name is the
    /// one a child sees.
    /// </summary>
-   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
     {
     __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Maps.MapsMarkerTooltipTextStyle>>(0);
     __builder.AddAttribute(1, "Value", this);
@@ -40,12 +40,12 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         ///  <value>It holds RenderFragment value.</value>
         /// <returns>RenderFragment</returns>
         [Microsoft.AspNetCore.Components.Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// The enclosing tag must expose a public property named "TextStyle" that accepts this
         /// object. If the property is absent, the lookup finds nothing and initialization fails.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
            // The last text style tag to initialize inside a parent is the one that stays assigned.
            Parent.GetType().GetProperty("TextStyle").SetValue(Parent, this);

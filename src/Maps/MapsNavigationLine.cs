@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
    /// Cascades this line as "CompParent", so nested arrow, highlight or selection tags register on
    /// this line.
    /// </summary>
-   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
     {
     __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Maps.MapsNavigationLine>>(0);
     __builder.AddAttribute(1, "Value", this);
@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         ///  <value>It holds RenderFragment value.</value>
         /// <returns>RenderFragment</returns>
         [Microsoft.AspNetCore.Components.Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [DefaultValue(0)]
         [Microsoft.AspNetCore.Components.Parameter]
         [JsonProperty("angle")]
@@ -98,7 +98,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         /// Runs once per line. Lines are appended in initialization order, which follows markup
         /// order.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
            // Duplicate tags add duplicate entries. Nothing here removes a line from the list.
            Parent.NavigationLineSettings.Add(this);

@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
    /// Cascades this container as "CompParent" so that each nested MapsNavigationLine adds itself to
    /// this object's list.
    /// </summary>
-   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
     {
     __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Maps.MapsNavigationLineSettings>>(0);
     __builder.AddAttribute(1, "Value", this);
@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         ///  <value>It holds RenderFragment value.</value>
         /// <returns>RenderFragment</returns>
         [Microsoft.AspNetCore.Components.Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Created eagerly so child lines can add to it without a null check.
         /// </summary>
@@ -49,7 +49,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         /// The layer is handed this same list instance, not a copy, before any child initializes.
         /// Lines added later therefore appear on the layer too.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
            // Replaces any list the layer already held with this one.
            Parent.NavigationLineSettings = this.NavigationLineSettings;

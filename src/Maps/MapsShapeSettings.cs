@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
    /// Cascades this object as "CompParent" so that nested border or colour mapping tags attach to
    /// these shape settings.
    /// </summary>
-   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
     {
     __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Maps.MapsShapeSettings>>(0);
     __builder.AddAttribute(1, "Value", this);
@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         ///  <value>It holds RenderFragment value.</value>
         /// <returns>RenderFragment</returns>
         [Microsoft.AspNetCore.Components.Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [DefaultValue(false)]
         [Microsoft.AspNetCore.Components.Parameter]
         [JsonProperty("autofill")]
@@ -96,7 +96,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         [JsonProperty("opacity")]
         public double Opacity { get; set; } = 1; 
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
            // Assigns this whole object to the layer. A second shape settings tag in the same layer
            // replaces the first.

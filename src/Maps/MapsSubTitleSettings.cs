@@ -15,7 +15,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
    /// Cascades as "CompParent" so that a nested MapsSubTitleTextStyle sets this object's TextStyle
    /// through reflection.
    /// </summary>
-   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
     {
     __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Maps.MapsSubTitleSettings>>(0);
     __builder.AddAttribute(1, "Value", this);
@@ -41,7 +41,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         ///  <value>It holds RenderFragment value.</value>
         /// <returns>RenderFragment</returns>
         [Microsoft.AspNetCore.Components.Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// StringEnumConverter writes the enum name as a string rather than its numeric value.
         /// Center is set both as the initializer and as the declared default.
@@ -70,7 +70,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         [JsonProperty("text")]
         public string Text { get; set; } = ""; 
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
            // Stores itself in the title's SubtitleSettings, which is typed as object. A later
            // subtitle tag replaces this one.

@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
    /// Cascades as "CompParent". This tag has no settings of its own; its members come from
    /// MapsFontSettings.
    /// </summary>
-   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
     {
     __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Maps.MapsSubTitleTextStyle>>(0);
     __builder.AddAttribute(1, "Value", this);
@@ -40,12 +40,12 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         ///  <value>It holds RenderFragment value.</value>
         /// <returns>RenderFragment</returns>
         [Microsoft.AspNetCore.Components.Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Requires the enclosing tag to have a public property named "TextStyle". Both
         /// MapsSubTitleSettings and MapsTitleSettings expose one.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
            // The property is resolved by name at run time, so renaming TextStyle on the parent
            // breaks this lookup without a compile error.

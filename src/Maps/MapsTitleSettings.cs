@@ -15,7 +15,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
    /// Cascades as "CompParent" so that a nested subtitle or title text style tag attaches to this
    /// title.
    /// </summary>
-   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
     {
     __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Maps.MapsTitleSettings>>(0);
     __builder.AddAttribute(1, "Value", this);
@@ -41,7 +41,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         ///  <value>It holds RenderFragment value.</value>
         /// <returns>RenderFragment</returns>
         [Microsoft.AspNetCore.Components.Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
        
         /// <summary>
         /// Typed as object, so the child subtitle tag can store itself here and its own members are
@@ -80,7 +80,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         [JsonProperty("text")]
         public string Text { get; set; } = ""; 
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
            // Hands this object to the map. A second title tag replaces the first.
            Parent.TitleSettings = this;

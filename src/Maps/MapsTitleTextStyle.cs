@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
     /// </summary>
     public class MapsTitleTextStyle : MapsFontSettings
     {
-   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
     {
     __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Maps.MapsTitleTextStyle>>(0);
     __builder.AddAttribute(1, "Value", this);
@@ -36,8 +36,8 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         ///  <value>It holds RenderFragment value.</value>
         /// <returns>RenderFragment</returns>
         [Microsoft.AspNetCore.Components.Parameter]
-        protected RenderFragment ChildContent { get; set; }
-        protected override void OnInit()
+        public RenderFragment ChildContent { get; set; }
+        protected override void OnInitialized()
         {
            Parent.GetType().GetProperty("TextStyle").SetValue(Parent, this);
         }

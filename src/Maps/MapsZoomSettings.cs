@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
    /// <summary>
    /// Cascades as "CompParent", though no nested tag shown here attaches to zoom settings.
    /// </summary>
-   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
     {
     __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Maps.MapsZoomSettings>>(0);
     __builder.AddAttribute(1, "Value", this);
@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         ///  <value>It holds RenderFragment value.</value>
         /// <returns>RenderFragment</returns>
         [Microsoft.AspNetCore.Components.Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [DefaultValue(null)]
         [Microsoft.AspNetCore.Components.Parameter]
         [JsonProperty("color")]
@@ -134,7 +134,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         [JsonProperty("zoomOnClick")]
         public bool ZoomOnClick { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
            // Hands this object to the map. A second zoom tag replaces the first.
            Parent.ZoomSettings = this;

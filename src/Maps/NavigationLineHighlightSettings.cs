@@ -15,7 +15,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
    /// Cascades as "CompParent" so that nested tags attach to this highlight object instead of to
    /// the line.
    /// </summary>
-   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
     {
     __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Maps.NavigationLineHighlightSettings>>(0);
     __builder.AddAttribute(1, "Value", this);
@@ -41,12 +41,12 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         ///  <value>It holds RenderFragment value.</value>
         /// <returns>RenderFragment</returns>
         [Microsoft.AspNetCore.Components.Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// The enclosing tag needs a public property named "HighlightSettings". MapsNavigationLine
         /// exposes one typed as object, so this object fits.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
            // Resolved by name through reflection. If the parent lacks the property, the lookup
            // finds nothing and initialization fails.

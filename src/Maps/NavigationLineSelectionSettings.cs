@@ -15,7 +15,7 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
    /// Cascades as "CompParent" so that nested tags attach to this selection object instead of to
    /// the line.
    /// </summary>
-   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+   protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
     {
     __builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Maps.NavigationLineSelectionSettings>>(0);
     __builder.AddAttribute(1, "Value", this);
@@ -41,12 +41,12 @@ namespace Syncfusion.EJ2.RazorComponents.Maps
         ///  <value>It holds RenderFragment value.</value>
         /// <returns>RenderFragment</returns>
         [Microsoft.AspNetCore.Components.Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// The enclosing tag needs a public property named "SelectionSettings". MapsNavigationLine
         /// exposes one typed as object, so this object fits.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
            // Resolved by name through reflection. A second selection tag inside the same line
            // overwrites the first.

@@ -104,10 +104,10 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations{
         /// left unset.
         /// </summary>
         [Parameter]
-        protected override string ID {get; set;}
+        public override string ID {get; set;}
 
         [Parameter]
-        protected   RenderFragment ChildContent {get; set;}
+        public   RenderFragment ChildContent {get; set;}
         /// <summary>
         /// Each event property reads and writes a shared store under a fixed key. The setter also
         /// registers an invoker that unpacks the payload the script sends back, so the getter and
@@ -202,87 +202,87 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations{
 }
         public void Select  (double @index) {EJSIntrop.Invoke<object>(jsRuntime, this.ID, "select", new object[]{ @index }, this.NameSpace,(DotNetObjectRef)new DotNetObjectRef(this));
 }
-        [Parameter] protected EventCallback<UIChangeEventArgs> Onchange { get; set;}
+        [Parameter] public EventCallback<UIChangeEventArgs> Onchange { get; set;}
 
-        [Parameter] protected EventCallback<UIChangeEventArgs> Oninput { get; set;}
+        [Parameter] public EventCallback<UIChangeEventArgs> Oninput { get; set;}
 
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onblur { get; set;}
+        [Parameter] public EventCallback<UIFocusEventArgs> Onblur { get; set;}
 
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocus { get; set;}
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocus { get; set;}
 
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocusout { get; set;}
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocusout { get; set;}
 
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocusin { get; set;}
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocusin { get; set;}
 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onclick { get; set;}
+        [Parameter] public EventCallback<UIMouseEventArgs> Onclick { get; set;}
 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmousemove { get; set;}
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmousemove { get; set;}
 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseover { get; set;}
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseover { get; set;}
 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseout { get; set;}
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseout { get; set;}
 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmousedown { get; set;}
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmousedown { get; set;}
 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseup { get; set;}
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseup { get; set;}
 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Ondblclick { get; set;}
+        [Parameter] public EventCallback<UIMouseEventArgs> Ondblclick { get; set;}
 
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set;}
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set;}
 
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set;}
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set;}
 
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set;}
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set;}
 
-        [Parameter] protected EventCallback<UIEventArgs> Onselect { get; set;}
+        [Parameter] public EventCallback<UIEventArgs> Onselect { get; set;}
 
-        [Parameter] protected EventCallback<UIEventArgs> Onsubmit { get; set;}
+        [Parameter] public EventCallback<UIEventArgs> Onsubmit { get; set;}
 
-        [Parameter] protected EventCallback<UIEventArgs> Oninvalid { get; set;}
+        [Parameter] public EventCallback<UIEventArgs> Oninvalid { get; set;}
 
-        [Parameter] protected EventCallback<UIEventArgs> Onreset { get; set;}
+        [Parameter] public EventCallback<UIEventArgs> Onreset { get; set;}
 
-        [Parameter] protected EventCallback<UIEventArgs> Onselectstart { get; set;}
+        [Parameter] public EventCallback<UIEventArgs> Onselectstart { get; set;}
 
-        [Parameter] protected EventCallback<UIEventArgs> Onselectionchange { get; set;}
+        [Parameter] public EventCallback<UIEventArgs> Onselectionchange { get; set;}
 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondrag { get; set;}
+        [Parameter] public EventCallback<UIDragEventArgs> Ondrag { get; set;}
 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragend { get; set;}
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragend { get; set;}
 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragenter { get; set;}
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragenter { get; set;}
 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragleave { get; set;}
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragleave { get; set;}
 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragover { get; set;}
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragover { get; set;}
 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragstart { get; set;}
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragstart { get; set;}
 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondrop { get; set;}
+        [Parameter] public EventCallback<UIDragEventArgs> Ondrop { get; set;}
 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set;}
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchcancel { get; set;}
 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchend { get; set;}
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchend { get; set;}
 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchmove { get; set;}
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchmove { get; set;}
 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchstart { get; set;}
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchstart { get; set;}
 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchenter { get; set;}
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchenter { get; set;}
 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchleave { get; set;}
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchleave { get; set;}
 
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Oncopy { get; set;}
+        [Parameter] public EventCallback<UIClipboardEventArgs> Oncopy { get; set;}
 
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Oncut { get; set;}
+        [Parameter] public EventCallback<UIClipboardEventArgs> Oncut { get; set;}
 
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Onpaste { get; set;}
+        [Parameter] public EventCallback<UIClipboardEventArgs> Onpaste { get; set;}
     
         /// <summary>
         /// Give the component an element id only when the page supplied none, so the browser script
         /// always has an element to attach to.
         /// </summary>
-        protected override void OnInit(){
+        protected override void OnInitialized(){
             if(this.ID == null){
                 // Takes the second dot-separated segment of NameSpace and appends a random name
                 // with its dot removed; with "ejs.navigations.Accordion" this is "navigations"

@@ -31,12 +31,12 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
         [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// A parent lacking a Collapse property makes prop null and SetValue throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             PropertyInfo prop = Parent.GetType().GetProperty("Collapse");
             // The serialized string is computed but never read.

@@ -30,12 +30,12 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
         [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// A parent lacking an Expand property makes prop null, so SetValue throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             PropertyInfo prop = Parent.GetType().GetProperty("Expand");
             // The serialized string is never read afterwards.

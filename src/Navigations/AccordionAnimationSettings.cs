@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
         [CascadingParameter(Name = "CompParent")]
         protected EjsAccordion Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Typed as object because the child tag assigns its own instance here through reflection.
         /// </summary>
@@ -49,7 +49,7 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
         /// Replaces the accordion's Animation with this instance; throws when not nested in
         /// EjsAccordion.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Animation= this;
         }

@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
         [CascadingParameter(Name = "CompParent")]
         protected AccordionItems Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter]
         [DefaultValue(null)]
         [JsonProperty("content")]
@@ -64,7 +64,7 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
         /// Throws if not nested in AccordionItems. Nothing removes an entry, so each
         /// re-initialization appends another.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Items.Add(this);
         }

@@ -30,12 +30,12 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
         [CascadingParameter(Name = "CompParent")]
         protected EjsAccordion Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Passes the live list, not a copy, so items added later still reach the accordion.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Items = Items;
         }

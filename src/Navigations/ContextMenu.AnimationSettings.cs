@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
         [CascadingParameter(Name="CompParent")]
         protected EjsContextMenu Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { set; get; }
+        public RenderFragment ChildContent { set; get; }
         /// <summary>
         /// The DefaultValue attributes mirror the initializers, keeping the documented defaults and
         /// the actual starting values the same.
@@ -48,7 +48,7 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
         [JsonProperty("effect")]
         [JsonConverter(typeof(StringEnumConverter))]
         public MenuEffect Effect { set; get; } = MenuEffect.SlideDown;
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Hands this instance to the enclosing menu during initialization, so it must be
             // placed inside an EjsContextMenu that cascades itself as "CompParent".

@@ -23,7 +23,7 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
         [CascadingParameter(Name="CompParent")]
         protected EjsContextMenu Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { set; get; }
+        public RenderFragment ChildContent { set; get; }
         [Parameter]
         [DefaultValue(null)]
         [JsonProperty("iconCss")]
@@ -51,7 +51,7 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
         [DefaultValue("")]
         [JsonProperty("url")]
         public string Url { set; get; } = "";
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Assigns this single entry to the menu's Items property, so a later entry in the same
             // menu replaces an earlier one.

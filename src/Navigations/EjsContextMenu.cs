@@ -90,13 +90,13 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
            
     //// Specifies the ID for the component.
     [Parameter]
-    protected override string ID { get; set; }
+    public override string ID { get; set; }
 
     //// <summary>
     //// Specifies the template content of the component.
     //// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
 
 
         //// <summary>                                                
@@ -414,81 +414,81 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
 		/// must keep the same UI*EventArgs type as the EventCallback.Factory.Create call that uses
 		/// it, or the render tree will not compile.
 		/// </summary>
-		[Parameter] protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
+		[Parameter] public EventCallback<UIChangeEventArgs> Onchange { get; set; }
 
-		[Parameter] protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
+		[Parameter] public EventCallback<UIChangeEventArgs> Oninput { get; set; }
 
-		[Parameter] protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
+		[Parameter] public EventCallback<UIFocusEventArgs> Onblur { get; set; }
 
-		[Parameter] protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+		[Parameter] public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
 
-		[Parameter] protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+		[Parameter] public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
 
-		[Parameter] protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+		[Parameter] public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
 
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onclick { get; set; }
 
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
 
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
 
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
 
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
 
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
 
-		[Parameter] protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
 
-		[Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+		[Parameter] public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
 
-		[Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+		[Parameter] public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
 
-		[Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+		[Parameter] public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
 
-		[Parameter] protected EventCallback<UIEventArgs> Onselect { get; set; }
+		[Parameter] public EventCallback<UIEventArgs> Onselect { get; set; }
 
-		[Parameter] protected EventCallback<UIEventArgs> Onsubmit { get; set; }
+		[Parameter] public EventCallback<UIEventArgs> Onsubmit { get; set; }
 
-		[Parameter] protected EventCallback<UIEventArgs> Oninvalid { get; set; }
+		[Parameter] public EventCallback<UIEventArgs> Oninvalid { get; set; }
 
-		[Parameter] protected EventCallback<UIEventArgs> Onreset { get; set; }
+		[Parameter] public EventCallback<UIEventArgs> Onreset { get; set; }
 
-		[Parameter] protected EventCallback<UIEventArgs> Onselectstart { get; set; }
+		[Parameter] public EventCallback<UIEventArgs> Onselectstart { get; set; }
 
-		[Parameter] protected EventCallback<UIEventArgs> Onselectionchange { get; set; }
+		[Parameter] public EventCallback<UIEventArgs> Onselectionchange { get; set; }
 
-		[Parameter] protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
+		[Parameter] public EventCallback<UIDragEventArgs> Ondrag { get; set; }
 
-		[Parameter] protected EventCallback<UIDragEventArgs> Ondragend { get; set; }
+		[Parameter] public EventCallback<UIDragEventArgs> Ondragend { get; set; }
 
-		[Parameter] protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+		[Parameter] public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
 
-		[Parameter] protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+		[Parameter] public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
 
-		[Parameter] protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
+		[Parameter] public EventCallback<UIDragEventArgs> Ondragover { get; set; }
 
-		[Parameter] protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+		[Parameter] public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
 
-		[Parameter] protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
+		[Parameter] public EventCallback<UIDragEventArgs> Ondrop { get; set; }
 
-		[Parameter] protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+		[Parameter] public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
 
-		[Parameter] protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+		[Parameter] public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
 
-		[Parameter] protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+		[Parameter] public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
 
-		[Parameter] protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+		[Parameter] public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
 
-		[Parameter] protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+		[Parameter] public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
 
-		[Parameter] protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+		[Parameter] public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
 
-		[Parameter] protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+		[Parameter] public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
 
-		[Parameter] protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+		[Parameter] public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
 
-		[Parameter] protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+		[Parameter] public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
 	/// <summary>
 	/// The same string is passed with every interop call to locate the script-side widget, and it
 	/// also feeds the generated ID prefix. Changing it affects both.
@@ -498,7 +498,7 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
 		/// <summary>
 		/// Runs before the first render so ID is known when the ul's id attribute is written.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			if(ID == null)
 			{

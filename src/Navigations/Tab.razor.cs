@@ -11,44 +11,44 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
         #line 1 "Tab.razor"
             __builder.OpenElement(0, "div");
             __builder.AddAttribute(1, "id", ID);
-            __builder.AddAttribute(2, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this, Onchange));
-            __builder.AddAttribute(3, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this, Oninput));
-            __builder.AddAttribute(4, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onblur));
-            __builder.AddAttribute(5, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocus));
-            __builder.AddAttribute(6, "onfocusout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocusout));
-            __builder.AddAttribute(7, "onfocusin", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocusin));
-            __builder.AddAttribute(8, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onclick));
-            __builder.AddAttribute(9, "onmousemove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmousemove));
-            __builder.AddAttribute(10, "onmouseover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseover));
-            __builder.AddAttribute(11, "onmouseout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseout));
-            __builder.AddAttribute(12, "onmousedown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmousedown));
-            __builder.AddAttribute(13, "onmouseup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseup));
-            __builder.AddAttribute(14, "ondblclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Ondblclick));
-            __builder.AddAttribute(15, "onkeydown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeydown));
-            __builder.AddAttribute(16, "onkeyup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeyup));
-            __builder.AddAttribute(17, "onkeypress", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeypress));
-            __builder.AddAttribute(18, "onselect", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselect));
-            __builder.AddAttribute(19, "onsubmit", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onsubmit));
-            __builder.AddAttribute(20, "oninvalid", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Oninvalid));
-            __builder.AddAttribute(21, "onreset", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onreset));
-            __builder.AddAttribute(22, "onselectstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselectstart));
-            __builder.AddAttribute(23, "onselectionchange", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselectionchange));
-            __builder.AddAttribute(24, "ondrag", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondrag));
-            __builder.AddAttribute(25, "ondragend", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragend));
-            __builder.AddAttribute(26, "ondragenter", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragenter));
-            __builder.AddAttribute(27, "ondragleave", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragleave));
-            __builder.AddAttribute(28, "ondragover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragover));
-            __builder.AddAttribute(29, "ondragstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragstart));
-            __builder.AddAttribute(30, "ondrop", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondrop));
-            __builder.AddAttribute(31, "ontouchcancel", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchcancel));
-            __builder.AddAttribute(32, "ontouchend", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchend));
-            __builder.AddAttribute(33, "ontouchmove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchmove));
-            __builder.AddAttribute(34, "ontouchstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchstart));
-            __builder.AddAttribute(35, "ontouchenter", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchenter));
-            __builder.AddAttribute(36, "ontouchleave", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchleave));
-            __builder.AddAttribute(37, "oncopy", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Oncopy));
-            __builder.AddAttribute(38, "oncut", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Oncut));
-            __builder.AddAttribute(39, "onpaste", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Onpaste));
+            __builder.AddAttribute(2, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, Onchange));
+            __builder.AddAttribute(3, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, Oninput));
+            __builder.AddAttribute(4, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onblur));
+            __builder.AddAttribute(5, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocus));
+            __builder.AddAttribute(6, "onfocusout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocusout));
+            __builder.AddAttribute(7, "onfocusin", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocusin));
+            __builder.AddAttribute(8, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onclick));
+            __builder.AddAttribute(9, "onmousemove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmousemove));
+            __builder.AddAttribute(10, "onmouseover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseover));
+            __builder.AddAttribute(11, "onmouseout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseout));
+            __builder.AddAttribute(12, "onmousedown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmousedown));
+            __builder.AddAttribute(13, "onmouseup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseup));
+            __builder.AddAttribute(14, "ondblclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Ondblclick));
+            __builder.AddAttribute(15, "onkeydown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeydown));
+            __builder.AddAttribute(16, "onkeyup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeyup));
+            __builder.AddAttribute(17, "onkeypress", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeypress));
+            __builder.AddAttribute(18, "onselect", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Onselect));
+            __builder.AddAttribute(19, "onsubmit", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Onsubmit));
+            __builder.AddAttribute(20, "oninvalid", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Oninvalid));
+            __builder.AddAttribute(21, "onreset", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Onreset));
+            __builder.AddAttribute(22, "onselectstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Onselectstart));
+            __builder.AddAttribute(23, "onselectionchange", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Onselectionchange));
+            __builder.AddAttribute(24, "ondrag", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondrag));
+            __builder.AddAttribute(25, "ondragend", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragend));
+            __builder.AddAttribute(26, "ondragenter", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragenter));
+            __builder.AddAttribute(27, "ondragleave", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragleave));
+            __builder.AddAttribute(28, "ondragover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragover));
+            __builder.AddAttribute(29, "ondragstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragstart));
+            __builder.AddAttribute(30, "ondrop", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondrop));
+            __builder.AddAttribute(31, "ontouchcancel", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchcancel));
+            __builder.AddAttribute(32, "ontouchend", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchend));
+            __builder.AddAttribute(33, "ontouchmove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchmove));
+            __builder.AddAttribute(34, "ontouchstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchstart));
+            __builder.AddAttribute(35, "ontouchenter", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchenter));
+            __builder.AddAttribute(36, "ontouchleave", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchleave));
+            __builder.AddAttribute(37, "oncopy", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Oncopy));
+            __builder.AddAttribute(38, "oncut", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Oncut));
+            __builder.AddAttribute(39, "onpaste", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Onpaste));
             __builder.AddMarkupContent(40, "\r\n    ");
             __builder.OpenComponent<CascadingValue<EjsTab>>(41);
             __builder.AddAttribute(42, "Value", this);
@@ -73,9 +73,9 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
 
         #nullable enable
         [Parameter]
-        protected override string? ID { get; set; }
+        public override string? ID { get; set; }
         [Parameter]
-        protected RenderFragment? ChildContent { get; set; }
+        public RenderFragment? ChildContent { get; set; }
 #nullable restore
         #nullable enable
         [Parameter]
@@ -323,158 +323,158 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
     }
         #nullable enable
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Onchange {get; set;}
+        public EventCallback<UIChangeEventArgs> Onchange {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIChangeEventArgs> Oninput {get; set;}
+        public EventCallback<UIChangeEventArgs> Oninput {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onblur {get; set;}
+        public EventCallback<UIFocusEventArgs> Onblur {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocus {get; set;}
+        public EventCallback<UIFocusEventArgs> Onfocus {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusout {get; set;}
+        public EventCallback<UIFocusEventArgs> Onfocusout {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIFocusEventArgs> Onfocusin {get; set;}
+        public EventCallback<UIFocusEventArgs> Onfocusin {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onclick {get; set;}
+        public EventCallback<UIMouseEventArgs> Onclick {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousemove {get; set;}
+        public EventCallback<UIMouseEventArgs> Onmousemove {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseover {get; set;}
+        public EventCallback<UIMouseEventArgs> Onmouseover {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseout {get; set;}
+        public EventCallback<UIMouseEventArgs> Onmouseout {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmousedown {get; set;}
+        public EventCallback<UIMouseEventArgs> Onmousedown {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Onmouseup {get; set;}
+        public EventCallback<UIMouseEventArgs> Onmouseup {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIMouseEventArgs> Ondblclick {get; set;}
+        public EventCallback<UIMouseEventArgs> Ondblclick {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeydown {get; set;}
+        public EventCallback<UIKeyboardEventArgs> Onkeydown {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeyup {get; set;}
+        public EventCallback<UIKeyboardEventArgs> Onkeyup {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIKeyboardEventArgs> Onkeypress {get; set;}
+        public EventCallback<UIKeyboardEventArgs> Onkeypress {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselect {get; set;}
+        public EventCallback<UIEventArgs> Onselect {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIEventArgs> Onsubmit {get; set;}
+        public EventCallback<UIEventArgs> Onsubmit {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIEventArgs> Oninvalid {get; set;}
+        public EventCallback<UIEventArgs> Oninvalid {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIEventArgs> Onreset {get; set;}
+        public EventCallback<UIEventArgs> Onreset {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectstart {get; set;}
+        public EventCallback<UIEventArgs> Onselectstart {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIEventArgs> Onselectionchange {get; set;}
+        public EventCallback<UIEventArgs> Onselectionchange {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrag {get; set;}
+        public EventCallback<UIDragEventArgs> Ondrag {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragend {get; set;}
+        public EventCallback<UIDragEventArgs> Ondragend {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragenter {get; set;}
+        public EventCallback<UIDragEventArgs> Ondragenter {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragleave {get; set;}
+        public EventCallback<UIDragEventArgs> Ondragleave {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragover {get; set;}
+        public EventCallback<UIDragEventArgs> Ondragover {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondragstart {get; set;}
+        public EventCallback<UIDragEventArgs> Ondragstart {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIDragEventArgs> Ondrop {get; set;}
+        public EventCallback<UIDragEventArgs> Ondrop {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchcancel {get; set;}
+        public EventCallback<UITouchEventArgs> Ontouchcancel {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchend {get; set;}
+        public EventCallback<UITouchEventArgs> Ontouchend {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchmove {get; set;}
+        public EventCallback<UITouchEventArgs> Ontouchmove {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchstart {get; set;}
+        public EventCallback<UITouchEventArgs> Ontouchstart {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchenter {get; set;}
+        public EventCallback<UITouchEventArgs> Ontouchenter {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UITouchEventArgs> Ontouchleave {get; set;}
+        public EventCallback<UITouchEventArgs> Ontouchleave {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Oncopy {get; set;}
+        public EventCallback<UIClipboardEventArgs> Oncopy {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Oncut {get; set;}
+        public EventCallback<UIClipboardEventArgs> Oncut {get; set;}
         #nullable restore
         #nullable enable
         [Parameter]
-        protected EventCallback<UIClipboardEventArgs> Onpaste {get; set;}
+        public EventCallback<UIClipboardEventArgs> Onpaste {get; set;}
         #nullable restore
 
-                protected override void OnInit()
+                protected override void OnInitialized()
                {
                     if (ID == null)
                     {

@@ -6,7 +6,7 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
     /// <summary>Specifies animation settings provided to expand or collapse animation while toggling node expanding state.</summary>
     public class TreeViewNodeAnimationSettings : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Re-cascades this instance under the same name "CompParent" it receives, so nested
             // content sees these settings rather than the tree view.
@@ -26,7 +26,7 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
         /// <summary>Specifies the parent of TreeView Node Animation Settings.</summary>
         [CascadingParameter(Name = "CompParent")] protected EjsTreeView Parent { get; set; }
         /// <summary>Specifies the child contents of Node Animation Settings.</summary>
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
         /// <summary>Specifies the information about sliding effect applied while collapsing the node.</summary>
         [Parameter]
         [DefaultValue(null)]
@@ -42,7 +42,7 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
         /// the cascaded parent's Animation. Parent is only set when an ancestor cascades a value
         /// named "CompParent", so placing this outside a tree view leaves it null here.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Animation = this;
         }

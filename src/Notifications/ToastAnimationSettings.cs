@@ -28,7 +28,7 @@ namespace Syncfusion.EJ2.RazorComponents.Notifications
         /// This wraps the child content in a "CompParent" cascade that carries this animation
         /// settings instance.
         /// </summary>
-        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
         // Keep the sequence numbers constant between renders so that the diff can match frames.
         __Blazor.Syncfusion.EJ2.RazorComponents.Notifications.ToastAnimationSettings.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
@@ -58,7 +58,7 @@ __builder2.AddMarkupContent(6, "\r\n");
         ///<br /> 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }                
+        public RenderFragment ChildContent { get; set; }                
             
 		/// <summary>
         /// Configure the animation effect of the Toast while hiding it from an user interface such as, 'FadeIn', 'FadeOut', 'FadeZoomIn'. 
@@ -90,7 +90,7 @@ __builder2.AddMarkupContent(6, "\r\n");
         /// Hands this instance to the parent toast as its Animation. This requires an EjsToast
         /// cascading "CompParent"; otherwise Parent is null and the call throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Replaces any Animation value that was set directly as an attribute on the toast.
             Parent.Animation = this;
@@ -113,7 +113,7 @@ __builder2.AddMarkupContent(6, "\r\n");
         /// <summary>
         /// This cascades this hide-animation instance as "CompParent" to any nested content.
         /// </summary>
-        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
         // Sequence numbers must stay the same across renders.
         __Blazor.Syncfusion.EJ2.RazorComponents.Notifications.ToastAnimationSettingsHide.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
@@ -143,14 +143,14 @@ __builder2.AddMarkupContent(6, "\r\n");
         ///<br /> 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }                
+        public RenderFragment ChildContent { get; set; }                
             
         
         /// <summary>
         /// Parent is typed only as object, so the "Hide" property is found by reflection on the
         /// parent's runtime type.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // If the parent type has no public "Hide" property, this returns null and the SetValue
             // call below throws.

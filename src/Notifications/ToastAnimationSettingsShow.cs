@@ -34,13 +34,13 @@ namespace Syncfusion.EJ2.RazorComponents.Notifications
         [CascadingParameter(Name = "CompParent")]
         protected object Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Parent is resolved by reflection, so any parent exposing a writable Show property works;
         /// a parent without one makes prop null and this call throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             PropertyInfo prop = Parent.GetType().GetProperty("Show");
             // The serialized output is never used.

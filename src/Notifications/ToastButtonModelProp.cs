@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.Notifications
         [CascadingParameter(Name = "CompParent")]
         protected ToastButtonModelProps Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         [Parameter]
         public string Click { get; set; }
         /// <summary>
@@ -52,7 +52,7 @@ namespace Syncfusion.EJ2.RazorComponents.Notifications
         /// Appends on every initialization, and nothing here removes entries, so a re-created tag
         /// adds another entry.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Buttons.Add(this);
         }

@@ -31,13 +31,13 @@ namespace Syncfusion.EJ2.RazorComponents.Notifications
         [CascadingParameter(Name = "CompParent")]
         protected EjsToast Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// The toast receives this same list object rather than a copy, so buttons added later by
         /// child tags still appear in it.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Buttons = this.Buttons;
 

@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.Notifications
         [CascadingParameter(Name = "CompParent")]
         protected EjsToast Parent { get; set; }
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// The Left default matches the DefaultValue attribute, so serializers ignoring defaults
         /// omit it when unchanged.
@@ -52,7 +52,7 @@ namespace Syncfusion.EJ2.RazorComponents.Notifications
         /// <summary>
         /// Throws if the tag is not nested inside an EjsToast, since Parent stays null.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Position= this;
 

@@ -217,7 +217,7 @@ namespace Syncfusion.EJ2.RazorComponents.Notifications
         /// Sequence numbers 0 to 10 must stay fixed across renders so that the renderer can diff
         /// the frames.
         /// </summary>
-        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
         __builder.OpenElement(0, "div");
 // ID must be set before the first render, because the div id and the script calls both use it;
@@ -250,7 +250,7 @@ __builder.CloseElement();
     ///<br /> 
         /// </summary>
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
 		/// <summary>
         /// Specifies the content that is to be displayed inside the control.
@@ -260,7 +260,7 @@ __builder.CloseElement();
     ///<br /> 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
          
         
 		/// <summary>
@@ -638,7 +638,7 @@ __builder.CloseElement();
         /// Assigns an ID only when none was given, so that the div id and the script target match
         /// before the first render.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             if(ID == null)
             {

@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.PdfViewer
         /// The render tree only wraps ChildContent in a cascading value named "CompParent" that
         /// carries this instance, so nested tags can find this settings object as their parent.
         /// </summary>
-        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
         // Sequence numbers 0 to 6 must stay fixed and ascending, because the renderer diffs frames
         // by these numbers between renders.
@@ -64,7 +64,7 @@ __builder2.AddMarkupContent(6, "\r\n");
         ///<br /> 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }                
+        public RenderFragment ChildContent { get; set; }                
             
 		/// <summary>
         /// Sets custom ajax header content.
@@ -86,7 +86,7 @@ __builder2.AddMarkupContent(6, "\r\n");
         /// AjaxHeaders from here. Parent comes from a cascade of the same name; outside an
         /// EjsPdfViewer it is null and this line throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The assignment replaces any earlier value, so if two of these tags sit under one
             // viewer, the one initialised last wins.

@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.PdfViewer
         /// The same cascading wrapper as the other settings tags: nested content receives this
         /// instance under the name "CompParent".
         /// </summary>
-        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
         // Frame sequence numbers must stay constant from one render to the next so that the diff
         // can match frames.
@@ -63,7 +63,7 @@ __builder2.AddMarkupContent(6, "\r\n");
         ///<br /> 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }                
+        public RenderFragment ChildContent { get; set; }                
             
 		/// <summary>
         /// Gets or sets the shortcut toolbar for the PDF Viewer.
@@ -96,7 +96,7 @@ __builder2.AddMarkupContent(6, "\r\n");
         /// and the tooltip flag from it. This throws when no EjsPdfViewer cascades "CompParent"
         /// from above.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The last tag to initialise replaces any earlier one. ShowTooltip is a non-nullable
             // bool, so it reaches the parent as false when it is not set, despite its null default

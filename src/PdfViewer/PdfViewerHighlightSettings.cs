@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.PdfViewer
         /// This wraps the child content in a "CompParent" cascade that carries this highlight
         /// settings instance.
         /// </summary>
-        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
         // Keep the sequence numbers constant; the renderer uses them to match frames between
         // renders.
@@ -62,7 +62,7 @@ __builder2.AddMarkupContent(6, "\r\n");
         ///<br /> 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }                
+        public RenderFragment ChildContent { get; set; }                
             
 		/// <summary>
         /// Gets or sets the author name of the annotation. 
@@ -127,7 +127,7 @@ __builder2.AddMarkupContent(6, "\r\n");
         /// Registers this instance as the parent viewer's highlight settings. This needs an
         /// EjsPdfViewer cascading "CompParent"; without one, Parent is null and this throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Opacity is a non-nullable double, so an unset value is 0 rather than null. With
             // DefaultValue(null) it never equals the declared default, so a serializer that skips

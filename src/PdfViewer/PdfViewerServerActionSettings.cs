@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.PdfViewer
         /// This wraps the child content in a "CompParent" cascade that carries this server action
         /// settings instance.
         /// </summary>
-        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
         // Sequence numbers must stay stable between renders so that the diff can pair frames.
         __Blazor.Syncfusion.EJ2.RazorComponents.PdfViewer.PdfViewerServerActionSettings.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
@@ -61,7 +61,7 @@ __builder2.AddMarkupContent(6, "\r\n");
         ///<br /> 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }                
+        public RenderFragment ChildContent { get; set; }                
             
 		/// <summary>
         /// Downloads the document in the specified URL for the Download option in the toolbar. 
@@ -138,7 +138,7 @@ __builder2.AddMarkupContent(6, "\r\n");
         /// Unload on the parent viewer. Any of them left null stays null on this object, and this
         /// code supplies no fallback.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Throws when this tag is not nested inside an EjsPdfViewer. A second tag of this kind
             // overwrites the first.

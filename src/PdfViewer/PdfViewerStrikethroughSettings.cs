@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.PdfViewer
         /// This wraps the child content in a "CompParent" cascade that carries this strikethrough
         /// settings instance.
         /// </summary>
-        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
         // Keep the sequence numbers unchanged across renders, since the renderer matches frames by
         // them.
@@ -62,7 +62,7 @@ __builder2.AddMarkupContent(6, "\r\n");
         ///<br /> 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }                
+        public RenderFragment ChildContent { get; set; }                
             
 		/// <summary>
         /// Gets or sets the author name of the annotation. 
@@ -127,7 +127,7 @@ __builder2.AddMarkupContent(6, "\r\n");
         /// Registers this instance as the parent viewer's strikethrough settings, and it throws
         /// without an EjsPdfViewer cascading "CompParent".
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Opacity is a double and cannot be null, so it is 0 when unset. The last
             // strikethrough tag to initialise replaces any earlier one.

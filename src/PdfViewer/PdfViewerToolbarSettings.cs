@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.PdfViewer
         /// This wraps the child content in a "CompParent" cascade that carries this toolbar
         /// settings instance.
         /// </summary>
-        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
         // Sequence numbers must remain the same on every render so that the diff can match frames.
         __Blazor.Syncfusion.EJ2.RazorComponents.PdfViewer.PdfViewerToolbarSettings.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
@@ -62,7 +62,7 @@ __builder2.AddMarkupContent(6, "\r\n");
         ///<br /> 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }                
+        public RenderFragment ChildContent { get; set; }                
             
 		/// <summary>
         /// Hides or shows toolbar items based on the Boolean value ‘showTooltip’ 
@@ -94,7 +94,7 @@ __builder2.AddMarkupContent(6, "\r\n");
         /// Registers this instance as the parent viewer's toolbar settings, and it throws when no
         /// EjsPdfViewer cascades "CompParent".
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // ShowTooltip is a plain bool, so leaving it unset passes false to the parent. A later
             // toolbar tag overwrites this one.

@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.PdfViewer
         /// This wraps the child content in a "CompParent" cascade that carries this underline
         /// settings instance.
         /// </summary>
-        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
         // Keep the sequence numbers constant between renders so that the diff can pair frames.
         __Blazor.Syncfusion.EJ2.RazorComponents.PdfViewer.PdfViewerUnderlineSettings.TypeInference.CreateCascadingValue_0(__builder, 0, 1, 
@@ -61,7 +61,7 @@ __builder2.AddMarkupContent(6, "\r\n");
         ///<br /> 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }                
+        public RenderFragment ChildContent { get; set; }                
             
 		/// <summary>
         /// Gets or sets the author name of the annotation. 
@@ -126,7 +126,7 @@ __builder2.AddMarkupContent(6, "\r\n");
         /// Registers this instance as the parent viewer's underline settings, and it throws when no
         /// EjsPdfViewer cascades "CompParent".
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Opacity is a non-nullable double that defaults to 0, not null. The last underline
             // tag to initialise wins.

@@ -23,7 +23,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Specifies child content. 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines the formula expression of the calculated field.
@@ -56,7 +56,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Parent must be a PivotViewCalculatedFieldSettings; any other ancestor cascaded as
         /// "CompParent" leaves Parent null. Formula and Name are not checked here.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.CalculatedFieldSettings.Add(this);
         }
@@ -84,7 +84,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Specifies child content. 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -99,7 +99,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// The data source gets this list by reference before the child fields add themselves, so
         /// later additions stay visible to it.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.CalculatedFieldSettings = this.CalculatedFieldSettings;
         }

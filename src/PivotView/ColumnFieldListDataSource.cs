@@ -28,9 +28,9 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         protected PivotFieldListDataSource Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Gives the parent the same list instance, so rows added to Columns later also appear
             // in Parent.Columns. Parent is null unless an ancestor cascades "CompParent".

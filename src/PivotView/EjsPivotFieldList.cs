@@ -230,14 +230,14 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// not sent to the browser control as settings.
         /// </summary>
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
         /// <summary>
         /// The dot-separated control path for the browser side. OnInit also derives the generated
         /// ID prefix from its second segment.
         /// </summary>
         protected override string NameSpace { get; set; } = "ejs.pivotview.PivotFieldList";
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defaults to an empty string rather than null, which matches the DefaultValue attribute.
@@ -276,7 +276,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Runs before the first render, which guarantees that BuildRenderTree always has an ID to
         /// write onto the container div.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // A caller-supplied ID is kept as is. Only a missing ID is generated, and this happens
             // once at initialization, so the container element keeps the same id across renders.

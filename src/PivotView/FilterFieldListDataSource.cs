@@ -37,13 +37,13 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// The list instance is shared, not copied, so rows that children add later are seen by the
         /// parent.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Filters = Filters;
         }

@@ -25,7 +25,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Specifies child content. 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
                 
         /// <summary>
         /// Defines the end value of the field members for grouping.
@@ -102,7 +102,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Parent is null if this tag is used outside a group settings tag, and OnInit then throws.
         /// Each initialization adds another entry, so duplicates are not filtered.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
                 Parent.GroupSettings.Add(this);
         }
@@ -131,7 +131,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Specifies child content. 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -147,7 +147,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// child tags add later are seen through that reference, so replacing the list afterwards
         /// would detach them.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
                 Parent.GroupSettings = this.GroupSettings;
         }

@@ -36,9 +36,9 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         protected PivotFieldListCalculatedFieldSettings Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Runs once per component instance, so each calculated field is appended to the
             // parent's list in the order it appears in markup. Nothing removes an entry when the

@@ -25,10 +25,10 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         protected PivotFieldListDataSource Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Passes the list itself, not a copy, so children that register later in their own
             // OnInit still show up on the data source.

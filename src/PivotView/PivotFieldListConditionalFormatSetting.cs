@@ -74,13 +74,13 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Appends on every initialization of a new instance, keeping markup order. The list is
         /// never cleared here, so re-created instances add further entries.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.ConditionalFormatSettings.Add(this);
         }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)

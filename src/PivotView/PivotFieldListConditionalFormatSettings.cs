@@ -24,10 +24,10 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         protected PivotFieldListDataSource Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Shares the live list reference, so rules added by children after this point are
             // still visible on the data source.

@@ -23,9 +23,9 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         protected EjsPivotFieldList Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Registers this whole instance as the field list's data source, so values set later
             // on its properties are seen through the same reference.
@@ -119,7 +119,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Paired with Data by name, which allows two-way binding of Data in markup.
         /// </summary>
         [Parameter]  
-        protected EventCallback<object> DataChanged { get; set; }
+        public EventCallback<object> DataChanged { get; set; }
 
         /// <summary>
         /// Specifies the collection of drilled members.

@@ -46,13 +46,13 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Any content placed here is rendered inside this member's cascading scope.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Each instance appends itself once, in markup order. If two members share the same Name,
         /// both are kept.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.DrilledMembers.Add(this);
         }

@@ -22,9 +22,9 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         protected PivotFieldListDataSource Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Hands over the live list, so children registered afterwards are still included.
             Parent.DrilledMembers = DrilledMembers;

@@ -81,14 +81,14 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Type has no initializer, so it takes the enum's zero value. That value matches the
         /// FilterType.Include default declared above only if Include is the zero member.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Appended in markup order, with no de-duplication by Name.
             Parent.FilterSettings.Add(this);
         }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
         /// <summary>

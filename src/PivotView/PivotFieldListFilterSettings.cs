@@ -24,14 +24,14 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         protected PivotFieldListDataSource Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
         /// <summary>
         /// Assigns the list by reference, so child filters that register later still reach the data
         /// source.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.FilterSettings = FilterSettings;
         }

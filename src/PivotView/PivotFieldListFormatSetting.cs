@@ -112,7 +112,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Appended once per instance, in markup order. If two formats share the same Name, both
         /// are kept.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.FormatSettings.Add(this);
         }
@@ -121,7 +121,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Rendered inside this format's cascading scope.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
         /// <summary>

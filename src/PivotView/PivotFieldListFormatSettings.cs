@@ -24,14 +24,14 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         protected PivotFieldListDataSource Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
         /// <summary>
         /// Shares the list reference, so formats added by children later are still seen by the data
         /// source.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.FormatSettings = FormatSettings;
         }

@@ -28,7 +28,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Specifies child content. 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
               
         /// <summary>
         /// Specifies the axis of the field.
@@ -116,7 +116,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Runs only when a FilterFieldListDataSource is cascaded as "CompParent". Placed directly
         /// inside PivotFieldListRows, Parent is null, because the cascaded type does not match.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
                 Parent.Filters.Add(this);
         }
@@ -145,7 +145,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Specifies child content. 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -160,7 +160,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Assigns the list before any children initialize, so the data source and this tag share
         /// one list object.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
                 Parent.Rows = this.Rows;
         }

@@ -23,7 +23,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Specifies child content. 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
                 
         /// <summary>
         /// Defines the background color of the grid cell.
@@ -78,7 +78,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// A second style tag under the same parent replaces the first; the last one initialized
         /// wins.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
                 Parent.Style = this;
         }

@@ -26,7 +26,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Specifies child content. 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
                 
         /// <summary>
         /// Specifies the delimitter for header
@@ -72,7 +72,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Replaces any earlier value-sort settings on the data source; the last tag initialized
         /// takes effect.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
                 Parent.ValueSortSettings = this;
         }

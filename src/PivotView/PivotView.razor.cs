@@ -26,13 +26,13 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// generates one.
         /// </summary>
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         /// <summary>
         /// Runs before the first render, so the div emitted by BuildRenderTree always carries a
         /// non-null id.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Only a null ID is replaced; an empty string supplied by the page is kept as it is.
             if (ID == null)
@@ -50,7 +50,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// data sources can find this instance.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Enables or disables rendering of calculated fields in the field list of PivotView. By default, calculated fields are not included to the report.
@@ -153,7 +153,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// reference changes.
         /// </summary>
         [Parameter]
-        protected EventCallback<object> DataSourceChanged { get; set; }
+        public EventCallback<object> DataSourceChanged { get; set; }
 
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Specifies child content. 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
                 
         /// <summary>
         /// Specifies whether new row can be added to pivotview editing. 
@@ -114,7 +114,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Requires an EjsPivotView cascaded as "CompParent". A later edit settings tag replaces
         /// this one.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
                 Parent.EditSettings = this;
         }

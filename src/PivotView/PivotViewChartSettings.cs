@@ -43,7 +43,7 @@ public class PivotViewChartSettings : ComponentBase
     /// Gets or sets the child content.
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     /// <summary>
     /// Triggers after animation completes.
     /// </summary>
@@ -366,7 +366,7 @@ public class PivotViewChartSettings : ComponentBase
     /// Runs once, when the component is first initialised. Parameter changes after that are seen
     /// only because the parent keeps a reference to this same instance.
     /// </summary>
-    protected override void OnInit()
+    protected override void OnInitialized()
     {
         // Assigns rather than adds, so if two chart settings components sit under one pivot view,
         // the one initialised last replaces the other.

@@ -39,7 +39,7 @@ public class PivotViewColumn : ComponentBase
     /// Gets or sets the child content.
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     /// <summary>
     /// Options to show the summary values in columns or rows.
     /// > * column -  PivotView shows the summary values in columns.
@@ -117,7 +117,7 @@ public class PivotViewColumn : ComponentBase
     /// Columns are appended in the order they initialise, which follows markup order, so the list
     /// keeps the column order from the page.
     /// </summary>
-    protected override void OnInit()
+    protected override void OnInitialized()
     {
         // Nothing ever removes an entry from the list. Each new initialisation of a column adds
         // another entry, so duplicates are possible.

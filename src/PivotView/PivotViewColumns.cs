@@ -32,7 +32,7 @@ public class PivotViewColumns : ComponentBase
     /// Gets or sets the child content.
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     /// <summary>
     /// Options to customize the summary values that need to be displayed for the data field.
     /// </summary>
@@ -41,7 +41,7 @@ public class PivotViewColumns : ComponentBase
     /// The parent receives the list by reference, so it also sees the columns that are added after
     /// this point.
     /// </summary>
-    protected override void OnInit()
+    protected override void OnInitialized()
     {
         Parent.Columns = Columns;
     }

@@ -34,7 +34,7 @@ public class PivotViewConditionalFormatSetting : ComponentBase
     /// Gets or sets the child content.
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     /// <summary>
     /// Options to specify conditions that used in conditional formatting.
     /// </summary>
@@ -82,7 +82,7 @@ public class PivotViewConditionalFormatSetting : ComponentBase
     /// Rules are added in initialisation order, which keeps the markup order. Repeated
     /// initialisation adds duplicate entries, because the code never removes any.
     /// </summary>
-    protected override void OnInit()
+    protected override void OnInitialized()
     {
         Parent.ConditionalFormatSettings.Add(this);
     }

@@ -31,7 +31,7 @@ public class PivotViewConditionalFormatSettings : ComponentBase
     /// Gets or sets the child content.
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     /// <summary>
     /// Options to customize the conditional formatting settings.
     /// </summary>
@@ -40,7 +40,7 @@ public class PivotViewConditionalFormatSettings : ComponentBase
     /// Hands over the list reference rather than a copy, so rules that children add later still
     /// reach the data source.
     /// </summary>
-    protected override void OnInit()
+    protected override void OnInitialized()
     {
         Parent.ConditionalFormatSettings = ConditionalFormatSettings;
     }

@@ -34,7 +34,7 @@ public class PivotViewConditionalSetting : ComponentBase
     /// Gets or sets the child content.
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     /// <summary>
     /// Options to customize the conditional formatting of cells based on conditions. <br /><br />
     /// Available options are:
@@ -83,7 +83,7 @@ public class PivotViewConditionalSetting : ComponentBase
     /// Appends this setting in markup order. Nothing removes it again, so each new initialisation
     /// adds another entry.
     /// </summary>
-    protected override void OnInit()
+    protected override void OnInitialized()
     {
         Parent.ConditionalSettings.Add(this);
     }

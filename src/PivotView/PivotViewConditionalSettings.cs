@@ -32,7 +32,7 @@ public class PivotViewConditionalSettings : ComponentBase
     /// Gets or sets the child content.
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     /// <summary>
     /// Options to customize the conditional formatting settings. <br /><br />
     /// </summary>
@@ -40,7 +40,7 @@ public class PivotViewConditionalSettings : ComponentBase
     /// <summary>
     /// Shares the live list, so the parent sees entries that children add after this assignment.
     /// </summary>
-    protected override void OnInit()
+    protected override void OnInitialized()
     {
         Parent.ConditionalSettings = ConditionalSettings;
     }

@@ -38,7 +38,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         [CascadingParameter(Name = "CompParent")]        
         protected EjsPivotView Parent { get; set; }
         
-        [Parameter]         protected RenderFragment ChildContent { get; set; }
+        [Parameter]         public RenderFragment ChildContent { get; set; }
         [Parameter]       
         [DefaultValue(false)]
         [JsonProperty("allowLabelFilter")]
@@ -196,7 +196,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Registers with the parent before the first render; with no EjsPivotView ancestor, Parent
         /// is null and this throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.DataSource = this;
            

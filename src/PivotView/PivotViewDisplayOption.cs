@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         [CascadingParameter(Name = "CompParent")]        
         protected EjsPivotView Parent { get; set; }
         
-        [Parameter]         protected RenderFragment ChildContent { get; set; }
+        [Parameter]         public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// The property initialiser matches DefaultValue, so the default applies even when markup
         /// leaves the attribute unset.
@@ -52,7 +52,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Stores this instance on the pivot view; a second display-option element would replace
         /// the first.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.DisplayOption = this;
            

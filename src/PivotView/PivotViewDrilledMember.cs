@@ -29,7 +29,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         [CascadingParameter(Name = "CompParent")]        
         protected PivotViewDrilledMembers Parent { get; set; }
         
-        [Parameter]         protected RenderFragment ChildContent { get; set; }
+        [Parameter]         public RenderFragment ChildContent { get; set; }
         [Parameter]       
         [DefaultValue(null)]
         [JsonProperty("delimiter")]
@@ -53,7 +53,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Members are appended in the order they initialise, which follows markup order; nothing
         /// removes one when the element is disposed, so a re-created element is added again.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.DrilledMembers.Add(this);
            

@@ -30,14 +30,14 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         [CascadingParameter(Name = "CompParent")]        
         protected PivotViewDataSource Parent { get; set; }
         
-        [Parameter]         protected RenderFragment ChildContent { get; set; }
+        [Parameter]         public RenderFragment ChildContent { get; set; }
         
 
         /// <summary>
         /// The list is passed by reference before any child initialises, which is why children that
         /// add themselves afterwards still reach the data source.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.DrilledMembers = DrilledMembers;
            

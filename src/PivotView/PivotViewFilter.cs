@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         [CascadingParameter(Name = "CompParent")]        
         protected PivotViewFilters Parent { get; set; }
         
-        [Parameter]         protected RenderFragment ChildContent { get; set; }
+        [Parameter]         public RenderFragment ChildContent { get; set; }
         [Parameter]       
         [DefaultValue(null)]
         [JsonProperty("axis")]
@@ -83,7 +83,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Appends in initialisation order; a duplicate Name is added as a separate entry, and
         /// disposing the element does not remove it.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Filters.Add(this);
            

@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         [CascadingParameter(Name = "CompParent")]        
         protected PivotViewFilterSettings Parent { get; set; }
         
-        [Parameter]         protected RenderFragment ChildContent { get; set; }
+        [Parameter]         public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Defaults to DoesNotEquals; serialised by name through StringEnumConverter.
         /// </summary>
@@ -83,7 +83,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// <summary>
         /// Entries accumulate in markup order and are never removed when the element is disposed.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.FilterSettings.Add(this);
            

@@ -30,13 +30,13 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         [CascadingParameter(Name = "CompParent")]        
         protected PivotViewDataSource Parent { get; set; }
         
-        [Parameter]         protected RenderFragment ChildContent { get; set; }
+        [Parameter]         public RenderFragment ChildContent { get; set; }
         
 
         /// <summary>
         /// Replaces any FilterSettings value set on the data source from markup.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.FilterSettings = FilterSettings;
            

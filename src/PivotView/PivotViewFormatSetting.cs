@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         [CascadingParameter(Name = "CompParent")]        
         protected PivotViewFormatSettings Parent { get; set; }
         
-        [Parameter]         protected RenderFragment ChildContent { get; set; }
+        [Parameter]         public RenderFragment ChildContent { get; set; }
         [Parameter]       
         [DefaultValue(null)]
         [JsonProperty("currency")]
@@ -97,7 +97,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// <summary>
         /// Appended in initialisation order; two entries with the same Name are both kept.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.FormatSettings.Add(this);
            

@@ -37,7 +37,7 @@ public class PivotViewGridSettings : ComponentBase
 	/// </summary>
 	[CascadingParameter(Name ="CompParent")] protected EjsPivotView Parent{ get; set; }
 
-	[Parameter] protected RenderFragment ChildContent { get; set; }
+	[Parameter] public RenderFragment ChildContent { get; set; }
 
 	/// <summary>
 	/// The event parameters are plain strings and have no JsonProperty attribute, unlike the option
@@ -155,7 +155,7 @@ public class PivotViewGridSettings : ComponentBase
 	/// instance before any nested settings initialise. If Parent is null, this throws a
 	/// NullReferenceException.
 	/// </summary>
-	protected override void OnInit()
+	protected override void OnInitialized()
 	{
 		Parent.GridSettings = this;
 	}

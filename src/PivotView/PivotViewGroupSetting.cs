@@ -32,7 +32,7 @@ public class PivotViewGroupSetting : ComponentBase
 	/// </summary>
 	[CascadingParameter(Name ="CompParent")] protected PivotViewGroupSettings Parent{ get; set; }
 
-	[Parameter] protected RenderFragment ChildContent { get; set; }
+	[Parameter] public RenderFragment ChildContent { get; set; }
 
 	[Parameter]
 	[JsonProperty("endingAt")]
@@ -74,7 +74,7 @@ public class PivotViewGroupSetting : ComponentBase
 	/// <summary>
 	/// Entries are appended in initialisation order, and nothing prevents duplicates.
 	/// </summary>
-	protected override void OnInit()
+	protected override void OnInitialized()
 	{
 		Parent.GroupSettings.Add(this);
 	}

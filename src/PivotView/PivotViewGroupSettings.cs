@@ -26,7 +26,7 @@ public class PivotViewGroupSettings : ComponentBase
 
 	[CascadingParameter(Name ="CompParent")] protected PivotViewDataSource Parent{ get; set; }
 
-	[Parameter] protected RenderFragment ChildContent { get; set; }
+	[Parameter] public RenderFragment ChildContent { get; set; }
 
 
 
@@ -44,7 +44,7 @@ public class PivotViewGroupSettings : ComponentBase
 	/// This runs before the children initialise, so the parent receives the list while it is still
 	/// empty, and the list fills as each child appends itself.
 	/// </summary>
-	protected override void OnInit()
+	protected override void OnInitialized()
 	{
 		Parent.GroupSettings = GroupSettings;
 	}

@@ -32,7 +32,7 @@ public class PivotViewGroupingBarSettings : ComponentBase
 	/// </summary>
 	[CascadingParameter(Name ="CompParent")] protected EjsPivotView Parent{ get; set; }
 
-	[Parameter] protected RenderFragment ChildContent { get; set; }
+	[Parameter] public RenderFragment ChildContent { get; set; }
 
 	[Parameter]
 	[JsonProperty("allowDragAndDrop")]
@@ -75,7 +75,7 @@ public class PivotViewGroupingBarSettings : ComponentBase
 	/// This replaces any GroupingBarSettings already held by the parent, so with several instances
 	/// the last one to initialise wins.
 	/// </summary>
-	protected override void OnInit()
+	protected override void OnInitialized()
 	{
 		Parent.GroupingBarSettings = this;
 	}

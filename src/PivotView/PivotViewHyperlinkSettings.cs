@@ -31,7 +31,7 @@ public class PivotViewHyperlinkSettings : ComponentBase
 	/// </summary>
 	[CascadingParameter(Name ="CompParent")] protected EjsPivotView Parent{ get; set; }
 
-	[Parameter] protected RenderFragment ChildContent { get; set; }
+	[Parameter] public RenderFragment ChildContent { get; set; }
 
 	[Parameter]
 	[JsonProperty("conditionalSettings")]
@@ -82,7 +82,7 @@ public class PivotViewHyperlinkSettings : ComponentBase
 	/// This overwrites any earlier HyperlinkSettings on the parent, so the last instance to
 	/// initialise wins.
 	/// </summary>
-	protected override void OnInit()
+	protected override void OnInitialized()
 	{
 		Parent.HyperlinkSettings = this;
 	}

@@ -33,7 +33,7 @@ public class PivotViewPivotSeries : ComponentBase
 	/// </summary>
 	[CascadingParameter(Name ="CompParent")] protected PivotViewChartSettings Parent{ get; set; }
 
-	[Parameter] protected RenderFragment ChildContent { get; set; }
+	[Parameter] public RenderFragment ChildContent { get; set; }
 
 	[Parameter]
 	[JsonProperty("animation")]
@@ -195,7 +195,7 @@ public class PivotViewPivotSeries : ComponentBase
 	/// This is a single assignment rather than a list, so a second series instance replaces the
 	/// first.
 	/// </summary>
-	protected override void OnInit()
+	protected override void OnInitialized()
 	{
 		Parent.ChartSeries = this;
 	}

@@ -31,7 +31,7 @@ public class PivotViewRow : ComponentBase
 	/// </summary>
 	[CascadingParameter(Name ="CompParent")] protected PivotViewRows Parent{ get; set; }
 
-	[Parameter] protected RenderFragment ChildContent { get; set; }
+	[Parameter] public RenderFragment ChildContent { get; set; }
 
 	[Parameter]
 	[JsonProperty("axis")]
@@ -84,7 +84,7 @@ public class PivotViewRow : ComponentBase
 	/// Rows appear in initialisation order, which follows markup order. Nothing removes an entry
 	/// when this component is disposed, and nothing rejects duplicates.
 	/// </summary>
-	protected override void OnInit()
+	protected override void OnInitialized()
 	{
 		Parent.Rows.Add(this);
 	}

@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Content property.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// The same list instance is handed to the parent in OnInit, so row tags added to it later
@@ -51,7 +51,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// <summary>
         /// Initialization for tag
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This replaces any Rows list the parent already held, and it throws when the tag is
             // placed outside a PivotViewDataSource, because Parent is then null.

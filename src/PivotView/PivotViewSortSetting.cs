@@ -59,12 +59,12 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Content property
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Initialization for tag
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Each render of this tag in the markup appends a new entry, so two tags for the same
             // field name give two entries, kept in markup order. Parent is null outside a

@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Content property.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// <summary>
         /// Initialization for tag.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This overwrites the parent's SortSettings with the live list, so an empty block of
             // tags leaves the parent with an empty list, not null.

@@ -72,12 +72,12 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Content property
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Initialization for tag
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Only one style is kept per conditional format setting, so a second Style tag in the
             // same setting replaces the first. Parent must be a PivotViewConditionalFormatSetting;

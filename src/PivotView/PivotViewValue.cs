@@ -109,12 +109,12 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Content property
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Initialization for tag
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Tags are added in the order they run OnInit, and no check is made for a duplicate
             // Name. ShowSubTotals starts as true, so a tag that leaves it out still shows

@@ -68,12 +68,12 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Content property
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Initialization for tag
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // There is a single value-sort object per data source, and the last tag to run OnInit
             // wins. SortOrder is set to None by parsing the enum name, so it matches its

@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Content property.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// <summary>
         /// Initialization for tag.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This replaces the parent's Values with this list, which starts empty when no child
             // tags are present.

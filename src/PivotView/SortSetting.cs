@@ -27,7 +27,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Specifies child content. 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
                 
         /// <summary>
         /// Defines the field name of the group.
@@ -61,7 +61,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Requires a PivotFieldListSortSettings ancestor, or Parent is null. Two entries with the
         /// same Name are both kept.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
                 Parent.SortSettings.Add(this);
         }
@@ -89,7 +89,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Specifies child content. 
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -103,7 +103,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// <summary>
         /// Shares the reference while the list is empty; child sort entries add to it afterwards.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
                 Parent.SortSettings = this.SortSettings;
         }

@@ -39,7 +39,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Content property.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// <summary>
         /// Initialization for tag.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This replaces the field-list parent's Values. Parent must be a
             // PivotFieldListDataSource; elsewhere it is null and this line throws.

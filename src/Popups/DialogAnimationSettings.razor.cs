@@ -22,7 +22,7 @@ namespace Syncfusion.EJ2.RazorComponents.Popups
         protected EjsDialog Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace Syncfusion.EJ2.RazorComponents.Popups
         /// Runs once when the component first initializes, so later parameter changes rely on
         /// Parent still holding this same reference.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Registers this instance as the dialog's animation settings, so the dialog serializes
             // this object. If several are nested, the last one to initialize wins.

@@ -23,7 +23,7 @@ namespace Syncfusion.EJ2.RazorComponents.Popups
         protected DialogButtons Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
         /// <summary>
         /// Stored as a plain string and not serialized, because it carries no JsonProperty
@@ -54,7 +54,7 @@ namespace Syncfusion.EJ2.RazorComponents.Popups
         /* Init */
 
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Appends on every first initialization and never removes. The order of buttons
             // follows the order in which children initialize, and a re-created button is added

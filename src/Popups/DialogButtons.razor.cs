@@ -18,7 +18,7 @@ namespace Syncfusion.EJ2.RazorComponents.Popups
         protected EjsDialog Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace Syncfusion.EJ2.RazorComponents.Popups
 
         /* Init */
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Hands the dialog the same list instance, not a copy. Buttons that are added later
             // through this list therefore appear in the dialog's Buttons as well.

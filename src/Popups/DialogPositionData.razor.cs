@@ -23,7 +23,7 @@ namespace Syncfusion.EJ2.RazorComponents.Popups
         protected EjsDialog Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace Syncfusion.EJ2.RazorComponents.Popups
         /// Runs once on first initialization. After that the dialog keeps a reference to this
         /// instance, so later X and Y values are read through the same object.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Replaces the dialog's Position object with this component. X and Y are then
             // serialized under the JSON keys "X" and "Y", exactly as named.

@@ -22,11 +22,11 @@ namespace Syncfusion.EJ2.RazorComponents.Popups
         /// method calls below to reach the widget.
         /// </summary>
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /* Register Libraries */
 
@@ -235,7 +235,7 @@ namespace Syncfusion.EJ2.RazorComponents.Popups
 			} 
 		}
 		[Parameter]
-		protected EventCallback<bool> VisibleChanged { get; set; }
+		public EventCallback<bool> VisibleChanged { get; set; }
 
 
         /// <summary>
@@ -481,7 +481,7 @@ namespace Syncfusion.EJ2.RazorComponents.Popups
             EJSIntrop.Invoke<Object>(this.jsRuntime, this.ID, "show", new object[]{isFullScreen}, this.NameSpace, new DotNetObjectRef(this) );
         }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // A generated id is created only when none was supplied, so an explicit ID is never
             // overwritten.

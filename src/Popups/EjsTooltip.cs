@@ -21,7 +21,7 @@ namespace Syncfusion.EJ2.RazorComponents.Popups
         /// segment prefixes generated IDs. Changing its dotted shape changes both.
         /// </summary>
         protected override string NameSpace { get; set; } = "ejs.popups.Tooltip";
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             {
                 // Fixed sequence numbers keep the element and its content in stable positions
@@ -331,12 +331,12 @@ namespace Syncfusion.EJ2.RazorComponents.Popups
         /// </summary>
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Left null when the markup omits it; OnInit then assigns a generated value.
         /// </summary>
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         public void Close(object animation)
         {
@@ -353,7 +353,7 @@ namespace Syncfusion.EJ2.RazorComponents.Popups
             EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "open", new object[] { element, animation }, this.NameSpace, new DotNetObjectRef(this));
         }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
 
             // A caller-supplied ID is kept as given. One is generated only when none was passed,

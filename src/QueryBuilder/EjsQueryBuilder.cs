@@ -41,10 +41,10 @@ namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
         /// <summary> Property Description </summary>
         /// 
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary> Property Description</summary>
         /// 
@@ -440,7 +440,7 @@ namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
         /// Gives the component an ID when none was supplied, because both the div and every interop
         /// call depend on it.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             if (this.ID == null)
             {

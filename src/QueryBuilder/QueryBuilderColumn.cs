@@ -37,7 +37,7 @@ namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
         protected QueryBuilderColumns Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary> Property Description</summary>
         /// 
@@ -121,7 +121,7 @@ namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
         /// here removes one, so columns are listed in the order they initialize and can repeat if a
         /// column initializes again.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Columns.Add(this);
         }

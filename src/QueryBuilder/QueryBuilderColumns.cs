@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
         protected EjsQueryBuilder Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         public List<QueryBuilderColumn> Columns { get; set; } = new List<QueryBuilderColumn>();
 
@@ -38,7 +38,7 @@ namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
         /// Passes the parent a reference to the same list instance, so columns that register later
         /// still show up in EjsQueryBuilder.Columns.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Columns = Columns;
         }

@@ -37,7 +37,7 @@ namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
         protected EjsQueryBuilder Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary> Property Description</summary>
         /// 
@@ -93,7 +93,7 @@ namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
         /// Sets this object as the builder's whole Rule. If there are several rule tags, the last
         /// one to initialize wins.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Rule = this;
         }

@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
         protected EjsQueryBuilder Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary> Property Description</summary>
         /// 
@@ -64,7 +64,7 @@ namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
         /// Replaces the builder's ShowButtons with this instance. All three flags default to true,
         /// so each button stays enabled unless it is set to false.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.ShowButtons = this;
         }

@@ -26,7 +26,7 @@ namespace Syncfusion.EJ2.RazorComponents.RichTextEditor
 		#region Rendering Component
 
 		/* OnInit() Method */
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			// The ID is created only when the markup gives none, so a caller-supplied ID is kept
 			// as given. The script library looks up the element by this ID, so it must be set
@@ -55,29 +55,29 @@ namespace Syncfusion.EJ2.RazorComponents.RichTextEditor
 			builder.AddAttribute(1, "id", this.ID);
 			// Each DOM event is wired to an EventCallback parameter. An unset callback is a
 			// default EventCallback, and invoking that does nothing.
-			builder.AddAttribute(2, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onclick));
-			builder.AddAttribute(3, "ondblclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this,
+			builder.AddAttribute(2, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onclick));
+			builder.AddAttribute(3, "ondblclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this,
 			this.Ondblclick));
-			builder.AddAttribute(4, "onmousedown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this,
+			builder.AddAttribute(4, "onmousedown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this,
 			this.Onmousedown));
-			builder.AddAttribute(5, "onmouseup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this,
+			builder.AddAttribute(5, "onmouseup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this,
 			this.Onmouseup));
-			builder.AddAttribute(6, "onmouseover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this,
+			builder.AddAttribute(6, "onmouseover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this,
 			this.Onmouseover));
-			builder.AddAttribute(7, "onmousemove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this,
+			builder.AddAttribute(7, "onmousemove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this,
 			this.Onmousemove));
-			builder.AddAttribute(8, "onmouseout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this,
+			builder.AddAttribute(8, "onmouseout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this,
 			this.Onmouseout));
 			// selectstart carries no mouse or key data, so it uses the plain UIEventArgs type.
-			builder.AddAttribute(9, "onselectstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this,
+			builder.AddAttribute(9, "onselectstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this,
 			this.Onselectstart));
 			// The three keyboard hooks use UIKeyboardEventArgs, so handlers can read the key that
 			// was pressed.
-			builder.AddAttribute(10, "onkeydown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this,
+			builder.AddAttribute(10, "onkeydown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this,
 			this.Onkeydown));
-			builder.AddAttribute(11, "onkeypress", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this,
+			builder.AddAttribute(11, "onkeypress", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this,
 			this.Onkeypress));
-			builder.AddAttribute(12, "onkeyup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this,
+			builder.AddAttribute(12, "onkeyup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this,
 			this.Onkeyup));
 			// The textarea is closed before the cascading value opens. Child content therefore
 			// renders as a sibling of the textarea, not inside it.
@@ -112,7 +112,7 @@ namespace Syncfusion.EJ2.RazorComponents.RichTextEditor
 
 		/*Component Parameters Section*/
 
-		[Parameter] protected override string ID { get; set; }
+		[Parameter] public override string ID { get; set; }
 		/// <summary>
 		/// The script class name is dotted. OnInit takes segment [1] of this string, so the string
 		/// needs at least two dot-separated parts.
@@ -120,7 +120,7 @@ namespace Syncfusion.EJ2.RazorComponents.RichTextEditor
 		protected override string NameSpace { get; set; } = "ejs.richtexteditor.RichTextEditor";
 
 		/* Renders Child Content */
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 		/// <summary>
 		/// Sets a value indicating whether to enable or disable the RichTextEditor component.
 		/// </summary>
@@ -537,7 +537,7 @@ namespace Syncfusion.EJ2.RazorComponents.RichTextEditor
 			}
 		}
 
-		[Parameter] protected EventCallback<string> ValueChanged { get; set; }
+		[Parameter] public EventCallback<string> ValueChanged { get; set; }
 
 		/// <summary>
 		/// Accepts the template design for the value of the RichTextEditor.
@@ -1057,28 +1057,28 @@ namespace Syncfusion.EJ2.RazorComponents.RichTextEditor
 
 		#region Event management
 		/* Event callback definition */
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onclick { get; set; }
 		/// <summary>
 		/// Each of these EventCallback parameters backs one DOM hook in BuildRenderTree. A rename
 		/// must also change the matching attribute there.
 		/// </summary>
-		[Parameter] protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
-		[Parameter] protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+		[Parameter] public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
 		/// <summary>
 		/// This is the only hook with plain UIEventArgs, to match its registration above.
 		/// </summary>
-		[Parameter] protected EventCallback<UIEventArgs> Onselectstart { get; set; }
+		[Parameter] public EventCallback<UIEventArgs> Onselectstart { get; set; }
 		/// <summary>
 		/// The keyboard callbacks must keep UIKeyboardEventArgs to match the factory type used in
 		/// BuildRenderTree.
 		/// </summary>
-		[Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
-		[Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
-		[Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+		[Parameter] public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+		[Parameter] public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+		[Parameter] public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
 		#endregion Event management
 	}
 }

@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.RichTextEditor
         protected EjsRichTextEditor Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary> Property Description</summary>
         /// 
@@ -78,7 +78,7 @@ namespace Syncfusion.EJ2.RazorComponents.RichTextEditor
         /// Hands this instance to the parent editor, which then reads ItemConfigs, Items, Type,
         /// Enable and EnableFloating from it. A second toolbar settings tag replaces the first.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.ToolbarSettings = this;
         }

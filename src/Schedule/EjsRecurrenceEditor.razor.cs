@@ -23,54 +23,54 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
 			builder.AddAttribute(1, "id", ID);
 			// Every browser event on the div is forwarded to the matching EventCallback parameter.
 			// A callback the page did not set is the default empty EventCallback.
-			builder.AddAttribute(2, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this, Onchange));
-			builder.AddAttribute(3, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this, Oninput));
-			builder.AddAttribute(4, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onblur));
-			builder.AddAttribute(5, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocus));
-			builder.AddAttribute(6, "onfocusout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocusout));
-			builder.AddAttribute(7, "onfocusin", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, Onfocusin));
-			builder.AddAttribute(8, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onclick));
-			builder.AddAttribute(9, "onmousemove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmousemove));
-			builder.AddAttribute(10, "onmouseover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseover));
-			builder.AddAttribute(11, "onmouseout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseout));
-			builder.AddAttribute(12, "onmousedown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmousedown));
-			builder.AddAttribute(13, "onmouseup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Onmouseup));
-			builder.AddAttribute(14, "ondblclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, Ondblclick));
-			builder.AddAttribute(15, "onkeydown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeydown));
-			builder.AddAttribute(16, "onkeyup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeyup));
-			builder.AddAttribute(17, "onkeypress", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, Onkeypress));
-			builder.AddAttribute(18, "onselect", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselect));
-			builder.AddAttribute(19, "onsubmit", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onsubmit));
-			builder.AddAttribute(20, "oninvalid", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Oninvalid));
-			builder.AddAttribute(21, "onreset", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onreset));
-			builder.AddAttribute(22, "onselectstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselectstart));
-			builder.AddAttribute(23, "onselectionchange", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, Onselectionchange));
-			builder.AddAttribute(24, "ondrag", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondrag));
-			builder.AddAttribute(25, "ondragend", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragend));
-			builder.AddAttribute(26, "ondragenter", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragenter));
-			builder.AddAttribute(27, "ondragleave", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragleave));
-			builder.AddAttribute(28, "ondragover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragover));
-			builder.AddAttribute(29, "ondragstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondragstart));
-			builder.AddAttribute(30, "ondrop", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, Ondrop));
-			builder.AddAttribute(31, "ontouchcancel", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchcancel));
-			builder.AddAttribute(32, "ontouchend", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchend));
-			builder.AddAttribute(33, "ontouchmove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchmove));
-			builder.AddAttribute(34, "ontouchstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchstart));
-			builder.AddAttribute(35, "ontouchenter", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchenter));
-			builder.AddAttribute(36, "ontouchleave", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, Ontouchleave));
-			builder.AddAttribute(37, "oncopy", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Oncopy));
-			builder.AddAttribute(38, "oncut", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Oncut));
-			builder.AddAttribute(39, "onpaste", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, Onpaste));
+			builder.AddAttribute(2, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, Onchange));
+			builder.AddAttribute(3, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, Oninput));
+			builder.AddAttribute(4, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onblur));
+			builder.AddAttribute(5, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocus));
+			builder.AddAttribute(6, "onfocusout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocusout));
+			builder.AddAttribute(7, "onfocusin", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, Onfocusin));
+			builder.AddAttribute(8, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onclick));
+			builder.AddAttribute(9, "onmousemove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmousemove));
+			builder.AddAttribute(10, "onmouseover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseover));
+			builder.AddAttribute(11, "onmouseout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseout));
+			builder.AddAttribute(12, "onmousedown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmousedown));
+			builder.AddAttribute(13, "onmouseup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Onmouseup));
+			builder.AddAttribute(14, "ondblclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, Ondblclick));
+			builder.AddAttribute(15, "onkeydown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeydown));
+			builder.AddAttribute(16, "onkeyup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeyup));
+			builder.AddAttribute(17, "onkeypress", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, Onkeypress));
+			builder.AddAttribute(18, "onselect", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Onselect));
+			builder.AddAttribute(19, "onsubmit", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Onsubmit));
+			builder.AddAttribute(20, "oninvalid", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Oninvalid));
+			builder.AddAttribute(21, "onreset", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Onreset));
+			builder.AddAttribute(22, "onselectstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Onselectstart));
+			builder.AddAttribute(23, "onselectionchange", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, Onselectionchange));
+			builder.AddAttribute(24, "ondrag", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondrag));
+			builder.AddAttribute(25, "ondragend", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragend));
+			builder.AddAttribute(26, "ondragenter", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragenter));
+			builder.AddAttribute(27, "ondragleave", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragleave));
+			builder.AddAttribute(28, "ondragover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragover));
+			builder.AddAttribute(29, "ondragstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondragstart));
+			builder.AddAttribute(30, "ondrop", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, Ondrop));
+			builder.AddAttribute(31, "ontouchcancel", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchcancel));
+			builder.AddAttribute(32, "ontouchend", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchend));
+			builder.AddAttribute(33, "ontouchmove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchmove));
+			builder.AddAttribute(34, "ontouchstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchstart));
+			builder.AddAttribute(35, "ontouchenter", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchenter));
+			builder.AddAttribute(36, "ontouchleave", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, Ontouchleave));
+			builder.AddAttribute(37, "oncopy", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Oncopy));
+			builder.AddAttribute(38, "oncut", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Oncut));
+			builder.AddAttribute(39, "onpaste", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, Onpaste));
 			builder.CloseElement();
 		}
 
 		// Declaration of Properties.
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         // Child content for razor template type
         [Microsoft.AspNetCore.Components.ParameterAttribute]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         // Specifies the CSS class name that can be appended with root element of the recurrence editor.
 
@@ -314,121 +314,121 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
 
 		// Event
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
+		public EventCallback<UIChangeEventArgs> Onchange { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
+		public EventCallback<UIChangeEventArgs> Oninput { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
+		public EventCallback<UIFocusEventArgs> Onblur { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+		public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+		public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+		public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
+		public EventCallback<UIMouseEventArgs> Onclick { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+		public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+		public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+		public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+		public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+		public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+		public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+		public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+		public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+		public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIEventArgs> Onselect { get; set; }
+		public EventCallback<UIEventArgs> Onselect { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIEventArgs> Onsubmit { get; set; }
+		public EventCallback<UIEventArgs> Onsubmit { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIEventArgs> Oninvalid { get; set; }
+		public EventCallback<UIEventArgs> Oninvalid { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIEventArgs> Onreset { get; set; }
+		public EventCallback<UIEventArgs> Onreset { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIEventArgs> Onselectstart { get; set; }
+		public EventCallback<UIEventArgs> Onselectstart { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIEventArgs> Onselectionchange { get; set; }
+		public EventCallback<UIEventArgs> Onselectionchange { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
+		public EventCallback<UIDragEventArgs> Ondrag { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIDragEventArgs> Ondragend { get; set; }
+		public EventCallback<UIDragEventArgs> Ondragend { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+		public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+		public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
+		public EventCallback<UIDragEventArgs> Ondragover { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+		public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
+		public EventCallback<UIDragEventArgs> Ondrop { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+		public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+		public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+		public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+		public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+		public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+		public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+		public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+		public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
 
 		[Microsoft.AspNetCore.Components.ParameterAttribute]
-		protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+		public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
 
 		// End Event
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // A generated ID is used only when the page supplied none. The ID must be set here
             // because BuildRenderTree writes it as the element id and every interop call locates

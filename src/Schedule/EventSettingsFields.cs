@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         /// Renders a cascading value named CompParent that carries this instance, so field
         /// components nested inside it can find it and register themselves.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Schedule.EventSettingsFields>>(0);
             // The cascaded value is this object itself, so children write straight into this
@@ -38,7 +38,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         protected ScheduleEventSettings Parent { get; set; }
         
         [Parameter]
-        protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Defines the mapping field for event description.
@@ -157,7 +157,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         /// Registers this mapping as the parent's Fields during initialization. With no enclosing
         /// ScheduleEventSettings, Parent is null and this throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // A second EventSettingsFields under the same parent replaces the first one, because
             // the last to initialize wins.

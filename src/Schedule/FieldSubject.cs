@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         /// Cascades this instance under the name CompParent, so nested components can reach the
         /// subject field settings.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Schedule.FieldSubject>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -33,9 +33,9 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         protected object Parent { get; set; }
         
         [Parameter]
-        protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Registers through reflection. If Subject is missing, GetProperty returns null and
             // this throws. It also throws when no parent is cascaded or when the property type

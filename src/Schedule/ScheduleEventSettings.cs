@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         /// Cascades this instance as CompParent, so a nested EventSettingsFields can assign itself
         /// to Fields.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Schedule.ScheduleEventSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         protected EjsSchedule Parent { get; set; }
         
         [Parameter]
-        protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Sets the data source for processing the events in Schedule.
@@ -101,7 +101,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         /// Hands this settings object to the schedule during initialization. A later
         /// ScheduleEventSettings under the same schedule replaces it.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The schedule holds this instance itself, so later parameter updates on this
             // component are visible through Parent.EventSettings.

@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         /// Cascades this instance as CompParent to any nested content, in the same way as the other
         /// setting components.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Schedule.ScheduleGroup>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -34,7 +34,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         protected EjsSchedule Parent { get; set; }
         
         [Parameter]
-        protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// When the property is set to true, allows editing of events that are shared by grouped resources.
@@ -89,7 +89,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         /// Registers the group settings with the schedule. If several ScheduleGroup components
         /// share one schedule, the last to initialize wins.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The schedule keeps a reference to this object, not a snapshot, so defaults such as
             // ByGroupID = true and EnableCompactView = true apply unless they are overridden.

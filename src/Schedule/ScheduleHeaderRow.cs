@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         /// Cascades this header row as CompParent to its own child content, so nested components
         /// resolve to this row rather than to the rows list.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Schedule.ScheduleHeaderRow>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         protected ScheduleHeaderRows Parent { get; set; }
         
         [Parameter]
-        protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Sets the option to Schedule.
@@ -60,7 +60,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         /// Appends, rather than replaces, so rows keep the order in which they initialize.
         /// Re-initializing the same component would add it a second time.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // This writes into the list that the parent already handed to the schedule, so the
             // schedule sees rows added after that assignment.

@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         /// Cascades this container as CompParent, so each nested ScheduleHeaderRow can add itself
         /// to HeaderRows.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Schedule.ScheduleHeaderRows>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -31,7 +31,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         protected EjsSchedule Parent { get; set; }
         
         [Parameter]
-        protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Initialized up front, never null, so children can call Add without a null check. It
@@ -44,7 +44,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         /// The parent initializes before its children, so the schedule receives this list while it
         /// is still empty and then sees it fill as rows register.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Passes the list by reference, not by copy. Replacing HeaderRows after this point
             // would leave the schedule holding the old list.

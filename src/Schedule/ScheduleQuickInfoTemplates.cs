@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         /// Cascades this instance as CompParent to any nested content, in the same pattern as the
         /// other schedule setting components.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<Microsoft.AspNetCore.Components.CascadingValue<Syncfusion.EJ2.RazorComponents.Schedule.ScheduleQuickInfoTemplates>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -34,7 +34,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         protected EjsSchedule Parent { get; set; }
         
         [Parameter]
-        protected Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
+        public Microsoft.AspNetCore.Components.RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Sets the template of the content section of the Quick Info Window.
@@ -65,7 +65,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         /// Registers these templates with the schedule during initialization. A second
         /// ScheduleQuickInfoTemplates under the same schedule replaces the first.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // The schedule stores this instance itself, so Header, Content and Footer are read
             // from this object rather than from copied values.

@@ -17,7 +17,7 @@ using System.ComponentModel;
 #line hidden
     public class ScheduleResource : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.EJ2.RazorComponents.Schedule.ScheduleResource.TypeInference.CreateCascadingValue_0(builder, 0, 1, 
 #nullable restore
@@ -47,7 +47,7 @@ ChildContent
         [CascadingParameter(Name = "CompParent")] protected ScheduleResources Parent { get; set; }
 #nullable disable
 #nullable restore
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 #nullable disable
         /// <summary>
         /// ColorField represents the field name in data,which refers the color of the resource event.
@@ -139,7 +139,7 @@ ChildContent
         [Parameter][JsonProperty("workDaysField")]
         [DefaultValue("WorkDays")] public string WorkDaysField { get; set; } = "WorkDays";
 #nullable disable
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Resources.Add(this);
         }

@@ -17,7 +17,7 @@ using System.ComponentModel;
 #line hidden
     public class ScheduleTimeScale : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.EJ2.RazorComponents.Schedule.ScheduleTimeScale.TypeInference.CreateCascadingValue_0(builder, 0, 1, 
 #nullable restore
@@ -47,7 +47,7 @@ ChildContent
         [CascadingParameter(Name = "CompParent")] protected EjsSchedule Parent { get; set; }
 #nullable disable
 #nullable restore
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 #nullable disable
         /// <summary>
         /// It is used to enable or disable the timeScale in scheduler, if the timeScale is disabled then it hides major and minor slots in view.
@@ -78,7 +78,7 @@ ChildContent
         [Parameter][JsonProperty("slotCount")]
         [DefaultValue(2)] public double SlotCount { get; set; } = 2;
 #nullable disable
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.TimeScale = this;
         }

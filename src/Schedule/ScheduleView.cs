@@ -22,7 +22,7 @@ using System.ComponentModel;
 #line hidden
     public class ScheduleView : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.EJ2.RazorComponents.Schedule.ScheduleView.TypeInference.CreateCascadingValue_0(builder, 0, 1, 
 #nullable restore
@@ -52,7 +52,7 @@ ChildContent
         [CascadingParameter(Name = "CompParent")] protected ScheduleViews Parent { get; set; }
 #nullable disable
 #nullable restore
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 #nullable disable
         /// <summary>
         /// If allowVirtualScrolling is set to true, the Scheduler loads only current month along with the previous and next month. So that the Scheduler loading performance will be improved. By default, AllowVirtualScrolling set to false, all events will loads in the Scheduler on initial load.
@@ -145,7 +145,7 @@ ChildContent
         [Parameter][JsonProperty("workDays")]
         [DefaultValue(null)] public int[] WorkDays { get; set; } = null;
 #nullable disable
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Views.Add(this);
         }

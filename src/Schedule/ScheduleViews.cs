@@ -8,7 +8,7 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
     using Microsoft.AspNetCore.Components;
     public class ScheduleViews : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.EJ2.RazorComponents.Schedule.ScheduleViews.TypeInference.CreateCascadingValue_0(builder, 0, 1, 
 #nullable restore
@@ -38,12 +38,12 @@ ChildContent
         [CascadingParameter(Name = "CompParent")] protected EjsSchedule Parent { get; set; }
 #nullable disable
 #nullable restore
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 #nullable disable
 #nullable restore
         public List<ScheduleView> Views { get; set; } = new List<ScheduleView>();
 #nullable disable
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.Views = Views;
         }

@@ -17,7 +17,7 @@ using System.ComponentModel;
 #line hidden
     public class ScheduleWorkHours : ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             __Blazor.Syncfusion.EJ2.RazorComponents.Schedule.ScheduleWorkHours.TypeInference.CreateCascadingValue_0(builder, 0, 1, 
 #nullable restore
@@ -47,7 +47,7 @@ ChildContent
         [CascadingParameter(Name = "CompParent")] protected EjsSchedule Parent { get; set; }
 #nullable disable
 #nullable restore
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 #nullable disable
         /// <summary>
         /// It is used to specify end timings of work hours.
@@ -70,7 +70,7 @@ ChildContent
         [Parameter][JsonProperty("start")]
         [DefaultValue("09:00")] public string Start { get; set; } = "09:00";
 #nullable disable
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             Parent.WorkHours = this;
         }

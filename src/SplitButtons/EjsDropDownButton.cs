@@ -20,8 +20,8 @@ namespace Syncfusion.EJ2.RazorComponents.SplitButtons
         /// The ID is also the element id rendered on the button, and interop calls locate the
         /// widget by it.
         /// </summary>
-        [Parameter] protected override string ID { get; set; }
-        [Parameter] protected RenderFragment ChildContent { get; set; }
+        [Parameter] public override string ID { get; set; }
+        [Parameter] public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// The JsonProperty names are the option keys the browser-side widget reads, so renaming a
@@ -133,46 +133,46 @@ namespace Syncfusion.EJ2.RazorComponents.SplitButtons
         /// </summary>
         public void Toggle() { EJSIntrop.Invoke<object>(jsRuntime, ID, "toggle", null, NameSpace, new DotNetObjectRef(this)); }
 
-        [Parameter] protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
-        [Parameter] protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
-        [Parameter] protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Onselect { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Onsubmit { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Oninvalid { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Onreset { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Onselectstart { get; set; }
-        [Parameter] protected EventCallback<UIEventArgs> Onselectionchange { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragend { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+        [Parameter] public EventCallback<UIChangeEventArgs> Onchange { get; set; }
+        [Parameter] public EventCallback<UIChangeEventArgs> Oninput { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onblur { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onclick { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onselect { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onsubmit { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Oninvalid { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onreset { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onselectstart { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onselectionchange { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondrag { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragend { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragover { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondrop { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+        [Parameter] public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+        [Parameter] public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+        [Parameter] public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // An id supplied by the caller is kept as given; only a missing one is generated, so
             // the browser-side widget always has an element id to attach to.
@@ -202,44 +202,44 @@ namespace Syncfusion.EJ2.RazorComponents.SplitButtons
           builder.AddAttribute(1, "id", this.ID);
           // Every browser event parameter is bound to the button even when unset; an unset
           // EventCallback is created empty here, so the attribute is still emitted.
-          builder.AddAttribute(2, "onchange", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this, this.Onchange));
-          builder.AddAttribute(3, "oninput", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this, this.Oninput));
-          builder.AddAttribute(4, "onblur", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, this.Onblur));
-          builder.AddAttribute(5, "onfocus", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, this.Onfocus));
-          builder.AddAttribute(6, "onfocusout", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, this.Onfocusout));
-          builder.AddAttribute(7, "onfocusin", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, this.Onfocusin));
-          builder.AddAttribute(8, "onclick", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onclick));
-          builder.AddAttribute(9, "onmousemove", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onmousemove));
-          builder.AddAttribute(10, "onmouseover", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onmouseover));
-          builder.AddAttribute(11, "onmouseout", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onmouseout));
-          builder.AddAttribute(12, "onmousedown", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onmousedown));
-          builder.AddAttribute(13, "onmouseup", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onmouseup));
-          builder.AddAttribute(14, "ondblclick", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Ondblclick));
-          builder.AddAttribute(15, "onkeydown", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, this.Onkeydown));
-          builder.AddAttribute(16, "onkeyup", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, this.Onkeyup));
-          builder.AddAttribute(17, "onkeypress", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, this.Onkeypress));
-          builder.AddAttribute(18, "onselect", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, this.Onselect));
-          builder.AddAttribute(19, "onsubmit", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, this.Onsubmit));
-          builder.AddAttribute(20, "oninvalid", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, this.Oninvalid));
-          builder.AddAttribute(21, "onreset", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, this.Onreset));
-          builder.AddAttribute(22, "onselectstart", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, this.Onselectstart));
-          builder.AddAttribute(23, "onselectionchange", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, this.Onselectionchange));
-          builder.AddAttribute(24, "ondrag", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, this.Ondrag));
-          builder.AddAttribute(25, "ondragend", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, this.Ondragend));
-          builder.AddAttribute(26, "ondragenter", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, this.Ondragenter));
-          builder.AddAttribute(27, "ondragleave", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, this.Ondragleave));
-          builder.AddAttribute(28, "ondragover", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, this.Ondragover));
-          builder.AddAttribute(29, "ondragstart", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, this.Ondragstart));
-          builder.AddAttribute(30, "ondrop", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, this.Ondrop));
-          builder.AddAttribute(31, "ontouchcancel", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, this.Ontouchcancel));
-          builder.AddAttribute(32, "ontouchend", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, this.Ontouchend));
-          builder.AddAttribute(33, "ontouchmove", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, this.Ontouchmove));
-          builder.AddAttribute(34, "ontouchstart", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, this.Ontouchstart));
-          builder.AddAttribute(35, "ontouchenter", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, this.Ontouchenter));
-          builder.AddAttribute(36, "ontouchleave", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, this.Ontouchleave));
-          builder.AddAttribute(37, "oncopy", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, this.Oncopy));
-          builder.AddAttribute(38, "oncut", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, this.Oncut));
-          builder.AddAttribute(39, "onpaste", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, this.Onpaste));
+          builder.AddAttribute(2, "onchange", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, this.Onchange));
+          builder.AddAttribute(3, "oninput", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, this.Oninput));
+          builder.AddAttribute(4, "onblur", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.Onblur));
+          builder.AddAttribute(5, "onfocus", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.Onfocus));
+          builder.AddAttribute(6, "onfocusout", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.Onfocusout));
+          builder.AddAttribute(7, "onfocusin", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.Onfocusin));
+          builder.AddAttribute(8, "onclick", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onclick));
+          builder.AddAttribute(9, "onmousemove", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onmousemove));
+          builder.AddAttribute(10, "onmouseover", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onmouseover));
+          builder.AddAttribute(11, "onmouseout", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onmouseout));
+          builder.AddAttribute(12, "onmousedown", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onmousedown));
+          builder.AddAttribute(13, "onmouseup", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onmouseup));
+          builder.AddAttribute(14, "ondblclick", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Ondblclick));
+          builder.AddAttribute(15, "onkeydown", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, this.Onkeydown));
+          builder.AddAttribute(16, "onkeyup", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, this.Onkeyup));
+          builder.AddAttribute(17, "onkeypress", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, this.Onkeypress));
+          builder.AddAttribute(18, "onselect", 	EventCallback.Factory.Create<System.EventArgs>(this, this.Onselect));
+          builder.AddAttribute(19, "onsubmit", 	EventCallback.Factory.Create<System.EventArgs>(this, this.Onsubmit));
+          builder.AddAttribute(20, "oninvalid", 	EventCallback.Factory.Create<System.EventArgs>(this, this.Oninvalid));
+          builder.AddAttribute(21, "onreset", 	EventCallback.Factory.Create<System.EventArgs>(this, this.Onreset));
+          builder.AddAttribute(22, "onselectstart", 	EventCallback.Factory.Create<System.EventArgs>(this, this.Onselectstart));
+          builder.AddAttribute(23, "onselectionchange", 	EventCallback.Factory.Create<System.EventArgs>(this, this.Onselectionchange));
+          builder.AddAttribute(24, "ondrag", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, this.Ondrag));
+          builder.AddAttribute(25, "ondragend", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, this.Ondragend));
+          builder.AddAttribute(26, "ondragenter", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, this.Ondragenter));
+          builder.AddAttribute(27, "ondragleave", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, this.Ondragleave));
+          builder.AddAttribute(28, "ondragover", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, this.Ondragover));
+          builder.AddAttribute(29, "ondragstart", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, this.Ondragstart));
+          builder.AddAttribute(30, "ondrop", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, this.Ondrop));
+          builder.AddAttribute(31, "ontouchcancel", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, this.Ontouchcancel));
+          builder.AddAttribute(32, "ontouchend", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, this.Ontouchend));
+          builder.AddAttribute(33, "ontouchmove", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, this.Ontouchmove));
+          builder.AddAttribute(34, "ontouchstart", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, this.Ontouchstart));
+          builder.AddAttribute(35, "ontouchenter", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, this.Ontouchenter));
+          builder.AddAttribute(36, "ontouchleave", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, this.Ontouchleave));
+          builder.AddAttribute(37, "oncopy", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, this.Oncopy));
+          builder.AddAttribute(38, "oncut", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, this.Oncut));
+          builder.AddAttribute(39, "onpaste", 	EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, this.Onpaste));
           // Child markup is rendered inside the button element, after all event attributes.
           builder.AddContent(40, ChildContent);
           builder.CloseElement();

@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.SplitButtons
     /// </summary>
     public class ProgressButtonAnimationSettings: ComponentBase
     {
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder){
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder){
             // Cascades this instance under the name "CompParent" so nested content can find it,
             // the same name by which it receives its own parent.
             builder.OpenComponent<CascadingValue<ProgressButtonAnimationSettings>>(0);
@@ -32,7 +32,7 @@ namespace Syncfusion.EJ2.RazorComponents.SplitButtons
         protected EjsProgressButton Parent { get; set; }
 
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         [Parameter]
         [DefaultValue(AnimationEffect.None)]
@@ -58,7 +58,7 @@ namespace Syncfusion.EJ2.RazorComponents.SplitButtons
         /// Replaces any earlier settings instance on the parent, so with several such children only
         /// the last to initialize takes effect.
         /// </summary>
-        protected override void OnInit(){
+        protected override void OnInitialized(){
 			this.Parent.AnimationSettings = this;			
 		}
     }

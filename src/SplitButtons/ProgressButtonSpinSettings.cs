@@ -49,7 +49,7 @@ namespace Syncfusion.EJ2.RazorComponents.SplitButtons
         /// </summary>
         
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Sets the spinner position
@@ -70,7 +70,7 @@ namespace Syncfusion.EJ2.RazorComponents.SplitButtons
         [JsonProperty("template")]
         public string Template { get; set; }
 
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Registers this instance on the cascaded parent progress button. Parent comes from
             // the "CompParent" cascading value, so this throws if the component is not nested

@@ -18,7 +18,7 @@ public class TreeGridAggregate : ComponentBase
     [CascadingParameter(Name = "CompParent")]
     protected TreeGridAggregates Parent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     ///<summary>
 	/// A collection of column that has aggregate values.
 	/// </summary>
@@ -56,7 +56,7 @@ public class TreeGridAggregate : ComponentBase
 	/// Runs once per component instance. Adding the same row again would need a new instance, and
 	/// nothing here ever removes a row.
 	/// </summary>
-	protected override void OnInit()
+	protected override void OnInitialized()
     {
         Parent.Aggregates.Add(this);
     }

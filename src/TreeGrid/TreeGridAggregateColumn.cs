@@ -19,7 +19,7 @@ public class TreeGridAggregateColumn : ComponentBase
     [CascadingParameter(Name = "CompParent")]
     protected TreeGridAggregateColumns Parent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     ///<summary>
 	/// Defines column field name for aggregate column which is used to display summary value.
 	/// </summary>
@@ -89,7 +89,7 @@ public class TreeGridAggregateColumn : ComponentBase
 	/// Appends to the parent's list. That list is the same instance the summary row holds, so the
 	/// change reaches the row without further assignment. Order follows initialization order.
 	/// </summary>
-	protected override void OnInit()
+	protected override void OnInitialized()
     {
         Parent.Columns.Add(this);
     }

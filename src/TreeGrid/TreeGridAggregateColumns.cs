@@ -16,7 +16,7 @@ public class TreeGridAggregateColumns:ComponentBase
     [CascadingParameter(Name = "CompParent")]
     protected TreeGridAggregate Parent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     /// <summary>
     /// Created with the instance so that children can add to it before or after it is handed to the
     /// row.
@@ -39,7 +39,7 @@ public class TreeGridAggregateColumns:ComponentBase
 	/// <summary>
 	/// Hands the row this list by reference. Columns added afterward still show up on the row.
 	/// </summary>
-	protected override void OnInit()
+	protected override void OnInitialized()
     {
         Parent.Columns = Columns;
     }

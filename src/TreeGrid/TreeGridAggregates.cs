@@ -16,7 +16,7 @@ public class TreeGridAggregates:ComponentBase
     [CascadingParameter(Name = "CompParent")]
     protected EjsTreeGrid Parent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     /// <summary>
     /// Never null. Children append to it as they initialize.
     /// </summary>
@@ -39,7 +39,7 @@ public class TreeGridAggregates:ComponentBase
 	/// Gives the grid this same list instance. Rows registered later therefore still reach the
 	/// grid, but a second collection would replace the first.
 	/// </summary>
-	protected override void OnInit()
+	protected override void OnInitialized()
     {
         Parent.Aggregates = Aggregates;
     }

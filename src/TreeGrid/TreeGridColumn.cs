@@ -22,7 +22,7 @@ public class TreeGridColumn : ComponentBase
     [CascadingParameter(Name = "CompParent")]
     protected TreeGridColumns Parent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     ///<summary>
 	/// When set to false, disables the editing of a particular column.
 	/// </summary>
@@ -356,7 +356,7 @@ public class TreeGridColumn : ComponentBase
 	/// <summary>
 	/// Registration order decides the column order in the list sent to the client.
 	/// </summary>
-	protected override void OnInit()
+	protected override void OnInitialized()
     {
         Parent.Columns.Add(this);
     }

@@ -18,7 +18,7 @@ public class TreeGridColumns:ComponentBase
     [CascadingParameter(Name = "CompParent")]
     protected EjsTreeGrid Parent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     public List<TreeGridColumn> Columns { get; set; } = new List<TreeGridColumn>();
 	
     protected override void BuildRenderTree(RenderTreeBuilder builder)
@@ -38,7 +38,7 @@ public class TreeGridColumns:ComponentBase
 	/// The grid keeps this list instance, so columns that register afterward still reach it.
 	/// Another collection would overwrite it.
 	/// </summary>
-	protected override void OnInit()
+	protected override void OnInitialized()
     {
         Parent.Columns = Columns;
     }

@@ -17,7 +17,7 @@ public class TreeGridEditSettings : ComponentBase
     [CascadingParameter(Name = "CompParent")]
     protected EjsTreeGrid Parent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     ///<summary>
 	/// If `allowAdding` is set to false, then row can't be added.
 	/// </summary>
@@ -108,7 +108,7 @@ public class TreeGridEditSettings : ComponentBase
 	/// <summary>
 	/// Assigns itself to the grid, so a second settings block replaces the first.
 	/// </summary>
-	protected override void OnInit()
+	protected override void OnInitialized()
     {
         Parent.EditSettings = this;
     }

@@ -19,7 +19,7 @@ public class TreeGridFilterSettings : ComponentBase
     [CascadingParameter(Name = "CompParent")]
     protected EjsTreeGrid Parent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     ///<summary>
 	/// Defines columns to filter records
 	/// </summary>
@@ -103,7 +103,7 @@ public class TreeGridFilterSettings : ComponentBase
 	/// <summary>
 	/// Replaces any filter settings the grid already holds.
 	/// </summary>
-	protected override void OnInit()
+	protected override void OnInitialized()
     {
         Parent.FilterSettings = this;
     }

@@ -18,7 +18,7 @@ public class TreeGridPageSettings : ComponentBase
     [CascadingParameter(Name = "CompParent")]
     protected EjsTreeGrid Parent { get; set; }
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
     ///<summary>
 	/// If `enableQueryString` is set to true, then the pager will support query string navigation.
 	/// </summary>
@@ -92,7 +92,7 @@ public class TreeGridPageSettings : ComponentBase
 	/// <summary>
 	/// Replaces any page settings the grid already holds.
 	/// </summary>
-	protected override void OnInit()
+	protected override void OnInitialized()
     {
         Parent.PageSettings = this;
     }

@@ -68,7 +68,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeGrid
 		/// Content nested inside this settings tag. It is rendered inside the cascading value
 		/// below, so nested components receive this object as their parent.
 		/// </summary>
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Supplied by the enclosing grid under the name "CompParent". If this component is used
@@ -80,12 +80,12 @@ namespace Syncfusion.EJ2.RazorComponents.TreeGrid
 		/// Registers this instance on the grid once, during initialisation. The grid then reads
 		/// these parameter values when it serialises its settings to JSON.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			this.Parent.SearchSettings = this;
 		}
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			// Re-cascades this object under the same name "CompParent". Nested children therefore
 			// see this settings object, not the grid, as their parent.

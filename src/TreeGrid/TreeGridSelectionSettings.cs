@@ -83,7 +83,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeGrid
 		/// Content nested inside this settings tag. It renders inside the cascading value below, so
 		/// nested components get this object as their parent.
 		/// </summary>
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Supplied by the enclosing grid under the name "CompParent". Without an enclosing grid
@@ -96,12 +96,12 @@ namespace Syncfusion.EJ2.RazorComponents.TreeGrid
 		/// initialiser, so the value sent matches the declared default even when unset. The other
 		/// enum defaults rely on their first member.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			this.Parent.SelectionSettings = this;
 		}
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			// Cascades this object as "CompParent", which shadows the grid for nested content. Any
 			// child expecting the grid under that name would instead receive a

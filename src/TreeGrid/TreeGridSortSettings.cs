@@ -30,7 +30,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeGrid
 		[JsonProperty("allowUnsort")]
 		public bool AllowUnsort { get; set; } = true;
 		
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Cascaded by the enclosing grid under "CompParent". Outside a grid this remains null, and
@@ -42,12 +42,12 @@ namespace Syncfusion.EJ2.RazorComponents.TreeGrid
 		/// Registers this instance with the grid. AllowUnsort is initialised to true so that it
 		/// agrees with its DefaultValue attribute even when the markup omits it.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			this.Parent.SortSettings = this;
 		}
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			// Re-cascades under the same name, so nested content sees the sort settings as its
 			// parent instead of the grid.

@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeGrid
 	public class TreeGridTextWrapSettings : ComponentBase
 	{
 		
-		[Parameter] protected RenderFragment ChildContent { get; set; }
+		[Parameter] public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Cascaded by the enclosing grid. Used outside a grid, this is null and OnInit throws.
@@ -21,12 +21,12 @@ namespace Syncfusion.EJ2.RazorComponents.TreeGrid
 		/// Attaches this instance to the grid. It declares no options of its own here, so only its
 		/// presence is passed on.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			this.Parent.TextWrapSettings = this;
 		}
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			builder.OpenComponent<CascadingValue<TreeGridTextWrapSettings>>(0);
 			builder.AddAttribute(1, "Value", this);

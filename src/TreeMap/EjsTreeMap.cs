@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         /// <summary>
         /// Renders the component.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // The sequence numbers 0 to 47 in this method are fixed constants that Blazor uses to
             // diff renders. Each call site must keep its own number, and the numbers must stay in
@@ -27,44 +27,44 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
             // Each DOM event on the host div is forwarded to the matching EventCallback parameter.
             // A callback the parent never set is the default EventCallback, and invoking it does
             // nothing.
-            builder.AddAttribute(2, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this, this.Onchange));
-            builder.AddAttribute(3, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIChangeEventArgs>(this, this.Oninput));
-            builder.AddAttribute(4, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, this.Onblur));
-            builder.AddAttribute(5, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, this.Onfocus));
-            builder.AddAttribute(6, "onfocusout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, this.Onfocusout));
-            builder.AddAttribute(7, "onfocusin", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIFocusEventArgs>(this, this.Onfocusin));
-            builder.AddAttribute(8, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onclick));
-            builder.AddAttribute(9, "onmousemove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onmousemove));
-            builder.AddAttribute(10, "onmouseover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onmouseover));
-            builder.AddAttribute(11, "onmouseout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onmouseout));
-            builder.AddAttribute(12, "onmousedown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onmousedown));
-            builder.AddAttribute(13, "onmouseup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Onmouseup));
-            builder.AddAttribute(14, "ondblclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIMouseEventArgs>(this, this.Ondblclick));
-            builder.AddAttribute(15, "onkeydown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, this.Onkeydown));
-            builder.AddAttribute(16, "onkeyup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, this.Onkeyup));
-            builder.AddAttribute(17, "onkeypress", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIKeyboardEventArgs>(this, this.Onkeypress));
-            builder.AddAttribute(18, "onselect", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, this.Onselect));
-            builder.AddAttribute(19, "onsubmit", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, this.Onsubmit));
-            builder.AddAttribute(20, "oninvalid", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, this.Oninvalid));
-            builder.AddAttribute(21, "onreset", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, this.Onreset));
-            builder.AddAttribute(22, "onselectstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, this.Onselectstart));
-            builder.AddAttribute(23, "onselectionchange", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIEventArgs>(this, this.Onselectionchange));
-            builder.AddAttribute(24, "ondrag", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, this.Ondrag));
-            builder.AddAttribute(25, "ondragend", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, this.Ondragend));
-            builder.AddAttribute(26, "ondragenter", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, this.Ondragenter));
-            builder.AddAttribute(27, "ondragleave", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, this.Ondragleave));
-            builder.AddAttribute(28, "ondragover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, this.Ondragover));
-            builder.AddAttribute(29, "ondragstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, this.Ondragstart));
-            builder.AddAttribute(30, "ondrop", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIDragEventArgs>(this, this.Ondrop));
-            builder.AddAttribute(31, "ontouchcancel", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, this.Ontouchcancel));
-            builder.AddAttribute(32, "ontouchend", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, this.Ontouchend));
-            builder.AddAttribute(33, "ontouchmove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, this.Ontouchmove));
-            builder.AddAttribute(34, "ontouchstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, this.Ontouchstart));
-            builder.AddAttribute(35, "ontouchenter", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, this.Ontouchenter));
-            builder.AddAttribute(36, "ontouchleave", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UITouchEventArgs>(this, this.Ontouchleave));
-            builder.AddAttribute(37, "oncopy", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, this.Oncopy));
-            builder.AddAttribute(38, "oncut", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, this.Oncut));
-            builder.AddAttribute(39, "onpaste", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.UIClipboardEventArgs>(this, this.Onpaste));
+            builder.AddAttribute(2, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, this.Onchange));
+            builder.AddAttribute(3, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, this.Oninput));
+            builder.AddAttribute(4, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.Onblur));
+            builder.AddAttribute(5, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.Onfocus));
+            builder.AddAttribute(6, "onfocusout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.Onfocusout));
+            builder.AddAttribute(7, "onfocusin", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.Onfocusin));
+            builder.AddAttribute(8, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onclick));
+            builder.AddAttribute(9, "onmousemove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onmousemove));
+            builder.AddAttribute(10, "onmouseover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onmouseover));
+            builder.AddAttribute(11, "onmouseout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onmouseout));
+            builder.AddAttribute(12, "onmousedown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onmousedown));
+            builder.AddAttribute(13, "onmouseup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Onmouseup));
+            builder.AddAttribute(14, "ondblclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.Ondblclick));
+            builder.AddAttribute(15, "onkeydown", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, this.Onkeydown));
+            builder.AddAttribute(16, "onkeyup", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, this.Onkeyup));
+            builder.AddAttribute(17, "onkeypress", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.KeyboardEventArgs>(this, this.Onkeypress));
+            builder.AddAttribute(18, "onselect", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, this.Onselect));
+            builder.AddAttribute(19, "onsubmit", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, this.Onsubmit));
+            builder.AddAttribute(20, "oninvalid", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, this.Oninvalid));
+            builder.AddAttribute(21, "onreset", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, this.Onreset));
+            builder.AddAttribute(22, "onselectstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, this.Onselectstart));
+            builder.AddAttribute(23, "onselectionchange", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, this.Onselectionchange));
+            builder.AddAttribute(24, "ondrag", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, this.Ondrag));
+            builder.AddAttribute(25, "ondragend", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, this.Ondragend));
+            builder.AddAttribute(26, "ondragenter", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, this.Ondragenter));
+            builder.AddAttribute(27, "ondragleave", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, this.Ondragleave));
+            builder.AddAttribute(28, "ondragover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, this.Ondragover));
+            builder.AddAttribute(29, "ondragstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, this.Ondragstart));
+            builder.AddAttribute(30, "ondrop", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.DragEventArgs>(this, this.Ondrop));
+            builder.AddAttribute(31, "ontouchcancel", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, this.Ontouchcancel));
+            builder.AddAttribute(32, "ontouchend", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, this.Ontouchend));
+            builder.AddAttribute(33, "ontouchmove", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, this.Ontouchmove));
+            builder.AddAttribute(34, "ontouchstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, this.Ontouchstart));
+            builder.AddAttribute(35, "ontouchenter", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, this.Ontouchenter));
+            builder.AddAttribute(36, "ontouchleave", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.TouchEventArgs>(this, this.Ontouchleave));
+            builder.AddAttribute(37, "oncopy", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, this.Oncopy));
+            builder.AddAttribute(38, "oncut", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, this.Oncut));
+            builder.AddAttribute(39, "onpaste", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ClipboardEventArgs>(this, this.Onpaste));
             // The div is closed before the cascading value is added, so ChildContent renders as a
             // sibling after the div rather than inside it. Moving CloseElement below the cascading
             // value would put child markup inside the element the widget draws into.
@@ -89,13 +89,13 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         /// Specifies the ID of the component.
         /// </summary>
         [Parameter]
-        protected override string ID { get; set; }
+        public override string ID { get; set; }
 
         /// <summary>
         /// Specifies the child contents of the component.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         ///  It allows to provide the background for the tree map control area.
@@ -937,199 +937,199 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         }
         ///Default event handler for change event
 
-        [Parameter] protected EventCallback<UIChangeEventArgs> Onchange { get; set; }
+        [Parameter] public EventCallback<UIChangeEventArgs> Onchange { get; set; }
 
 
         ///Default event handler for input event
 
-        [Parameter] protected EventCallback<UIChangeEventArgs> Oninput { get; set; }
+        [Parameter] public EventCallback<UIChangeEventArgs> Oninput { get; set; }
 
 
         ///Default event handler for blur event
 
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onblur { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onblur { get; set; }
 
 
         ///Default event handler for focus event
 
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocus { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocus { get; set; }
 
 
         ///Default event handler for focusout event
 
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocusout { get; set; }
 
 
         ///Default event handler for focusin event
 
-        [Parameter] protected EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
+        [Parameter] public EventCallback<UIFocusEventArgs> Onfocusin { get; set; }
 
 
         ///Default event handler for click event
 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onclick { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onclick { get; set; }
 
 
         ///Default event handler for mousemove event
 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmousemove { get; set; }
 
 
         ///Default event handler for mouseover event
 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseover { get; set; }
 
 
         ///Default event handler for mouseout event
 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseout { get; set; }
 
 
         ///Default event handler for mousedown event
 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmousedown { get; set; }
 
 
         ///Default event handler for mouseup event
 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Onmouseup { get; set; }
 
 
         ///Default event handler for dblclick event
 
-        [Parameter] protected EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
+        [Parameter] public EventCallback<UIMouseEventArgs> Ondblclick { get; set; }
 
 
         ///Default event handler for keydown event
 
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeydown { get; set; }
 
 
         ///Default event handler for keyup event
 
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeyup { get; set; }
 
 
         ///Default event handler for keypress event
 
-        [Parameter] protected EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
+        [Parameter] public EventCallback<UIKeyboardEventArgs> Onkeypress { get; set; }
 
 
         ///Default event handler for select event
 
-        [Parameter] protected EventCallback<UIEventArgs> Onselect { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onselect { get; set; }
 
 
         ///Default event handler for submit event
 
-        [Parameter] protected EventCallback<UIEventArgs> Onsubmit { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onsubmit { get; set; }
 
 
         ///Default event handler for invalid event
 
-        [Parameter] protected EventCallback<UIEventArgs> Oninvalid { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Oninvalid { get; set; }
 
 
         ///Default event handler for reset event
 
-        [Parameter] protected EventCallback<UIEventArgs> Onreset { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onreset { get; set; }
 
 
         ///Default event handler for selectstart event
 
-        [Parameter] protected EventCallback<UIEventArgs> Onselectstart { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onselectstart { get; set; }
 
 
         ///Default event handler for selectionchange event
 
-        [Parameter] protected EventCallback<UIEventArgs> Onselectionchange { get; set; }
+        [Parameter] public EventCallback<UIEventArgs> Onselectionchange { get; set; }
 
 
         ///Default event handler for drag event
 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondrag { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondrag { get; set; }
 
 
         ///Default event handler for dragend event
 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragend { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragend { get; set; }
 
 
         ///Default event handler for dragenter event
 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragenter { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragenter { get; set; }
 
 
         ///Default event handler for dragleave event
 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragleave { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragleave { get; set; }
 
 
         ///Default event handler for dragover event
 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragover { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragover { get; set; }
 
 
         ///Default event handler for dragstart event
 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondragstart { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondragstart { get; set; }
 
 
         ///Default event handler for drop event
 
-        [Parameter] protected EventCallback<UIDragEventArgs> Ondrop { get; set; }
+        [Parameter] public EventCallback<UIDragEventArgs> Ondrop { get; set; }
 
 
         ///Default event handler for touchcancel event
 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchcancel { get; set; }
 
 
         ///Default event handler for touchend event
 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchend { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchend { get; set; }
 
 
         ///Default event handler for touchmove event
 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchmove { get; set; }
 
 
         ///Default event handler for touchstart event
 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchstart { get; set; }
 
 
         ///Default event handler for touchenter event
 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchenter { get; set; }
 
 
         ///Default event handler for touchleave event
 
-        [Parameter] protected EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
+        [Parameter] public EventCallback<UITouchEventArgs> Ontouchleave { get; set; }
 
 
         ///Default event handler for copy event
 
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
+        [Parameter] public EventCallback<UIClipboardEventArgs> Oncopy { get; set; }
 
 
         ///Default event handler for cut event
 
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Oncut { get; set; }
+        [Parameter] public EventCallback<UIClipboardEventArgs> Oncut { get; set; }
 
 
         ///Default event handler for paste event
 
-        [Parameter] protected EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
+        [Parameter] public EventCallback<UIClipboardEventArgs> Onpaste { get; set; }
 
         /// <summary>
         /// Runs once when the component initialises. An ID passed in by the parent is always kept.
         /// A new one is generated only when none was supplied, because the rendered div and every
         /// script call below find the widget by this ID.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             if (ID == null)
             {

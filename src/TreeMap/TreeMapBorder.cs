@@ -13,7 +13,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         /// Wraps the child content in a cascading value named "CompParent", so nested option
         /// components receive this instance as their parent and can attach themselves to it.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeMapBorder>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -35,7 +35,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         ///  Defines the child content.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         ///  Defines the width of the tree map border.
@@ -48,7 +48,7 @@ public double  Width { get; set; }
         /// Runs once when the component is first initialized. It replaces the parent's Border with
         /// this instance, so if two are declared, the last one to initialize wins.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             // Throws a NullReferenceException if the component is placed outside a parent that
             // cascades a value named "CompParent".

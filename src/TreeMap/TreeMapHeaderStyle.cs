@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         /// Cascades this instance under "CompParent" so that nested components attach to the header
         /// style rather than to the outer parent.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeMapHeaderStyle>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -33,13 +33,13 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         ///  Defines the child content.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// The parent is typed as object and is reached through reflection. It must expose a
         /// public, writable property named "HeaderStyle" whose type accepts this instance, or the
         /// assignment fails at run time.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             this.Parent.GetType().GetProperty("HeaderStyle").SetValue(Parent, this);
         }    }

@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         /// Cascades this instance as "CompParent" for nested components, shadowing the outer
         /// cascading value of the same name.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeMapHighlightBorder>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -33,13 +33,13 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         ///  Defines the child content.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Attaches to whichever parent cascades "CompParent" by writing its public "Border"
         /// property through reflection. A parent without such a property makes GetProperty return
         /// null, and SetValue then throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             this.Parent.GetType().GetProperty("Border").SetValue(Parent, this);
         }    }

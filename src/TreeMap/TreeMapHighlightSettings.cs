@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         /// Cascades this instance under "CompParent" so that a nested highlight border can assign
         /// itself to Border by reflection.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeMapHighlightSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         ///  Defines the child content.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Filled in at run time by a nested component that sets this property by name through
         /// reflection. Renaming the property breaks that lookup silently, with no compile-time
@@ -87,7 +87,7 @@ public HighLightMode  Mode { get; set; }
         /// Registers with the chart parent on first initialization. Later parameter changes update
         /// this same instance, so the parent keeps seeing current values without registering again.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             this.Parent.HighlightSettings = this;
         }    }

@@ -12,7 +12,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         /// <summary>
         /// Cascades this instance as "CompParent" to any nested content.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeMapInitialDrillSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -34,7 +34,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         ///  Defines the child content.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         ///  Defines the index of the group to be initially drilled.
@@ -55,7 +55,7 @@ public string  GroupName { get; set; }
         /// Replaces the parent's InitialDrillDown with this instance. The parent must be an
         /// EjsTreeMap, or the cascading parameter stays null and this line throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             this.Parent.InitialDrillDown = this;
         }    }

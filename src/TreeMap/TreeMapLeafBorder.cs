@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         /// Cascades this instance under "CompParent" so nested content binds to the leaf border
         /// rather than to the leaf settings.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeMapLeafBorder>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -33,13 +33,13 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         ///  Defines the child content.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Sets the parent's "Border" property by name through reflection, so it works for any
         /// parent exposing a writable Border, such as the leaf item settings. A missing property
         /// throws at run time.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             this.Parent.GetType().GetProperty("Border").SetValue(Parent, this);
         }    }

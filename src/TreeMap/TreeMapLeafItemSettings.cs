@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         /// Cascades this instance as "CompParent" so that nested border and label style components
         /// attach here through reflection.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeMapLeafItemSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         ///  Defines the child content.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Parameters without a documented default below take the C# default for their type: false,
         /// 0, null, or the enum's zero value. The DefaultValue attribute does not assign anything,
@@ -103,7 +103,7 @@ public string  LabelTemplate { get; set; }
         /// Runs once on first initialization and overwrites any earlier LeafItemSettings on the
         /// parent.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             this.Parent.LeafItemSettings = this;
         }

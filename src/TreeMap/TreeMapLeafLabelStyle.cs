@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         /// <summary>
         /// Cascades this instance as "CompParent" for any nested content.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeMapLeafLabelStyle>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -33,13 +33,13 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         ///  Defines the child content.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Writes the parent's "LabelStyle" property through reflection. The parent needs a public,
         /// writable property of exactly that name whose type accepts this instance, otherwise it
         /// throws at run time.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             this.Parent.GetType().GetProperty("LabelStyle").SetValue(Parent, this);
         }    }

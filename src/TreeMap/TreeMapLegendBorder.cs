@@ -11,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         /// Cascades this instance under "CompParent", shadowing the legend settings for components
         /// nested inside it.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeMapLegendBorder>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -33,12 +33,12 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         ///  Defines the child content.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Assigns itself to the parent's "Border" property by reflection, so inside the legend
         /// settings it fills the legend's border. A parent lacking a writable Border throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             this.Parent.GetType().GetProperty("Border").SetValue(Parent, this);
         }    }

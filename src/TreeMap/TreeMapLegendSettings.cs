@@ -14,7 +14,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         /// Cascades this instance as "CompParent" so that the nested border, title, text style and
         /// title style components register here by property name.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeMapLegendSettings>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -36,7 +36,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         ///  Defines the child content.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
 
         /// <summary>
         /// Sets the fill color of the legend shapes.
@@ -129,7 +129,7 @@ public bool  Visible { get; set; }
         /// Registers with the parent chart on first initialization. A second legend settings
         /// component replaces the first.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             this.Parent.LegendSettings = this;
         }

@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         /// <summary>
         /// Cascades this instance as "CompParent" so that nested content attaches to the title.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeMapLegendTitle>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -32,12 +32,12 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         ///  Defines the child content.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Writes the parent's "Title" property by reflection. The parent must expose a writable
         /// "Title" assignable from this type, or the call throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             this.Parent.GetType().GetProperty("Title").SetValue(Parent, this);
         }    }

@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         /// <summary>
         /// Cascades this instance under "CompParent" for nested content.
         /// </summary>
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.RenderTree.RenderTreeBuilder builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             builder.OpenComponent<CascadingValue<TreeMapLegendTitleStyle>>(0);
             builder.AddAttribute(1, "Value", this);
@@ -32,12 +32,12 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
         ///  Defines the child content.
         /// </summary>
         [Parameter]
-        protected RenderFragment ChildContent { get; set; }
+        public RenderFragment ChildContent { get; set; }
         /// <summary>
         /// Sets the parent's "TitleStyle" property by reflection. If that property is missing,
         /// GetProperty returns null and SetValue throws.
         /// </summary>
-        protected override void OnInit()
+        protected override void OnInitialized()
         {
             this.Parent.GetType().GetProperty("TitleStyle").SetValue(Parent, this);
         }    }

@@ -46,7 +46,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
     /// To render the childs of TreeMapLevel
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Options to show the color of group when left, right and bottom borders are visible
@@ -112,7 +112,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
 		/// Each level appends itself when it initialises, so levels are listed in markup order.
 		/// Re-initialising the same instance would add it a second time.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			// This adds to the same list object that TreeMapLevels handed to the chart, so the
 			// chart sees the level without being assigned again.

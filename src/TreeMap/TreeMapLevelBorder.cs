@@ -40,13 +40,13 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
     /// To render the childs of TreeMapLevelBorder
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Sets the parent's Border by reflection. If the parent has no "Border" property,
 		/// GetProperty returns null and this throws. A null Parent throws as well.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			Parent.GetType().GetProperty("Border").SetValue(Parent, this);}
 	}

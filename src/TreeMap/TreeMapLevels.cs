@@ -36,13 +36,13 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
     /// To render the childs of TreeMapLevels
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Hands the list itself to the chart, not a copy, so levels that initialise later and add
 		/// themselves still reach the chart.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			Parent.Levels = Levels;}
 	

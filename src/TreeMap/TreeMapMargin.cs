@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
     /// To render the childs of TreeMapMargin
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Specifies the bottom space between the chart and the parent container.
@@ -62,7 +62,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
 		/// Replaces the chart's whole Margin with this component. If a second margin tag
 		/// initialises later, it overwrites the first.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			Parent.Margin = this;}
 	}

@@ -40,13 +40,13 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
     /// To render the childs of TreeMapSelectionBorder
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Reflection lookup by name. It throws if the parent lacks a writable "Border" property or
 		/// if Parent is null.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			Parent.GetType().GetProperty("Border").SetValue(Parent, this);}
 	}

@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
     /// To render the childs of TreeMapSelectionSettings
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Options to specify the border of tree map selection
@@ -66,7 +66,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
 		/// Replaces the chart's SelectionSettings with this instance. The last tag to initialise
 		/// wins.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			Parent.SelectionSettings = this;}
 	}

@@ -42,7 +42,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
     /// To render the childs of TreeMapSubTitleSettings
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Options to align the subtitle of the tree map
@@ -64,7 +64,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
 		/// Fills the title's SubtitleSettings, which the title then serialises as
 		/// "subtitleSettings".
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			Parent.SubtitleSettings = this;}
 	}

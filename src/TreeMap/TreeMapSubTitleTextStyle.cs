@@ -39,12 +39,12 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
     /// To render the childs of TreeMapSubTitleTextStyle
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// This throws if the parent has no "TextStyle" property or if Parent is null.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			Parent.GetType().GetProperty("TextStyle").SetValue(Parent, this);}
 	}

@@ -40,7 +40,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
     /// To render the childs of TreeMapTitleSettings
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Options to align the title of the tree map
@@ -65,7 +65,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
 		/// <summary>
 		/// Replaces the chart's TitleSettings. A later title tag overwrites an earlier one.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			Parent.TitleSettings = this;}
 	}

@@ -38,13 +38,13 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
     /// To render the childs of TreeMapTitleTextStyle
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// This throws when the parent lacks "TextStyle". Placed directly under the chart, it sets
 		/// the chart's TextStyle, if one exists, instead of the title's.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			Parent.GetType().GetProperty("TextStyle").SetValue(Parent, this);}
 	}

@@ -42,7 +42,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
     /// To render the childs of TreeMapTooltipSettings
     /// </summary>
     [Parameter]
-    protected RenderFragment ChildContent { get; set; }
+    public RenderFragment ChildContent { get; set; }
 
 		/// <summary>
 		/// Options for customizing the border of Tree map tooltip.
@@ -79,7 +79,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeMap
 		/// <summary>
 		/// Replaces the chart's TooltipSettings with this instance.
 		/// </summary>
-		protected override void OnInit()
+		protected override void OnInitialized()
 		{
 			Parent.TooltipSettings = this;}
 	}

@@ -22,7 +22,7 @@ namespace Syncfusion.EJ2
             {
                 // The id names the element to attach to; the events and bindable properties go
                 // with the model for the browser script.
-                return jsRuntime.InvokeAsync<T>("ejsIntrop.invokeEJS", id, model, events, nameSpace, helper, bindableProps);
+                return jsRuntime.InvokeAsync<T>("ejsIntrop.invokeEJS", id, model, events, nameSpace, helper?.ToReference(), bindableProps).AsTask();
             }
             catch(Exception ex)
             {
@@ -35,7 +35,7 @@ namespace Syncfusion.EJ2
             try
             {
                 // Pushes changed model values to a widget already created by Init on the same id.
-                return jsRuntime.InvokeAsync<T>("ejsIntrop.setModel", id, model, events, nameSpace, helper);
+                return jsRuntime.InvokeAsync<T>("ejsIntrop.setModel", id, model, events, nameSpace, helper?.ToReference()).AsTask();
             }
             catch (Exception ex)
             {
@@ -49,7 +49,7 @@ namespace Syncfusion.EJ2
             {
                 // The args array is sent as separate call arguments for the widget method named by
                 // methodName.
-                return jsRuntime.InvokeAsync<T>("ejsIntrop.call", id, methodName, args, nameSpace, helper);
+                return jsRuntime.InvokeAsync<T>("ejsIntrop.call", id, methodName, args, nameSpace, helper?.ToReference()).AsTask();
             }
             catch(Exception ex)
             {
@@ -63,7 +63,7 @@ namespace Syncfusion.EJ2
             {
                 // Shows a blocking browser alert; the result is normally empty, so T should allow
                 // null.
-                return jsRuntime.InvokeAsync<T>("alert", msg);
+                return jsRuntime.InvokeAsync<T>("alert", msg).AsTask();
             }
             catch (Exception ex)
             {
@@ -76,7 +76,7 @@ namespace Syncfusion.EJ2
             try
             {
                 // Writes to the browser console, which helps trace interop calls.
-                return jsRuntime.InvokeAsync<T>("console.log", msg);
+                return jsRuntime.InvokeAsync<T>("console.log", msg).AsTask();
             }
             catch (Exception ex)
             {

@@ -1,0 +1,187 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Components;
+using Microsoft.JSInterop;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Serialization;
+
+namespace Syncfusion.EJ2.RazorComponents
+{
+    /// <summary>
+    /// Base of every top component: keeps the event handlers and bindable properties by their
+    /// widget names, creates the browser widget after the first render and sends it the settings
+    /// that change afterwards.
+    /// </summary>
+    public abstract class BaseComponent : ComponentBase
+    {
+        private readonly Dictionary<string, object> events = new Dictionary<string, object>();
+        private readonly Dictionary<string, Action<object>> invokers = new Dictionary<string, Action<object>>();
+        private readonly Dictionary<string, object> bindableProps = new Dictionary<string, object>();
+        private Dictionary<string, string> sentModel;
+
+        [Parameter] public virtual string ID { get; set; }
+
+        protected virtual string NameSpace { get; set; }
+
+        [Inject] protected IJSRuntime jsRuntime { get; set; }
+
+        /// <summary>True once the widget has been created in the browser.</summary>
+        protected bool IsRendered { get; private set; }
+
+        protected object GetEvent(string name)
+        {
+            return events.TryGetValue(name, out var handler) ? handler : null;
+        }
+
+        protected void SetEvent(string name, object handler, Action<object> invoker)
+        {
+            if (handler == null)
+            {
+                events.Remove(name);
+                invokers.Remove(name);
+                return;
+            }
+            events[name] = handler;
+            invokers[name] = invoker;
+        }
+
+        protected void UpdateBindableProperties(string name, object value)
+        {
+            bindableProps[name] = value;
+        }
+
+        /// <summary>Sends the settings changed since the last send; nothing before the widget exists.</summary>
+        public void DataBind()
+        {
+            if (!IsRendered)
+            {
+                return;
+            }
+            var model = GetModel(true);
+            var all = GetModel(false);
+            var changed = all.Where(p => model.TryGetValue(p.Key, out var value) ? !sentModel.TryGetValue(p.Key, out var sent) || sent != value : sentModel.ContainsKey(p.Key)).ToList();
+            sentModel = model;
+            if (changed.Count > 0)
+            {
+                EJSIntrop.Update<object>(jsRuntime, ID, ModelText(changed), events.Keys.ToArray(), NameSpace, new DotNetObjectRef(this));
+            }
+        }
+
+        protected override async Task OnAfterRenderAsync(bool firstRender)
+        {
+            if (!firstRender)
+            {
+                DataBind();
+                return;
+            }
+            sentModel = GetModel(true);
+            IsRendered = true;
+            var init = EJSIntrop.Init<object>(jsRuntime, ID, ModelText(sentModel), events.Keys.ToArray(), NameSpace, new DotNetObjectRef(this), bindableProps);
+            if (init != null)
+            {
+                await init;
+            }
+        }
+
+        /// <summary>Raises the event by its widget name with the widget's JSON argument.</summary>
+        [JSInvokable]
+        public void Trigger(string eventName, string arg)
+        {
+            if (invokers.TryGetValue(eventName, out var invoker))
+            {
+                invoker(arg);
+            }
+        }
+
+        /// <summary>Takes bound property values back from the widget, by their JSON names.</summary>
+        [JSInvokable]
+        public void UpdateModel(string properties)
+        {
+            var values = JObject.Parse(properties);
+            foreach (var prop in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                var name = prop.GetCustomAttribute<JsonPropertyAttribute>()?.PropertyName;
+                if (name != null && prop.CanWrite && values.TryGetValue(name, out var value))
+                {
+                    prop.SetValue(this, value.ToObject(prop.PropertyType));
+                }
+            }
+            StateHasChanged();
+        }
+
+        /// <summary>
+        /// The settings by their JSON names, each as the JSON (or script) text that its converter
+        /// writes; nulls left out, and values equal to their defaults too where skipDefaults is set.
+        /// </summary>
+        protected Dictionary<string, string> GetModel(bool skipDefaults)
+        {
+            var serializer = JsonSerializer.Create(ModelSettings);
+            var contract = (JsonObjectContract)serializer.ContractResolver.ResolveContract(GetType());
+            var model = new Dictionary<string, string>();
+            foreach (var prop in contract.Properties.Where(p => !p.Ignored && p.Readable))
+            {
+                var value = prop.ValueProvider.GetValue(this);
+                if (value == null || (skipDefaults && IsDefault(value, prop.DefaultValue ?? (prop.PropertyType.IsValueType ? Activator.CreateInstance(prop.PropertyType) : null))))
+                {
+                    continue;
+                }
+                var text = new StringWriter();
+                using (var writer = new JsonTextWriter(text))
+                {
+                    if (prop.Converter != null)
+                    {
+                        prop.Converter.WriteJson(writer, value, serializer);
+                    }
+                    else
+                    {
+                        serializer.Serialize(writer, value);
+                    }
+                }
+                model[prop.PropertyName] = text.ToString();
+            }
+            return model;
+        }
+
+        private static bool IsDefault(object value, object defaultValue)
+        {
+            return Equals(value, defaultValue) || (defaultValue != null && value.GetType().IsPrimitive && defaultValue.GetType().IsPrimitive
+                && Convert.ToDouble(value, CultureInfo.InvariantCulture) == Convert.ToDouble(defaultValue, CultureInfo.InvariantCulture));
+        }
+
+        private static string ModelText(IEnumerable<KeyValuePair<string, string>> model)
+        {
+            return "{" + string.Join(",", model.Select(p => JsonConvert.ToString(p.Key) + ":" + p.Value)) + "}";
+        }
+
+        private static readonly JsonSerializerSettings ModelSettings = new JsonSerializerSettings
+        {
+            DefaultValueHandling = DefaultValueHandling.Ignore,
+            NullValueHandling = NullValueHandling.Ignore,
+            ReferenceLoopHandling = ReferenceLoopHandling.Ignore,
+            ContractResolver = new ModelContractResolver()
+        };
+
+        /// <summary>A component or child tag gives only its [JsonProperty] settings; other values keep all members.</summary>
+        private class ModelContractResolver : DefaultContractResolver
+        {
+            protected override JsonObjectContract CreateObjectContract(Type objectType)
+            {
+                var contract = base.CreateObjectContract(objectType);
+                if (typeof(IComponent).IsAssignableFrom(objectType))
+                {
+                    foreach (var prop in contract.Properties.Where(p => p.AttributeProvider.GetAttributes(typeof(JsonPropertyAttribute), true).Count == 0))
+                    {
+                        prop.Ignored = true;
+                    }
+                }
+                return contract;
+            }
+        }
+    }
+}
