@@ -127,7 +127,7 @@ namespace Syncfusion.EJ2.RazorComponents
             foreach (var prop in contract.Properties.Where(p => !p.Ignored && p.Readable))
             {
                 var value = prop.ValueProvider.GetValue(this);
-                if (value == null || (skipDefaults && IsDefault(value, prop.DefaultValue ?? (prop.PropertyType.IsValueType ? Activator.CreateInstance(prop.PropertyType) : null))))
+                if (value == null || (skipDefaults && Equals(value, prop.DefaultValue ?? (prop.PropertyType.IsValueType ? Activator.CreateInstance(prop.PropertyType) : null))))
                 {
                     continue;
                 }
@@ -148,12 +148,6 @@ namespace Syncfusion.EJ2.RazorComponents
             return model;
         }
 
-        private static bool IsDefault(object value, object defaultValue)
-        {
-            return Equals(value, defaultValue) || (defaultValue != null && value.GetType().IsPrimitive && defaultValue.GetType().IsPrimitive
-                && Convert.ToDouble(value, CultureInfo.InvariantCulture) == Convert.ToDouble(defaultValue, CultureInfo.InvariantCulture));
-        }
-
         private static string ModelText(IEnumerable<KeyValuePair<string, string>> model)
         {
             return "{" + string.Join(",", model.Select(p => JsonConvert.ToString(p.Key) + ":" + p.Value)) + "}";
@@ -167,9 +161,24 @@ namespace Syncfusion.EJ2.RazorComponents
             ContractResolver = new ModelContractResolver()
         };
 
-        /// <summary>A component or child tag gives only its [JsonProperty] settings; other values keep all members.</summary>
+        /// <summary>
+        /// A component or child tag gives only its [JsonProperty] settings; other values keep all
+        /// members. A number's [DefaultValue] is taken in the property's own type, so that 0 given
+        /// for a double is its default too.
+        /// </summary>
         private class ModelContractResolver : DefaultContractResolver
         {
+            protected override JsonProperty CreateProperty(MemberInfo member, MemberSerialization memberSerialization)
+            {
+                var property = base.CreateProperty(member, memberSerialization);
+                var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                if (property.DefaultValue != null && type.IsPrimitive && property.DefaultValue.GetType().IsPrimitive)
+                {
+                    property.DefaultValue = Convert.ChangeType(property.DefaultValue, type, CultureInfo.InvariantCulture);
+                }
+                return property;
+            }
+
             protected override JsonObjectContract CreateObjectContract(Type objectType)
             {
                 var contract = base.CreateObjectContract(objectType);
