@@ -372,7 +372,16 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         /// <summary>
         /// Triggers when Clicked on Pager.
         /// </summary>
-        [Parameter, DefaultValue(null)] [JsonProperty("click")] public object Click { get; set; }
+        [Parameter, JsonIgnore]
+        public Action<PageEventArgs> Click
+        {
+            get { return this.GetEvent("click") as Action<PageEventArgs>; }
+            set { this.SetEvent("click", value, _InvokeClick); }
+        }
+        protected void _InvokeClick(object arg)
+        {
+            (this.GetEvent("click") as Action<PageEventArgs>).Invoke(JsonConvert.DeserializeObject<PageEventArgs>(arg as string));
+        }
         /// <summary>
         /// Triggered after a Pager is created.
         /// </summary>
@@ -392,7 +401,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
             // Calls the browser-side method by name with the key as the only argument. The call is
             // addressed by ID and NameSpace, and the result comes back as a string. It is awaited,
             // so script errors surface to the caller of this method.
-            return await this.EJSIntrop.Invoke<string>(this.jsRuntime, this.ID, "getLocalizedLabel", new object[] { key }, this.NameSpace, new DotNetObjectRef(this));
+            return await EJSIntrop.Invoke<string>(this.jsRuntime, this.ID, "getLocalizedLabel", new object[] { key }, this.NameSpace, new DotNetObjectRef(this));
         }
         /// <summary>
         /// Used to navigate to a particular page.
@@ -406,7 +415,7 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
             // The returned task is not awaited. This method returns before the browser call
             // finishes, and any script error is not observed here. CurrentPage on this side is not
             // changed by this method.
-            this.EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "goToPage", new object[] { pageNo }, this.NameSpace, new DotNetObjectRef(this));
+            EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "goToPage", new object[] { pageNo }, this.NameSpace, new DotNetObjectRef(this));
         }
         /// <summary>
         /// OnInitialized Event calls internally
