@@ -5,6 +5,7 @@ using Newtonsoft.Json;
 using System.ComponentModel;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
+using Microsoft.JSInterop;
 namespace Syncfusion.EJ2.RazorComponents.Maps
 { 
     public class EjsMaps:BaseComponent
