@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Microsoft.AspNetCore.Components;
 using Newtonsoft.Json;
-using Syncfusion.EJ2.RazorComponents.Common;
 
 namespace Syncfusion.EJ2.RazorComponents.Diagrams
 {
@@ -12,7 +11,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
     public class DiagramNodeAnnotations : ComponentBase
     {
         [CascadingParameter(Name = "CompParent")]
-        protected DiagramBpmnSubEvent Parent { get; set; }
+        protected dynamic Parent { get; set; }
 
         [Parameter]
         public RenderFragment ChildContent { get; set; }

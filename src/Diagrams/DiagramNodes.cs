@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Microsoft.AspNetCore.Components;
 using Newtonsoft.Json;
-using Syncfusion.EJ2.RazorComponents.Common;
 
 namespace Syncfusion.EJ2.RazorComponents.Diagrams
 {

@@ -2,7 +2,6 @@ using Microsoft.AspNetCore.Components;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel;
-using Syncfusion.EJ2.RazorComponents.Common;
 
 namespace Syncfusion.EJ2.RazorComponents.Diagrams
 {

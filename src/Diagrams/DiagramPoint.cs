@@ -1,7 +1,6 @@
 using Microsoft.AspNetCore.Components;
 using Newtonsoft.Json;
 using System.ComponentModel;
-using Syncfusion.EJ2.RazorComponents.Common;
 
 namespace Syncfusion.EJ2.RazorComponents.Diagrams
 {

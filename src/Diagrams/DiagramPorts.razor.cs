@@ -27,7 +27,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
     #pragma warning disable 1591
 
         [CascadingParameter(Name = "CompParent")]
-        protected DiagramBpmnSubEvent Parent { get; set; }
+        protected dynamic Parent { get; set; }
         
         [Parameter]
         public RenderFragment ChildContent { get; set; }
