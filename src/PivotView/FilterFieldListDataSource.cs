@@ -2,8 +2,6 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.RenderTree;
 using Newtonsoft.Json;
 using System.Collections.Generic;
-using Syncfusion.EJ2.Blazor;
-using Syncfusion.EJ2.Blazor.Grids;
 
 namespace Syncfusion.EJ2.RazorComponents.PivotView
 {

@@ -106,7 +106,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
                     _data = value;
                     // StateChanged runs before the callback, so the component state is updated
                     // before the bound parent is told about the new value.
-                    StateChanged();
+                    StateHasChanged();
                     // The returned task is not awaited, so the setter returns before any handler
                     // finishes and exceptions from the handler are not seen here.
                     DataChanged.InvokeAsync(value);

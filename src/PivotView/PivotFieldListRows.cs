@@ -1,4 +1,3 @@
-using Syncfusion.EJ2.RazorComponents.Popups;
 using Syncfusion.EJ2.RazorComponents.PivotView;
 using Syncfusion.EJ2.RazorComponents;
 using Newtonsoft.Json;
@@ -12,8 +11,8 @@ using Microsoft.AspNetCore.Components.RenderTree;
 namespace Syncfusion.EJ2.RazorComponents.PivotView
 {
     /// <summary>
-    /// One row field entry. Its cascading parent is typed FilterFieldListDataSource, and it adds
-    /// itself to that parent's Filters list, not to PivotFieldListRows.Rows.
+    /// One field entry. It adds itself to the list of the tag around it: PivotFieldListRows.Rows,
+    /// ColumnFieldListDataSource.Columns, ValueFieldListDataSource.Values or FilterFieldListDataSource.Filters.
     /// </summary>
     public class PivotFieldListRow : ComponentBase
     {
@@ -22,7 +21,7 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         /// Specifies the parent component. 
         /// </summary>
         [CascadingParameter(Name = "CompParent")]
-        protected FilterFieldListDataSource Parent { get; set; }
+        protected ComponentBase Parent { get; set; }
 
         /// <summary>
         /// Specifies child content. 
@@ -113,20 +112,19 @@ namespace Syncfusion.EJ2.RazorComponents.PivotView
         }
               
         /// <summary>
-        /// Runs only when a FilterFieldListDataSource is cascaded as "CompParent". Placed directly
-        /// inside PivotFieldListRows, Parent is null, because the cascaded type does not match.
+        /// Needs one of the four list tags cascaded as "CompParent"; elsewhere the cast throws.
         /// </summary>
         protected override void OnInitialized()
         {
-                Parent.Filters.Add(this);
+                ((Parent as PivotFieldListRows)?.Rows ?? (Parent as ColumnFieldListDataSource)?.Columns ?? (Parent as ValueFieldListDataSource)?.Values ?? ((FilterFieldListDataSource)Parent).Filters).Add(this);
         }
         #region INTERNAL
 
         #endregion
     }
     /// <summary>
-    /// Owns the Rows list and shares its reference with the data source. Nothing in these files
-    /// adds to it.
+    /// Owns the Rows list and shares its reference with the data source; each PivotFieldListRow
+    /// inside adds itself to it.
     /// </summary>
     public class PivotFieldListRows : ComponentBase
     {

@@ -1,4 +1,3 @@
-using Syncfusion.EJ2.RazorComponents.Popups;
 using Syncfusion.EJ2.RazorComponents.PivotView;
 using Syncfusion.EJ2.RazorComponents;
 using Newtonsoft.Json;

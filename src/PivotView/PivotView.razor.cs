@@ -4,7 +4,6 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.RenderTree;
 using Newtonsoft.Json;
 using Microsoft.JSInterop;
-using Syncfusion.EJ2.Blazor;
 
 namespace Syncfusion.EJ2.RazorComponents.PivotView
 {
