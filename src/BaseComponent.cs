@@ -82,7 +82,9 @@ namespace Syncfusion.EJ2.RazorComponents
             }
             sentModel = GetModel(true);
             IsRendered = true;
-            var init = EJSIntrop.Init<object>(jsRuntime, ID, ModelText(sentModel), events.Keys.ToArray(), NameSpace, new DotNetObjectRef(this), bindableProps);
+            // Bound values cross as Newtonsoft.Json text like the model: a value may be a child tag, which System.Text.Json cannot write.
+            var bound = bindableProps.ToDictionary(p => p.Key, p => (object)JsonConvert.SerializeObject(p.Value, ModelSettings));
+            var init = EJSIntrop.Init<object>(jsRuntime, ID, ModelText(sentModel), events.Keys.ToArray(), NameSpace, new DotNetObjectRef(this), bound);
             if (init != null)
             {
                 await init;
