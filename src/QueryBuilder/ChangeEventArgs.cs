@@ -1,6 +1,5 @@
 using System;
 using Newtonsoft.Json;
-using Syncfusion.EJ2.RazorComponents.Popups;
 
 namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
 {

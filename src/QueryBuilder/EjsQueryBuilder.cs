@@ -4,7 +4,6 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.RenderTree;
 using Microsoft.JSInterop;
 using Newtonsoft.Json;
-using Syncfusion.EJ2.RazorComponents.Popups;
 
 namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
 {
