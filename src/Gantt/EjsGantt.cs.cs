@@ -195,7 +195,7 @@ builder2.AddMarkupContent(9, "\r\n    ");
         [DefaultValue(null)]
         [JsonProperty("gridLines")]
         [JsonConverter(typeof(StringEnumConverter))]
-        public  Syncfusion.EJ2.RazorComponents.Gantt.GridLine GridLines { get; set; }    
+        public  Syncfusion.EJ2.RazorComponents.Grids.GridLine GridLines { get; set; }    
               
         [Parameter]
         [DefaultValue(false)]

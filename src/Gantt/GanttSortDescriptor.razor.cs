@@ -7,7 +7,6 @@ using Microsoft.JSInterop;
 using Microsoft.AspNetCore.Components.Forms;
 using Microsoft.AspNetCore.Components.Routing;
 using Syncfusion.EJ2.RazorComponents;
-using Syncfusion.EJ2.RazorComponents.Popups;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
