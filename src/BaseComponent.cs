@@ -56,6 +56,12 @@ namespace Syncfusion.EJ2.RazorComponents
             bindableProps[name] = value;
         }
 
+        /// <summary>Called by a bound setter whose value changed: renders again, after which DataBind sends the change.</summary>
+        protected void StateChanged()
+        {
+            StateHasChanged();
+        }
+
         /// <summary>Sends the settings changed since the last send; nothing before the widget exists.</summary>
         public void DataBind()
         {
