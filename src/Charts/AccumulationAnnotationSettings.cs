@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Net.Http;
 using Microsoft.AspNetCore.Components;
 using Newtonsoft.Json;
-using Syncfusion.EJ2.RazorComponents.Base;
 namespace Syncfusion.EJ2.RazorComponents.Charts {
 	/// <summary>
 	/// AccumulationAnnotationSettings component;

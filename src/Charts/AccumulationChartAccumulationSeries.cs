@@ -7,7 +7,6 @@ using System.Linq;
 using System.Net.Http;
 using Microsoft.AspNetCore.Components;
 using Newtonsoft.Json;
-using Syncfusion.EJ2.RazorComponents.Base;
 namespace Syncfusion.EJ2.RazorComponents.Charts {
 	/// <summary>
 	/// AccumulationChartAccumulationSeries component;

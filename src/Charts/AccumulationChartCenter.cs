@@ -27,7 +27,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
 
         [CascadingParameter(Name = "CompParent")]
-        protected AccumulationChartLegendSettings Parent { get; set; }
+        protected EjsAccumulationChart Parent { get; set; }
         [Parameter]
         public RenderFragment ChildContent { get; set; }
         [Parameter]

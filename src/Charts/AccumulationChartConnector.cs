@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Net.Http;
 using Microsoft.AspNetCore.Components;
 using Newtonsoft.Json;
-using Syncfusion.EJ2.RazorComponents.Base;
 
 
 

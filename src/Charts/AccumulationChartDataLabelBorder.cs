@@ -29,7 +29,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         }
 
         [CascadingParameter(Name = "CompParent")]
-        protected AccumulationChartDataLabelSettings Parent { get; set; }
+        protected AccumulationDataLabelSettings Parent { get; set; }
         [Parameter]
         public RenderFragment ChildContent { get; set; }
         [Parameter]

@@ -8,7 +8,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// <summary>
     /// Option to customize the font styles of the legend text.
     /// </summary>
-    public class AccumulationChartLegendFont : ChartFont
+    public class AccumulationChartLegendFont : Syncfusion.EJ2.RazorComponents.ChartFont
     {
         /// <summary>
         /// Template for the child components.

@@ -124,6 +124,12 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         public object TextStyle { get; set; }
 
         /// <summary>
+        /// Options for customizing the legend title; a nested AccumulationChartLegendSettingsTitleStyle sets itself here.
+        /// </summary>
+        [DefaultValue(null), Parameter, JsonProperty("titleStyle")]
+        public object TitleStyle { get; set; }
+
+        /// <summary>
         /// Sets the tabIndex value for the legend.
         /// </summary>
         [DefaultValue(3), Parameter, JsonProperty("tabIndex")]

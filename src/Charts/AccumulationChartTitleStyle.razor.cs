@@ -44,7 +44,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         {
             // Despite the class name, this assigns itself to the parent's "Margin" property and
             // inherits from ChartCommonMargin, so it carries margin values, not font values.
-            Parent.GetType().GetProperty("Margin").SetValue(Parent, this);
+            Parent.GetType().GetProperty("TitleStyle").SetValue(Parent, this);
         }
     }
 }

@@ -2,7 +2,7 @@ using Microsoft.AspNetCore.Components;
 
 namespace Syncfusion.EJ2.RazorComponents.Charts
 {
-    public class ChartAxisBorder : ChartBorder
+    public class ChartAxisBorder : Syncfusion.EJ2.RazorComponents.ChartBorder
     {
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {

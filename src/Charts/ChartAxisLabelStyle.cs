@@ -2,7 +2,7 @@ using Microsoft.AspNetCore.Components;
 
 namespace Syncfusion.EJ2.RazorComponents.Charts
 {
-    public class ChartAxisLabelStyle : ChartFont
+    public class ChartAxisLabelStyle : Syncfusion.EJ2.RazorComponents.ChartFont
     {
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {

@@ -23,7 +23,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             builder.CloseComponent();
         }
          [CascadingParameter(Name = "CompParent")]
-         protected MultiLevelLabelsPrimaryYAxisCategories Parent { get; set; }
+         protected dynamic Parent { get; set; }
         [Parameter] public RenderFragment ChildContent { get; set; }
         [Parameter] [DefaultValue("")] [JsonProperty("text")]public string Text { get; set; } = "";
         /// <summary>

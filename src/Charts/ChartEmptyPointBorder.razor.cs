@@ -6,7 +6,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// <summary>
     /// Border for empty points; it reuses the ChartBorder color and width fields.
     /// </summary>
-    public class ChartEmptyPointBorder : ChartBorder
+    public class ChartEmptyPointBorder : Syncfusion.EJ2.RazorComponents.ChartBorder
     {
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {

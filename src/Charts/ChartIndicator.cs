@@ -2,8 +2,6 @@ using Microsoft.AspNetCore.Components;
 using System.ComponentModel;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Syncfusion.EJ2.RazorComponents.Charts.Internal;
-using Syncfusion.EJ2.RazorComponents.Internal;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;

@@ -1,8 +1,6 @@
 using Microsoft.AspNetCore.Components;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Syncfusion.EJ2.RazorComponents.Charts.Internal;
-using Syncfusion.EJ2.RazorComponents.Internal;
 using System.ComponentModel.DataAnnotations;
 namespace Syncfusion.EJ2.RazorComponents.Charts
 {

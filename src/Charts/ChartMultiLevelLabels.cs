@@ -22,7 +22,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             ));
         }
         [CascadingParameter(Name = "CompParent")]
-        protected ChartPrimaryYAxis Parent { get; set; }
+        protected ChartCommonAxis Parent { get; set; }
 
         [Parameter]
         public RenderFragment ChildContent { get; set; }

@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// Uses the same Border name as the marker and Y axis borders; only the nearest CompParent
     /// decides which element receives it.
     /// </summary>
-    public class ChartPrimaryXAxisBorder : ChartLabelBorder
+    public class ChartPrimaryXAxisBorder : Syncfusion.EJ2.RazorComponents.ChartLabelBorder
     {
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {

@@ -10,7 +10,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
     /// Uses the same Border name as the X axis and marker borders; only the nearest CompParent
     /// decides where it lands.
     /// </summary>
-    public class ChartPrimaryYAxisBorder : ChartLabelBorder
+    public class ChartPrimaryYAxisBorder : Syncfusion.EJ2.RazorComponents.ChartLabelBorder
     {
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {

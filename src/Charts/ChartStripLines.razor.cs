@@ -23,7 +23,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
             builder.CloseComponent();
         }
         [CascadingParameter(Name = "CompParent")]
-        protected ChartPrimaryYAxis Parent { get; set; }
+        protected ChartCommonAxis Parent { get; set; }
         [Parameter]
         public RenderFragment ChildContent { get; set; }
         public List<ChartStripLine> StripLines { get; set; } = new List<ChartStripLine>();

@@ -34,7 +34,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// </summary>
         protected override void OnInitialized()
         {
-            Parent.GetType().GetProperty("SubTitleStyle").SetValue(Parent, this);
+            Parent.GetType().GetProperty("TitleStyle").SetValue(Parent, this);
         }
     }
 }

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Net.Http;
 using Microsoft.AspNetCore.Components;
 using Newtonsoft.Json;
-using Syncfusion.EJ2.RazorComponents.Base;
 namespace Syncfusion.EJ2.RazorComponents.Charts {
 	/// <summary>
 	/// Event data for a range change. Start and End are strings that need parsing. ZoomFactor and

@@ -5,7 +5,6 @@ using System;
 using System.Net.Http;
 using Microsoft.AspNetCore.Components;
 using Newtonsoft.Json;
-using Syncfusion.EJ2.RazorComponents.Base;
 namespace Syncfusion.EJ2.RazorComponents.Charts
 {
 	/// <summary>

@@ -4,7 +4,6 @@
 using System.Net.Http;
 using Microsoft.AspNetCore.Components;
 using Newtonsoft.Json;
-using Syncfusion.EJ2.RazorComponents.Base;
 namespace Syncfusion.EJ2.RazorComponents.Charts
 {
 	/// <summary>

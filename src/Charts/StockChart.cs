@@ -664,6 +664,7 @@ public string Title { get; set; } = "";
 
 
 }
+}
 namespace __Blazor.Syncfusion.EJ2.RazorComponents.Charts.EjsStockChart
 {
     static class TypeInference
@@ -685,4 +686,4 @@ namespace __Blazor.Syncfusion.EJ2.RazorComponents.Charts.EjsStockChart
         }
     }
 }
-}
+
