@@ -223,7 +223,26 @@ builder2.AddMarkupContent(47, "\r\n    ");
         [Parameter]
         [DefaultValue(null)]
         [JsonProperty("value")]
-        public object Value { get; set; }
+        public object Value
+        {
+            get { return _value; }
+            set
+            {
+                // Bound both ways like the other components' values: a real change is sent to the
+                // widget and handed to the page through ValueChanged.
+                UpdateBindableProperties("value", value);
+                if (!Equals(_value, value))
+                {
+                    _value = value;
+                    DataBind();
+                    ValueChanged.InvokeAsync(value);
+                }
+            }
+        }
+        private object _value;
+
+        [Parameter]
+        public EventCallback<object> ValueChanged { get; set; }
 
         [Parameter]
         [DefaultValue(RangeValueType.Double)]
