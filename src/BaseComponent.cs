@@ -56,6 +56,9 @@ namespace Syncfusion.EJ2.RazorComponents
             bindableProps[name] = value;
         }
 
+        /// <summary>Re-renders after a bound property took a new value (the setters of the bound properties call it).</summary>
+        protected void StateChanged() => StateHasChanged();
+
         /// <summary>Sends the settings changed since the last send; nothing before the widget exists.</summary>
         public void DataBind()
         {
