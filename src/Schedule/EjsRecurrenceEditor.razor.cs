@@ -8,7 +8,6 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
     using System;
     using Newtonsoft.Json;
     using System.ComponentModel;
-    using Syncfusion.EJ2.RazorComponents.Base;
 
     public class EjsRecurrenceEditor : BaseComponent
     {
