@@ -3,6 +3,7 @@ using Microsoft.AspNetCore.Components.RenderTree;
 using Microsoft.JSInterop;
 using Newtonsoft.Json;
 using System.ComponentModel;
+using System;
 namespace Syncfusion.EJ2.RazorComponents.FileManager
 {
 	/// <summary>
