@@ -222,7 +222,26 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         [Microsoft.AspNetCore.Components.ParameterAttribute]
         [DefaultValue(null)]
         [JsonProperty("value")]
-        public object Value { get; set; }
+        public object Value
+        {
+            get { return _value; }
+            set
+            {
+                // Bound both ways like the other components' values: a real change is sent to the
+                // widget and handed to the page through ValueChanged.
+                UpdateBindableProperties("value", value);
+                if (!Equals(_value, value))
+                {
+                    _value = value;
+                    DataBind();
+                    ValueChanged.InvokeAsync(value);
+                }
+            }
+        }
+        private object _value;
+
+        [Microsoft.AspNetCore.Components.ParameterAttribute]
+        public Microsoft.AspNetCore.Components.EventCallback<object> ValueChanged { get; set; }
 
         /// <summary>
         /// The handler is kept in the base event store under the key "change" rather than in a
