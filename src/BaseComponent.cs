@@ -56,6 +56,12 @@ namespace Syncfusion.EJ2.RazorComponents
             bindableProps[name] = value;
         }
 
+        /// <summary>Marks a bound value changed, so the component renders again and DataBind sends it.</summary>
+        protected void StateChanged()
+        {
+            StateHasChanged();
+        }
+
         /// <summary>Sends the settings changed since the last send; nothing before the widget exists.</summary>
         public void DataBind()
         {
