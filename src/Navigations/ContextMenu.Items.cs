@@ -53,9 +53,9 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
         public string Url { set; get; } = "";
         protected override void OnInitialized()
         {
-            // Assigns this single entry to the menu's Items property, so a later entry in the same
-            // menu replaces an earlier one.
-            Parent.Items = this;
+            // Adds this entry to the menu's list of items (made on the first entry), so the entries
+            // reach the menu in the order they initialise.
+            (Parent.Items as System.Collections.Generic.List<ContextMenuItem> ?? (System.Collections.Generic.List<ContextMenuItem>)(Parent.Items = new System.Collections.Generic.List<ContextMenuItem>())).Add(this);
         }
     }
 }
