@@ -56,6 +56,12 @@ namespace Syncfusion.EJ2.RazorComponents
             bindableProps[name] = value;
         }
 
+        /// <summary>Asks for a render after a bound value changed; the render sends the changed settings.</summary>
+        protected void StateChanged()
+        {
+            StateHasChanged();
+        }
+
         /// <summary>Sends the settings changed since the last send; nothing before the widget exists.</summary>
         public void DataBind()
         {
