@@ -4,8 +4,6 @@ using System;
 using System.IO;
 using System.Threading.Tasks;
 using Microsoft.JSInterop;
-using Syncfusion.EJ2.RazorComponents.Interop;
-using Syncfusion.EJ2.RazorComponents.Base;
 using System.ComponentModel;
 using Newtonsoft.Json;
 

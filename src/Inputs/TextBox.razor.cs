@@ -342,7 +342,7 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
             // The returned task is not awaited, so this method returns before the script has added
             // the attributes, and failures are not seen here. A new DotNetObjectRef is created on
             // every call.
-            EJSIntrop.Invoke<object>(jsRuntime, componentId: ID, eventName: "addAttributes", args: new object[] { attributes }, namespaceName: NameSpace, dotnetObjectReference: new DotNetObjectRef(this));
+            EJSIntrop.Invoke<object>(jsRuntime, id: ID, methodName: "addAttributes", args: new object[] { attributes }, nameSpace: NameSpace, helper: new DotNetObjectRef(this));
         }
 
         /// <summary>
@@ -352,7 +352,7 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
         {
             // Unlike AddAttributes, this awaits the script call and returns its string result. No
             // arguments are sent.
-            return await EJSIntrop.Invoke<string>(jsRuntime, componentId: ID, eventName: "getPersistData", args: null, namespaceName: NameSpace, dotnetObjectReference: new DotNetObjectRef(this));
+            return await EJSIntrop.Invoke<string>(jsRuntime, id: ID, methodName: "getPersistData", args: null, nameSpace: NameSpace, helper: new DotNetObjectRef(this));
         }
 
         /// <summary>
@@ -362,7 +362,7 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
         {
             // Not awaited, the same as AddAttributes; the attributes object is passed to the
             // script as the only argument.
-            EJSIntrop.Invoke<object>(jsRuntime, componentId: ID, eventName: "removeAttributes", args: new object[] { attributes }, namespaceName: NameSpace, dotnetObjectReference: new DotNetObjectRef(this));
+            EJSIntrop.Invoke<object>(jsRuntime, id: ID, methodName: "removeAttributes", args: new object[] { attributes }, nameSpace: NameSpace, helper: new DotNetObjectRef(this));
         }
         /// <summary>
         /// The On* parameters below are raw browser events forwarded from the input element. They
