@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.ComponentModel;
+using Microsoft.JSInterop;
 using Syncfusion.EJ2.RazorComponents.Inputs;
 using static __Blazor.Syncfusion.EJ2.RazorComponents.Calendars.EjsDateRangePicker.TypeInference;
 

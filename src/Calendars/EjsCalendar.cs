@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using System.ComponentModel;
-using Syncfusion.EJ2.RazorComponents.Functions;
 using System.Dynamic;
 using Microsoft.JSInterop;
 using System.Linq;

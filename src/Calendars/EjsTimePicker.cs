@@ -6,7 +6,6 @@ using Newtonsoft.Json.Converters;
 using Microsoft.JSInterop;
 using Microsoft.AspNetCore.Components;
 using System.Threading.Tasks;
-using Syncfusion.EJ2.RazorComponents.Popups;
 
 namespace Syncfusion.EJ2.RazorComponents.Calendars
 {
