@@ -5,7 +5,6 @@ using Microsoft.JSInterop;
 using System;
 using System.ComponentModel;
 using Syncfusion.EJ2.RazorComponents;
-using static Syncfusion.EJ2.RazorComponents.Template;
 namespace Syncfusion.EJ2.RazorComponents.InPlaceEditor
 { 
     /// <summary>
@@ -167,7 +166,9 @@ namespace Syncfusion.EJ2.RazorComponents.InPlaceEditor
         [Parameter]
         [System.ComponentModel.DefaultValue(null)]
         [Newtonsoft.Json.JsonPropertyAttribute("value")] 
-        public object Value { get; set; }
+        public object Value { get { return _value; } set { UpdateBindableProperties("value", value); if (_value != value) { _value = value; StateChanged(); ValueChanged.InvokeAsync(value); } } }
+        protected object _value;
+        [Parameter] public EventCallback<object> ValueChanged { get; set; }
         /// <summary>
         /// 
         /// Triggers before data is sent to the server for adaptor processing.
@@ -309,7 +310,7 @@ namespace Syncfusion.EJ2.RazorComponents.InPlaceEditor
         {
             // Sends val as the only element of the argument array. The element is targeted by ID,
             // and a reference to this instance is passed so the script can call back.
-            Syncfusion.EJ2.RazorComponents.EJSIntrop.Invoke<object>(jsRuntime, ID, "extendModelValue", new object[]{val}, NameSpace, new DotNetObjectRef(this));
+            Syncfusion.EJ2.EJSIntrop.Invoke<object>(jsRuntime, ID, "extendModelValue", new object[]{val}, NameSpace, new DotNetObjectRef(this));
         }
 
         /// <summary>
@@ -318,7 +319,7 @@ namespace Syncfusion.EJ2.RazorComponents.InPlaceEditor
         public void Save()
         {
             // Passes null as the argument list because the script method takes no parameters.
-            Syncfusion.EJ2.RazorComponents.EJSIntrop.Invoke<object>(jsRuntime, ID, "save", null, NameSpace, new DotNetObjectRef(this));
+            Syncfusion.EJ2.EJSIntrop.Invoke<object>(jsRuntime, ID, "save", null, NameSpace, new DotNetObjectRef(this));
         }
 
         /// <summary>
@@ -327,7 +328,7 @@ namespace Syncfusion.EJ2.RazorComponents.InPlaceEditor
         public void SetValue()
         {
             // Takes no argument, so the script acts on whatever value it already holds.
-            Syncfusion.EJ2.RazorComponents.EJSIntrop.Invoke<object>(jsRuntime, ID, "setValue", null, NameSpace, new DotNetObjectRef(this));
+            Syncfusion.EJ2.EJSIntrop.Invoke<object>(jsRuntime, ID, "setValue", null, NameSpace, new DotNetObjectRef(this));
         }
 
         /// <summary>
@@ -337,7 +338,7 @@ namespace Syncfusion.EJ2.RazorComponents.InPlaceEditor
         {
             // Runs the script-side validation against the current editor content. No arguments are
             // sent.
-            Syncfusion.EJ2.RazorComponents.EJSIntrop.Invoke<object>(jsRuntime, ID, "validate", null, NameSpace, new DotNetObjectRef(this));
+            Syncfusion.EJ2.EJSIntrop.Invoke<object>(jsRuntime, ID, "validate", null, NameSpace, new DotNetObjectRef(this));
         }
         /// <summary>
         /// The Onmousedown through Onkeyup callbacks are wired to the host div in BuildRenderTree.
