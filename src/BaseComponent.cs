@@ -179,6 +179,11 @@ namespace Syncfusion.EJ2.RazorComponents
             protected override JsonProperty CreateProperty(MemberInfo member, MemberSerialization memberSerialization)
             {
                 var property = base.CreateProperty(member, memberSerialization);
+                if (!typeof(IComponent).IsAssignableFrom(member.DeclaringType) && member.GetCustomAttribute<System.ComponentModel.DefaultValueAttribute>() == null)
+                {
+                    // A value that is not a setting (a record, an anonymous object) goes whole, its false and 0 included.
+                    property.DefaultValueHandling = DefaultValueHandling.Include;
+                }
                 var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                 if (property.DefaultValue != null && type.IsPrimitive && property.DefaultValue.GetType().IsPrimitive)
                 {
