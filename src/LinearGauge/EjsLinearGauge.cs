@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel;
+using Microsoft.JSInterop;
 
 namespace Syncfusion.EJ2.RazorComponents.LinearGauge
 {
