@@ -2,7 +2,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.RenderTree;
 using Microsoft.AspNetCore.Components.CompilerServices;
 using System.ComponentModel;
-using Newtonsoft.Json.Linq;using Newtonsoft.Json;using Syncfusion.EJ2.RazorComponents.Base;
+using Newtonsoft.Json.Linq;using Newtonsoft.Json;
 
 namespace Syncfusion.EJ2.RazorComponents.HeatMap
 {

@@ -3,7 +3,6 @@
 using Microsoft.AspNetCore.Components;
 using Microsoft.JSInterop;
 using Syncfusion.EJ2.RazorComponents;
-using static Syncfusion.EJ2.RazorComponents.Template;
 namespace Syncfusion.EJ2.RazorComponents.HeatMap
 {
         /// <summary>
