@@ -6,6 +6,7 @@ using Microsoft.AspNetCore.Components.RenderTree;
 using Microsoft.JSInterop;
 using System.ComponentModel;
 using Syncfusion.EJ2.RazorComponents.Inputs;
+using Syncfusion.EJ2.RazorComponents.Popups;
 namespace Syncfusion.EJ2.RazorComponents.DropDowns
 {
     /// <summary>

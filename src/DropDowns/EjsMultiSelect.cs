@@ -9,9 +9,14 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Syncfusion.EJ2.RazorComponents.Inputs;
+using Syncfusion.EJ2.RazorComponents.Navigations;
+using Syncfusion.EJ2.RazorComponents.Calendars;
 using Syncfusion.EJ2.RazorComponents.Buttons;
 using Syncfusion.EJ2.RazorComponents.DropDowns;
 using Syncfusion.EJ2.RazorComponents.Grids;
+using Syncfusion.EJ2.RazorComponents.Popups;
+using Syncfusion.EJ2.RazorComponents.Layouts;
+using Syncfusion.EJ2.RazorComponents.SplitButtons;
  
 namespace Syncfusion.EJ2.RazorComponents.DropDowns
 {
