@@ -135,7 +135,7 @@ namespace Syncfusion.EJ2.RazorComponents
             foreach (var prop in contract.Properties.Where(p => !p.Ignored && p.Readable))
             {
                 var value = prop.ValueProvider.GetValue(this);
-                if (value == null || (skipDefaults && Equals(value, prop.DefaultValue ?? (prop.PropertyType.IsValueType ? Activator.CreateInstance(prop.PropertyType) : null))))
+                if (value == null || (skipDefaults && Equals(value, prop.DefaultValue)))
                 {
                     continue;
                 }
@@ -185,7 +185,12 @@ namespace Syncfusion.EJ2.RazorComponents
                     property.DefaultValueHandling = DefaultValueHandling.Include;
                 }
                 var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-                if (property.DefaultValue != null && type.IsPrimitive && property.DefaultValue.GetType().IsPrimitive)
+                if (property.DefaultValue == null && property.PropertyType.IsValueType && member.GetCustomAttribute<System.ComponentModel.DefaultValueAttribute>() == null)
+                {
+                    // Without [DefaultValue] a value type's default is its zero value; [DefaultValue(null)] on one is never met.
+                    property.DefaultValue = Activator.CreateInstance(property.PropertyType);
+                }
+                else if (property.DefaultValue != null && type.IsPrimitive && property.DefaultValue.GetType().IsPrimitive)
                 {
                     property.DefaultValue = Convert.ChangeType(property.DefaultValue, type, CultureInfo.InvariantCulture);
                 }
