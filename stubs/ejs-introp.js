@@ -20,7 +20,7 @@
             this.queries = [];
             var proxy = new Proxy(this, {
                 get: function (target, key) {
-                    if (key in target || typeof key !== 'string') {
+                    if (key in target || typeof key !== 'string' || key === 'toJSON') {
                         return target[key];
                     }
                     return function () {
