@@ -69,10 +69,11 @@ namespace Syncfusion.EJ2.RazorComponents
             {
                 return;
             }
-            var model = GetModel(true);
-            var all = GetModel(false);
-            var changed = all.Where(p => model.TryGetValue(p.Key, out var value) ? !sentModel.TryGetValue(p.Key, out var sent) || sent != value : sentModel.ContainsKey(p.Key)).ToList();
-            sentModel = model;
+            // A setting back at its default is sent too when the widget had another value for it.
+            var settings = ReadModel().ToList();
+            var changed = settings.Where(p => p.IsDefault ? sentModel.ContainsKey(p.Name) : !sentModel.TryGetValue(p.Name, out var sent) || sent != p.Text)
+                .Select(p => new KeyValuePair<string, string>(p.Name, p.Text)).ToList();
+            sentModel = settings.Where(p => !p.IsDefault).ToDictionary(p => p.Name, p => p.Text);
             if (changed.Count > 0)
             {
                 EJSIntrop.Update<object>(jsRuntime, ID, ModelText(changed), events.Keys.ToArray(), NameSpace, new DotNetObjectRef(this));
@@ -86,7 +87,7 @@ namespace Syncfusion.EJ2.RazorComponents
                 DataBind();
                 return;
             }
-            sentModel = GetModel(true);
+            sentModel = ReadModel().Where(p => !p.IsDefault).ToDictionary(p => p.Name, p => p.Text);
             IsRendered = true;
             // Bound values cross as Newtonsoft.Json text like the model: a value may be a child tag, which System.Text.Json cannot write.
             var bound = bindableProps.ToDictionary(p => p.Key, p => (object)JsonConvert.SerializeObject(p.Value, ModelSettings));
@@ -124,18 +125,17 @@ namespace Syncfusion.EJ2.RazorComponents
         }
 
         /// <summary>
-        /// The settings by their JSON names, each as the JSON (or script) text that its converter
-        /// writes; nulls left out, and values equal to their defaults too where skipDefaults is set.
+        /// The settings that are not null, in order, by their JSON names, each as the JSON (or
+        /// script) text that its converter writes, and whether it equals its default.
         /// </summary>
-        protected Dictionary<string, string> GetModel(bool skipDefaults)
+        private IEnumerable<(string Name, string Text, bool IsDefault)> ReadModel()
         {
             var serializer = JsonSerializer.Create(ModelSettings);
             var contract = (JsonObjectContract)serializer.ContractResolver.ResolveContract(GetType());
-            var model = new Dictionary<string, string>();
             foreach (var prop in contract.Properties.Where(p => !p.Ignored && p.Readable))
             {
                 var value = prop.ValueProvider.GetValue(this);
-                if (value == null || (skipDefaults && Equals(value, prop.DefaultValue)))
+                if (value == null)
                 {
                     continue;
                 }
@@ -151,9 +151,8 @@ namespace Syncfusion.EJ2.RazorComponents
                         serializer.Serialize(writer, value);
                     }
                 }
-                model[prop.PropertyName] = text.ToString();
+                yield return (prop.PropertyName, text.ToString(), Equals(value, prop.DefaultValue));
             }
-            return model;
         }
 
         private static string ModelText(IEnumerable<KeyValuePair<string, string>> model)
