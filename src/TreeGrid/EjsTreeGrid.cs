@@ -171,11 +171,7 @@ namespace Syncfusion.EJ2.RazorComponents.TreeGrid
             builder.OpenElement(0, "div");
             builder.AddAttribute(1, "id", ID);
             builder.CloseElement();
-            builder.OpenComponent<CascadingValue<EjsTreeGrid>>(2);
-            builder.AddAttribute(3, "Value", this);
-            builder.AddAttribute(4, "Name", "CompParent");
-            builder.AddAttribute(5, "ChildContent", ChildContent);
-            builder.CloseComponent();
+            __Blazor.CascadingValueTypeInference.CreateCascadingValue_0(builder, 2, 3, this, 4, "CompParent", 5, ChildContent);
         }
 
         /// <summary>Gives the tree grid an ID when the page gives none.</summary>
