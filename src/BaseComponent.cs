@@ -82,6 +82,11 @@ namespace Syncfusion.EJ2.RazorComponents
 
         protected override async Task OnAfterRenderAsync(bool firstRender)
         {
+            // A settings tag that derives from this base names no widget, and none is created for it.
+            if (NameSpace == null)
+            {
+                return;
+            }
             if (!firstRender)
             {
                 DataBind();
@@ -112,7 +117,8 @@ namespace Syncfusion.EJ2.RazorComponents
         [JSInvokable]
         public void UpdateModel(string properties)
         {
-            var values = JObject.Parse(properties);
+            // Text that looks like a date stays text; a DateTime property still takes it.
+            var values = JObject.Load(new JsonTextReader(new StringReader(properties)) { DateParseHandling = DateParseHandling.None });
             foreach (var prop in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
             {
                 var name = prop.GetCustomAttribute<JsonPropertyAttribute>()?.PropertyName;
