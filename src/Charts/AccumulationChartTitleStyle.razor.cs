@@ -6,9 +6,9 @@ using Newtonsoft.Json.Converters;
 namespace Syncfusion.EJ2.RazorComponents.Charts
 { 
     /// <summary>
-    /// EJS tag to configure the margin of the parent element in accumulation chart.
+    /// EJS tag to configure title style with font options in accumulation chart.
     /// </summary>
-    public class AccumulationChartTitleStyle : ChartCommonMargin
+    public class AccumulationChartTitleStyle : ChartCommonFont
     {
         /// <summary>
         /// Template for the child components.
@@ -42,8 +42,7 @@ namespace Syncfusion.EJ2.RazorComponents.Charts
         /// </summary>
         protected override void OnInitialized()
         {
-            // Despite the class name, this assigns itself to the parent's "Margin" property and
-            // inherits from ChartCommonMargin, so it carries margin values, not font values.
+            // Sets itself, with its font values, on the parent's "TitleStyle" property.
             Parent.GetType().GetProperty("TitleStyle").SetValue(Parent, this);
         }
     }

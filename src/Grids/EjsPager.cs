@@ -385,11 +385,29 @@ namespace Syncfusion.EJ2.RazorComponents.Grids
         /// <summary>
         /// Triggered after a Pager is created.
         /// </summary>
-        [Parameter, DefaultValue(null)] [JsonProperty("created")] public object Created { get; set; }
+        [Parameter, JsonIgnore]
+        public Action<object> Created
+        {
+            get { return this.GetEvent("created") as Action<object>; }
+            set { this.SetEvent("created", value, _InvokeCreated); }
+        }
+        protected void _InvokeCreated(object arg)
+        {
+            (this.GetEvent("created") as Action<object>).Invoke(arg);
+        }
         /// <summary>
         /// Triggers when item selected from page size DropDown.
         /// </summary>
-        [Parameter, DefaultValue(null)] [JsonProperty("dropDownChanged")] public object DropDownChanged { get; set; }
+        [Parameter, JsonIgnore]
+        public Action<object> DropDownChanged
+        {
+            get { return this.GetEvent("dropDownChanged") as Action<object>; }
+            set { this.SetEvent("dropDownChanged", value, _InvokeDropDownChanged); }
+        }
+        protected void _InvokeDropDownChanged(object arg)
+        {
+            (this.GetEvent("dropDownChanged") as Action<object>).Invoke(arg);
+        }
         /// <summary>
         /// Gets the label of the pager as per the locale.
         /// <remarks> 

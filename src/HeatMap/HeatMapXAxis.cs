@@ -41,7 +41,6 @@ namespace Syncfusion.EJ2.RazorComponents.HeatMap
         {
             PropertyInfo Prop;
             Prop = Parent.GetType().GetProperty("XAxis");
-            var JSONString = JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented, new JsonSerializerSettings { DefaultValueHandling = DefaultValueHandling.Ignore,  NullValueHandling=NullValueHandling.Ignore});
             Prop.SetValue(Parent, this);
         }
     }

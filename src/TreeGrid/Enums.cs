@@ -10,7 +10,11 @@ namespace Syncfusion.EJ2.RazorComponents.TreeGrid
         [EnumMember(Value = "Cell")]
         Cell,
         [EnumMember(Value = "Dialog")]
-        Dialog
+        Dialog,
+        [EnumMember(Value = "Normal")]
+        Normal,
+        [EnumMember(Value = "Batch")]
+        Batch
     }
 
     /// <summary>
@@ -19,7 +23,9 @@ namespace Syncfusion.EJ2.RazorComponents.TreeGrid
     public enum FilterBarMode
     {
         [EnumMember(Value = "OnEnter")]
-        OnEnter
+        OnEnter,
+        [EnumMember(Value = "OnKeyUp")]
+        OnKeyUp
     }
 
     /// <summary>
