@@ -7,8 +7,9 @@ using Microsoft.AspNetCore.Components.RenderTree;
 namespace Syncfusion.EJ2.RazorComponents.Charts
 {
     /// <summary>
-    /// Parent is typed ChartPrimaryYAxis, so this element only receives a parent when nested
-    /// directly inside a primary Y axis; elsewhere Parent stays null and OnInit throws.
+    /// Parent is typed ChartCommonAxis, so this element receives a parent when nested directly
+    /// inside a primary X or Y axis or an axis of the axes collection; elsewhere Parent stays null
+    /// and OnInit throws.
     /// </summary>
     public class ChartMultiLevelLabels :ComponentBase
     {

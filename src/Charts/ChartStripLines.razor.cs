@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace Syncfusion.EJ2.RazorComponents.Charts
 {
     /// <summary>
-    /// Holds the strip lines of a ChartPrimaryYAxis, the only parent type it accepts.
+    /// Holds the strip lines of the enclosing axis: a primary X or Y axis, or an axis of the axes collection.
     /// </summary>
     public class ChartStripLines:ComponentBase
     {

@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 namespace Syncfusion.EJ2.RazorComponents.Diagrams
 {
     /// <summary>
-    /// Collects annotation children and hands the list to the cascading parent, which has to be a
+    /// Collects annotation children and hands the list to the cascading parent, a DiagramNode or a
     /// DiagramBpmnSubEvent.
     /// </summary>
     public class DiagramNodeAnnotations : ComponentBase

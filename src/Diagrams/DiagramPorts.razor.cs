@@ -7,7 +7,8 @@ using Newtonsoft.Json.Converters;
 namespace Syncfusion.EJ2.RazorComponents.Diagrams
 {
     /// <summary>
-    /// Collects DiagramPort children and hands its own list to the enclosing DiagramBpmnSubEvent.
+    /// Collects DiagramPort children and hands its own list to the enclosing DiagramNode or
+    /// DiagramBpmnSubEvent.
     /// </summary>
     public class DiagramPorts : ComponentBase
     {
@@ -40,7 +41,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         /// </summary>
         protected override void OnInitialized()
         {
-            // Throws when not nested in a DiagramBpmnSubEvent, since Parent is then null.
+            // Throws outside a DiagramNode or a DiagramBpmnSubEvent, since Parent is then null.
             Parent.Ports = Ports;
         }
 

@@ -1,5 +1,6 @@
 using Microsoft.AspNetCore.Components;using Newtonsoft.Json;using System.ComponentModel;
 using Microsoft.AspNetCore.Components.RenderTree;
+using System.Collections.Generic;
 
 namespace Syncfusion.EJ2.RazorComponents.Navigations
 {
@@ -55,7 +56,13 @@ namespace Syncfusion.EJ2.RazorComponents.Navigations
         {
             // Adds this entry to the menu's list of items (made on the first entry), so the entries
             // reach the menu in the order they initialise.
-            (Parent.Items as System.Collections.Generic.List<ContextMenuItem> ?? (System.Collections.Generic.List<ContextMenuItem>)(Parent.Items = new System.Collections.Generic.List<ContextMenuItem>())).Add(this);
+            var items = Parent.Items as List<ContextMenuItem>;
+            if (items == null)
+            {
+                items = new List<ContextMenuItem>();
+                Parent.Items = items;
+            }
+            items.Add(this);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace Syncfusion.EJ2.RazorComponents.Popups
         /// <summary>The Tooltip is positioned on the center-right.</summary>
         [EnumMember(Value = "RightCenter")]
         RightCenter,
-        /// <summary>The Tooltip is positioned on the top-right.</summary>
+        /// <summary>The Tooltip is positioned on the right-top.</summary>
         [EnumMember(Value = "RightTop")]
         RightTop,
         /// <summary>The Tooltip is positioned on the bottom-left.</summary>
@@ -41,7 +41,7 @@ namespace Syncfusion.EJ2.RazorComponents.Popups
         /// <summary>The Tooltip is positioned on the center-left.</summary>
         [EnumMember(Value = "LeftCenter")]
         LeftCenter,
-        /// <summary>The Tooltip is positioned on the top-left.</summary>
+        /// <summary>The Tooltip is positioned on the left-top.</summary>
         [EnumMember(Value = "LeftTop")]
         LeftTop
     }
