@@ -61,7 +61,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         ///<summary>
         /// Sets the type of shape.
         /// </summary>
-        [Parameter, JsonProperty("type"), JsonConverter(typeof(StringEnumConverter)), DefaultValue(Shapes.Basic)] public Shapes Type { get; set; } = Shapes.Basic;
+        [Parameter, JsonProperty("type"), JsonConverter(typeof(StringEnumConverter)), DefaultValue(Shapes.Basic)] public Shapes Type { get; set; } = Shapes.Bpmn;
 
         /// <summary>
         /// Registers the Bpmn shape with its parent node.

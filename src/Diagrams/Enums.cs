@@ -122,5 +122,7 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
     {
         [System.Runtime.Serialization.EnumMember(Value = @"Basic")]
         Basic = 0,
+        [System.Runtime.Serialization.EnumMember(Value = @"Bpmn")]
+        Bpmn = 1,
     }
 }
