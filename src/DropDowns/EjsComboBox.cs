@@ -338,7 +338,7 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         [Microsoft.AspNetCore.Components.Parameter]
         [DefaultValue(null)]
         [JsonProperty("value")]
-        public object Value { get { return _value; }set { UpdateBindableProperties("value", value); if (_value != value) { _value = value; DataBind(); ValueChanged.InvokeAsync(value); } } }
+        public object Value { get { return _value; }set { UpdateBindableProperties("value", value); if (!object.Equals(_value, value)) { _value = value; DataBind(); ValueChanged.InvokeAsync(value); } } }
 
         /// <public>
         /// true
