@@ -152,7 +152,7 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
 
   
         /// <summary>
-        /// Backing field for Value. The setter compares against it by reference only.
+        /// Backing field for Value. The setter compares against it with object.Equals.
         /// </summary>
         protected object _value;
         [Parameter]
@@ -169,9 +169,9 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
             // Reports the incoming value to the bindable-property tracking before the change
             // check, so it runs even when the same reference is assigned again.
             UpdateBindableProperties("value", value);
-             // Reference comparison on object: a boxed value type assigned twice compares unequal,
-             // so DataBind and ValueChanged run again for an equal number or bool.
-             if (_value != value)
+             // Value comparison through object.Equals: an equal boxed number or bool assigned
+             // again does not rerun DataBind or ValueChanged.
+             if (!Equals(_value, value))
              {
                 _value = value;
                 // DataBind runs before ValueChanged, so the control is updated before the parent
