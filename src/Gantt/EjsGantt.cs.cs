@@ -1104,12 +1104,12 @@ builder2.AddMarkupContent(9, "\r\n    ");
         /// <summary>
         /// The methods below forward a call to the widget method of the given name on the element
         /// with this ID, passing the arguments in the order shown. Void methods do not await the
-        /// call, so they return before the widget has acted. Most method names are lower camel
-        /// case, but this one sends "ShowColumn" as written.
+        /// call, so they return before the widget has acted. Method names are sent in lower camel
+        /// case.
         /// </summary>
         public void ShowColumn(object keys, string showBy = null) 
           { 
-            EJSIntrop.Invoke<object>(jsRuntime,ID, "ShowColumn", new object[] { keys ,showBy }, NameSpace, new DotNetObjectRef(this)); 
+            EJSIntrop.Invoke<object>(jsRuntime,ID, "showColumn", new object[] { keys ,showBy }, NameSpace, new DotNetObjectRef(this)); 
             }
 
         public void AddPredecessor(object id, string predecessorString) 
