@@ -221,10 +221,9 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
 			// Runs on every assignment, including one that equals the current value, before the
 			// equality check.
 			UpdateBindableProperties("value", value);
-			// On object operands, != compares references, not numbers. Two separately boxed 5.0
-			// values count as different and take the change branch. The same boxed instance, or
-			// null set over null, skips it.
-			if (_value != value) {
+			// Equals compares the boxed values, not references. Two separately boxed 5.0 values
+			// count as equal and skip the change branch, as does null set over null.
+			if (!Equals(_value, value)) {
 				// Stored before notifying, so a handler that reads Value sees this value rather
 				// than the old one.
 				_value = value;
