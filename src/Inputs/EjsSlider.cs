@@ -203,10 +203,9 @@ namespace Syncfusion.EJ2.RazorComponents.Inputs
                 // bindable-property tracking under the "value" key, even when the value has not
                 // changed.
                 UpdateBindableProperties("value", value);
-                // This is a reference comparison on object. Boxed numbers are separate instances,
-                // so assigning 5.0 twice still counts as a change and fires StateChanged and
-                // ValueChanged both times. Only the same reference, or null to null, is skipped.
-                if(_value != value)
+                // This is a value comparison through object.Equals, so an equal boxed number
+                // assigned again is not a change. Null to null is also skipped.
+                if(!object.Equals(_value, value))
                 {
                     _value = value;
                     // The field is updated before the state change and the ValueChanged callback
