@@ -66,7 +66,7 @@ namespace Syncfusion.EJ2.RazorComponents.LinearGauge
         [Parameter]
         [DefaultValue(null)]
         [JsonProperty("opacity")] 
-        public double Opacity { get; set; }
+        public double Opacity { get; set; } = 1;
 
         
         /// <summary>
