@@ -282,8 +282,8 @@ namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
         /// </summary>
         public void GetDataManagerQuery(object rule)
         {
-            // Any query returned by the browser is discarded here. Only GetSqlFromRules awaits and
-            // returns its result.
+            // Any query returned by the browser is discarded here. Only the Get methods that
+            // return a task await and return their result.
             EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "getDataManagerQuery", new object[] { rule }, NameSpace, new DotNetObjectRef(this));
         }
 
@@ -294,11 +294,11 @@ namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
         /// </code>
         /// </para>
         /// </summary>
-        public void GetFilteredRecords()
+        public async System.Threading.Tasks.Task<object> GetFilteredRecords()
         {
             // Passes null instead of an argument array when the browser method takes no
             // parameters.
-            EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "getFilteredRecords", null, NameSpace, new DotNetObjectRef(this));
+            return await EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "getFilteredRecords", null, NameSpace, new DotNetObjectRef(this));
         }
 
         /// <summary>  Generates JSON object for the defined rule in the query builder.
@@ -308,9 +308,9 @@ namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
         /// </code>
         /// </para>
         /// </summary>
-        public void GetPredicate(object rule)
+        public async System.Threading.Tasks.Task<object> GetPredicate(object rule)
         {
-            EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "getPredicate", new object[] { rule }, NameSpace, new DotNetObjectRef(this));
+            return await EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "getPredicate", new object[] { rule }, NameSpace, new DotNetObjectRef(this));
         }
 
         /// <summary>  Generates JSON object for the defined rule in the query builder.
@@ -320,9 +320,9 @@ namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
         /// </code>
         /// </para>
         /// </summary>
-        public void GetRules()
+        public async System.Threading.Tasks.Task<object> GetRules()
         {
-            EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "getRules", null, NameSpace, new DotNetObjectRef(this));
+            return await EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "getRules", null, NameSpace, new DotNetObjectRef(this));
         }
 
         /// <summary>  Converts the existing SQL-query into JSON and apply JSON object as a rule in the query builder.
@@ -346,7 +346,7 @@ namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
         /// </summary>
         public async System.Threading.Tasks.Task<string> GetSqlFromRules(object rule)
         {
-            // The one method that awaits the call and returns the browser's result, which is the
+            // Awaits the call and returns the browser's result, which is the
             // SQL text, to the caller.
             return await EJSIntrop.Invoke<string>(this.jsRuntime, this.ID, "getSqlFromRules", new object[] { rule }, NameSpace, new DotNetObjectRef(this));
         }
@@ -358,9 +358,9 @@ namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
         /// </code>
         /// </para>
         /// </summary>
-        public void GetValidRules(object currentRule)
+        public async System.Threading.Tasks.Task<object> GetValidRules(object currentRule)
         {
-            EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "getValidRules", new object[] { currentRule }, NameSpace, new DotNetObjectRef(this));
+            return await EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "getValidRules", new object[] { currentRule }, NameSpace, new DotNetObjectRef(this));
         }
 
         /// <summary>  Updating the query builder component with modified values using any control in the query builder.
