@@ -31,8 +31,8 @@ namespace Syncfusion.EJ2.RazorComponents
         /// Specifies hide effect
         /// </summary>
         [Parameter]
-        [DefaultValue("FadeIn")]
+        [DefaultValue("FadeOut")]
         [JsonProperty("effect")]
-        public string Effect { get; set; } = "FadeIn";
+        public string Effect { get; set; } = "FadeOut";
     }
 }
