@@ -273,7 +273,7 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         [Parameter]
         [DefaultValue(null)]
         [JsonProperty("value")]
-        public object Value { get { return _value; }  set { UpdateBindableProperties("value", value); if(_value != value) { _value = value; DataBind(); ValueChanged.InvokeAsync(value); } } }
+        public object Value { get { return _value; }  set { UpdateBindableProperties("value", value); if(!object.Equals(_value, value)) { _value = value; DataBind(); ValueChanged.InvokeAsync(value); } } }
         /// <summary>
         /// This is the backing store for Value. Assigning it directly skips the sync, rebinding and
         /// change notification that the setter performs.

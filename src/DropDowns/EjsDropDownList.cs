@@ -271,10 +271,10 @@ builder2.AddMarkupContent(44, "\r\n    ");
 				// This is called on every assignment, even when the value is unchanged, so
 				// bindable state is always refreshed with the latest value.
 				UpdateBindableProperties("value",value);
-                // This is reference comparison on object. Two separately boxed equal values, such
-                // as two boxed ints of 5, count as different and still trigger DataBind and
-                // ValueChanged. Reassigning the same reference does neither.
-                if (_value != value)
+                // This is a value comparison through object.Equals. Two separately boxed equal
+                // values, such as two boxed ints of 5, count as unchanged and trigger neither
+                // DataBind nor ValueChanged.
+                if (!object.Equals(_value, value))
                 {
                 // The backing field is updated before DataBind, so DataBind and the ValueChanged
                 // handler both see the new value.

@@ -166,7 +166,7 @@ namespace Syncfusion.EJ2.RazorComponents.InPlaceEditor
         [Parameter]
         [System.ComponentModel.DefaultValue(null)]
         [Newtonsoft.Json.JsonPropertyAttribute("value")] 
-        public object Value { get { return _value; } set { UpdateBindableProperties("value", value); if (_value != value) { _value = value; StateChanged(); ValueChanged.InvokeAsync(value); } } }
+        public object Value { get { return _value; } set { UpdateBindableProperties("value", value); if (!object.Equals(_value, value)) { _value = value; StateChanged(); ValueChanged.InvokeAsync(value); } } }
         protected object _value;
         [Parameter] public EventCallback<object> ValueChanged { get; set; }
         /// <summary>
