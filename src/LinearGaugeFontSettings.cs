@@ -6,8 +6,7 @@ using Newtonsoft.Json.Linq;
 namespace Syncfusion.EJ2.RazorComponents
 {
 	/// <summary>
-	/// Font settings for linear gauge text. The strings start as null, and Opacity starts at 0
-	/// because it has no initializer.
+	/// Font settings for linear gauge text. The strings start as null, and Opacity starts at 1.
 	/// </summary>
 	public class LinearGaugeFontSettings : ComponentBase
     {
@@ -44,14 +43,13 @@ namespace Syncfusion.EJ2.RazorComponents
  
         public string FontWeight { get; set; }
         /// <summary>
-        /// Declared as a double with no initializer, so the value starts at 0 even though the
-        /// attribute reads null.
+        /// Starts at 1, fully opaque; the attribute reads null, so the value is always sent.
         /// </summary>
         [Parameter]
         [DefaultValue(null)]
         [JsonProperty("opacity")]
  
-        public double Opacity { get; set; }
+        public double Opacity { get; set; } = 1;
         /// <summary>
         /// Specifies the size of the text
         /// </summary>
