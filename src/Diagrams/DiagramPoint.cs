@@ -5,13 +5,13 @@ using System.ComponentModel;
 namespace Syncfusion.EJ2.RazorComponents.Diagrams
 {
     /// <summary>
-    /// Despite the general name, this assigns itself as the cascading DiagramSelector's Pivot
-    /// rather than adding to a point list.
+    /// A point: inside DiagramPolygonPoints it adds itself to the polygon's points, elsewhere it
+    /// sets itself as the cascading DiagramSelector's Pivot.
     /// </summary>
     public class DiagramPoint : ComponentBase
     {
         [CascadingParameter(Name = "CompParent")]
-        protected DiagramSelector Parent { get; set; }
+        protected ComponentBase Parent { get; set; }
 
         [Parameter]
         public RenderFragment ChildContent { get; set; }
@@ -42,12 +42,11 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
 		[JsonProperty("y")]
 		public System.Double Y { get; set; }
         /// <summary>
-        /// The parent has to be a DiagramSelector; inside DiagramPolygonPoints the cascaded parent
-        /// type differs, Parent stays null and this throws.
+        /// The parent has to be a DiagramPolygonPoints or a DiagramSelector; elsewhere this throws.
         /// </summary>
         protected override void OnInitialized()
         {
-            Parent.Pivot = this;
+            if (Parent is DiagramPolygonPoints polygon) polygon.Points.Add(this); else ((DiagramSelector)Parent).Pivot = this;
         }
     }
 }

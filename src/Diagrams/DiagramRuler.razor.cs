@@ -7,7 +7,7 @@ using System.ComponentModel;
 namespace Syncfusion.EJ2.RazorComponents.Diagrams
 {
     /// <summary>
-    /// A single ruler block whose OnInit always assigns the vertical ruler slot, whatever
+    /// A single ruler block; its OnInit assigns the horizontal or the vertical ruler slot, as
     /// Orientation says.
     /// </summary>
     public class DiagramRuler : ComponentBase
@@ -73,12 +73,11 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         #pragma warning restore 1591
 
         /// <summary>
-        /// A second ruler in the same settings block overwrites the first, because both write
-        /// VerticalRuler.
+        /// A second ruler of the same orientation in the same settings block overwrites the first.
         /// </summary>
         protected override void OnInitialized()
         {
-            Parent.VerticalRuler = this;
+            if (Orientation == RulerOrientation.Vertical) Parent.VerticalRuler = this; else Parent.HorizontalRuler = this;
         }
     }
 

@@ -38,8 +38,8 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
         [DefaultValue((string)null)]
         public object DynamicGrid{get;set;}
         /// <summary>
-        /// Left null by default; DiagramRuler children fill only VerticalRuler, so this one is set
-        /// just from markup.
+        /// Left null by default; a DiagramRuler child fills HorizontalRuler or VerticalRuler, as its
+        /// Orientation says.
         /// </summary>
         [JsonProperty("horizontalRuler")]
         [Parameter]

@@ -110,6 +110,8 @@ namespace Syncfusion.EJ2.RazorComponents.Diagrams
     {
         [System.Runtime.Serialization.EnumMember(Value = @"Horizontal")]
         Horizontal = 0,
+        [System.Runtime.Serialization.EnumMember(Value = @"Vertical")]
+        Vertical = 1,
     }
 
     public enum Scale
