@@ -31,6 +31,14 @@ public abstract class ComponentTest : BunitContext
         return (string[])Sent("invokeEJS", id).Single().Arguments[2];
     }
 
+    /// <summary>Has the widget answer this method with a new object, and returns that object.</summary>
+    protected object Answer(string method)
+    {
+        var answer = new object();
+        JSInterop.Setup<object>("ejsIntrop.call", i => (string)i.Arguments[1] == method).SetResult(answer);
+        return answer;
+    }
+
     /// <summary>The widget methods called on this ID, in order.</summary>
     protected string[] Calls(string id)
     {

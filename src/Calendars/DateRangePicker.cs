@@ -609,17 +609,15 @@ builder2.AddMarkupContent(47, "\r\n    ");
         /// </summary>
         public  async Task<string> GetPersistData()
         {
-            // The only call here that awaits a result. It returns the persisted state as a string
-            // from the client.
+            // Returns the persisted state as a string from the client.
             return await EJSIntrop.Invoke<string>(jsRuntime, ID, "getPersistData",  null, NameSpace, new DotNetObjectRef(this));
         }
         /// <summary>
         /// Gets the currently selected date range. 
         /// </summary>
-        public void GetSelectedRange()
+        public async Task<object> GetSelectedRange()
         {
-            // The result of the call is not returned to the caller, and this method returns void.
-            EJSIntrop.Invoke<object>(jsRuntime, ID, "getSelectedRange",  null, NameSpace, new DotNetObjectRef(this));
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getSelectedRange",  null, NameSpace, new DotNetObjectRef(this));
         }
         /// <summary>
         /// Closes the popup of the component. 

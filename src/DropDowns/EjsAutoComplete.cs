@@ -767,25 +767,25 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         /// Interop method to get the data based on a particular value
         /// </summary>
         /// <param name="value">Specified value for the component</param>
-        public void GetDataByValue(object value)
+        public async System.Threading.Tasks.Task<object> GetDataByValue(object value)
         {
               // The value is sent as the only argument.
               object[] args = new object[]{value}; 
         
-              // The result is typed as object and is not returned to the caller.
-              EJSIntrop.Invoke<object>(jsRuntime, ID, "getDataByValue", args,NameSpace,new DotNetObjectRef(this));
+              // The result is typed as object and is returned to the caller.
+              return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getDataByValue", args,NameSpace,new DotNetObjectRef(this));
         }
 
         /// <summary>
         /// Interop method to retrieve the items of the component. 
         /// </summary>
-        public void GetItems()
+        public async System.Threading.Tasks.Task<object> GetItems()
         {
               // A null argument array means the script method is called with no arguments.
               object[] args = null; 
         
-              // The result is typed as object and is not returned to the caller.
-              EJSIntrop.Invoke<object>(jsRuntime, ID, "getItems", args,NameSpace,new DotNetObjectRef(this));
+              // The result is typed as object and is returned to the caller.
+              return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getItems", args,NameSpace,new DotNetObjectRef(this));
         }
 
         /// <summary>

@@ -800,23 +800,22 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         /// To get data, which is binded with the specified value.
         /// </summary>
         /// <param name="value">- Returns the data from which binded with specified value.</param>
-        /// <returns> void </returns>
-        public void GetDataByValue(object value)
+        /// <returns> the data from the widget </returns>
+        public async System.Threading.Tasks.Task<object> GetDataByValue(object value)
         {
             object[] args = new object[] { value };
-            // The lookup runs in the browser and its result is dropped here, so the bound data
-            // never comes back to the caller.
-            EJSIntrop.Invoke<object>(jsRuntime, ID, "getDataByValue", args, NameSpace, new DotNetObjectRef(this));
+            // The lookup runs in the browser and its result comes back to the caller.
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getDataByValue", args, NameSpace, new DotNetObjectRef(this));
         }
 
         /// <summary>
         /// Defines the event method that called to check properties values present in listitems and return the property data present in ListItems. 
         /// </summary>
-        /// <returns> void </returns>
-        public void GetItems()
+        /// <returns> the list items from the widget </returns>
+        public async System.Threading.Tasks.Task<object> GetItems()
         {
-            // Runs on the script side; as with GetDataByValue, nothing is returned to .NET.
-            EJSIntrop.Invoke<object>(jsRuntime, ID, "getItems", null, NameSpace, new DotNetObjectRef(this));
+            // Runs on the script side; as with GetDataByValue, its result is returned to .NET.
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getItems", null, NameSpace, new DotNetObjectRef(this));
         }
 
         /// <summary>

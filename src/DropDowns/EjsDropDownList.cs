@@ -557,20 +557,19 @@ builder2.AddMarkupContent(44, "\r\n    ");
         /// <summary>
         /// Select the data based on the value provided.
         /// </summary>
-        public void GetDataByValue(object value)
+        public async System.Threading.Tasks.Task<object> GetDataByValue(object value)
         {
-            // The script's result is read as object and discarded. This method returns nothing to
-            // the caller.
-            EJSIntrop.Invoke<object>(jsRuntime, ID, "getDataByValue", new object[]{value} ,NameSpace, new DotNetObjectRef(this));
+            // The script's result is read as object and returned to the caller.
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getDataByValue", new object[]{value} ,NameSpace, new DotNetObjectRef(this));
         }
 
         /// <summary>
         /// It is used to get the display data source.
         /// </summary>
-        public void GetItems()
+        public async System.Threading.Tasks.Task<object> GetItems()
         {
-            // The result is discarded here as well. The displayed items stay on the script side.
-            EJSIntrop.Invoke<object>(jsRuntime, ID, "getItems", null ,NameSpace, new DotNetObjectRef(this));
+            // The result is returned here as well.
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getItems", null ,NameSpace, new DotNetObjectRef(this));
         }
 
         /// <summary>

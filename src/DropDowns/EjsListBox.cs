@@ -471,20 +471,19 @@ namespace Syncfusion.EJ2.RazorComponents.DropDowns
         }
 
         /// <summary>
-        /// The client result of getDataByValue is discarded, because the Invoke result is not
-        /// returned to the caller.
+        /// Returns the client result of getDataByValue to the caller.
         /// </summary>
-        public void GetDataByValue(object value)
+        public async System.Threading.Tasks.Task<object> GetDataByValue(object value)
         {
-            EJSIntrop.Invoke<object>(jsRuntime, ID,"getDataByValue", new object[] { value }, NameSpace, new DotNetObjectRef(this));
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID,"getDataByValue", new object[] { value }, NameSpace, new DotNetObjectRef(this));
         }
 
         /// <summary>
-        /// The result is not returned to the caller, as with GetDataByValue.
+        /// The result is returned to the caller, as with GetDataByValue.
         /// </summary>
-        public void GetItems()
+        public async System.Threading.Tasks.Task<object> GetItems()
         {
-            EJSIntrop.Invoke<object>(jsRuntime, ID,"getItems",null, NameSpace, new DotNetObjectRef(this));
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID,"getItems",null, NameSpace, new DotNetObjectRef(this));
         }
 
         public void RequiredModules()

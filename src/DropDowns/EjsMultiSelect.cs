@@ -1357,19 +1357,17 @@ __Blazor.Syncfusion.EJ2.RazorComponents.DropDowns.EjsMultiSelect.TypeInference.C
         /// <summary>
         /// Return the original data collection.
         /// </summary>
-        public void GetDataByValue(object value) 
+        public async System.Threading.Tasks.Task<object> GetDataByValue(object value) 
         {
-            // The call is not awaited, and its result is not passed back through this method.
-            EJSIntrop.Invoke<object>(jsRuntime, ID, "getDataByValue", new object[]{value}, NameSpace, new DotNetObjectRef(this));
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getDataByValue", new object[]{value}, NameSpace, new DotNetObjectRef(this));
         }
         
         /// <summary>
         /// Return the list item values in collection.
         /// </summary>
-        public void GetItems() 
+        public async System.Threading.Tasks.Task<object> GetItems() 
         {
-            // The call is not awaited, and its result is not passed back through this method.
-            EJSIntrop.Invoke<object>(jsRuntime, ID, "getItems", null, NameSpace, new DotNetObjectRef(this));
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getItems", null, NameSpace, new DotNetObjectRef(this));
         }
         
         /// <summary>

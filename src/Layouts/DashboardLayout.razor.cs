@@ -411,11 +411,9 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// <summary>
         /// The method is used to iterates the panels and returns the key and value pair of the panels as a JSON string.
         /// </summary>
-        public void Serialize()
+        public async Task<object> Serialize()
         {
-            // The serialize call's return value is discarded here, so callers get no JSON string
-            // back from this method.
-            EJSIntrop.Invoke<object>(jsRuntime, ID, "serialize", null, NameSpace, new DotNetObjectRef(this));
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID, "serialize", null, NameSpace, new DotNetObjectRef(this));
         }
 		#region Event
 

@@ -280,11 +280,9 @@ namespace Syncfusion.EJ2.RazorComponents.QueryBuilder
         /// </code>
         /// </para>
         /// </summary>
-        public void GetDataManagerQuery(object rule)
+        public async System.Threading.Tasks.Task<object> GetDataManagerQuery(object rule)
         {
-            // Any query returned by the browser is discarded here. Only the Get methods that
-            // return a task await and return their result.
-            EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "getDataManagerQuery", new object[] { rule }, NameSpace, new DotNetObjectRef(this));
+            return await EJSIntrop.Invoke<object>(this.jsRuntime, this.ID, "getDataManagerQuery", new object[] { rule }, NameSpace, new DotNetObjectRef(this));
         }
 
         /// <summary>  Returns JSON array of records filtered through the defined rules in the query builder.

@@ -288,13 +288,12 @@ namespace Syncfusion.EJ2.RazorComponents.Schedule
         }
 
         // This method gets the recurrence dates for the specified recurrence pattern and selected arguments.
-        public void GetRecurrenceDates(DateTime startDate, string rule, string excludeDate = null, double? maximumCount = null, DateTime? viewDate = null)
+        public async Task<object> GetRecurrenceDates(DateTime startDate, string rule, string excludeDate = null, double? maximumCount = null, DateTime? viewDate = null)
         {
             // The argument array must stay in this order to match the script method: start date,
             // rule, excluded dates, maximum count, view date. Optional values left unset are sent
-            // as nulls. The call is not awaited, so this method returns without waiting for the
-            // script side.
-            EJSIntrop.Invoke<object>(jsRuntime, ID, "getRecurrenceDates", new object[]{startDate, rule, excludeDate, maximumCount, viewDate}, NameSpace, new DotNetObjectRef(this));
+            // as nulls.
+            return await EJSIntrop.Invoke<object>(jsRuntime, ID, "getRecurrenceDates", new object[]{startDate, rule, excludeDate, maximumCount, viewDate}, NameSpace, new DotNetObjectRef(this));
         }
 
         // This method gets the recurrence rule.
