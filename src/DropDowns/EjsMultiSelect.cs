@@ -1375,7 +1375,7 @@ __Blazor.Syncfusion.EJ2.RazorComponents.DropDowns.EjsMultiSelect.TypeInference.C
         /// </summary>
         public async Task<string> GetModuleName() 
         {
-            // This is the only method here that awaits the browser call and returns its result.
+            // Awaits the browser call and returns its result.
             return await EJSIntrop.Invoke<string>(jsRuntime, ID, "getModuleName", null, NameSpace, new DotNetObjectRef(this));
         }
         

@@ -340,8 +340,8 @@ namespace Syncfusion.EJ2.RazorComponents.Layouts
         /// </summary>
         public async Task<string> GetPersistData()
         {
-            // This is the only method that awaits its result. The string returned is whatever the
-            // client-side getPersistData produces.
+            // Awaits its result. The string returned is whatever the client-side getPersistData
+            // produces.
             return await EJSIntrop.Invoke<string>(jsRuntime, ID, "getPersistData", null, NameSpace, new DotNetObjectRef(this));
         }
         /// <summary>
